@@ -1,0 +1,4 @@
+using System;
+using System.Runtime.InteropServices;
+[assembly: ComVisibleAttribute(false)]
+[assembly: CLSCompliantAttribute(false)]

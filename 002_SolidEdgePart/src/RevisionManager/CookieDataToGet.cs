@@ -1,0 +1,10 @@
+namespace RevisionManager
+{
+	/// <summary>
+	/// Only member, so its value is 0.
+	/// </summary>
+	public enum CookieDataToGet
+	{
+		GET_REVISION_RULE
+	}
+}

@@ -1,0 +1,174 @@
+namespace SolidEdgeAssembly
+{
+    using System;
+    using System.Diagnostics.CodeAnalysis;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// COM interface for one assembly-level pattern feature. It is dispatch-only like the mirror
+    /// feature and shares most of its DispIds, with the profile and pattern type taking the plane
+    /// and mirror type slots.
+    /// </summary>
+    [Guid("F9BD12A7-6AC8-4BB8-AB14-9A6F00E0B4D7")]
+    [TypeLibType((short)0x1000)]
+    [InterfaceType((short)2)]
+    [ComImport()]
+    public interface AssemblyFeaturesPattern
+    {
+        [DispId(1)]
+        global::SolidEdgeFramework.Application Application { [return: MarshalAs(UnmanagedType.Interface)] [DispId(1)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get; }
+        
+        [DispId(2)]
+        object Parent { [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(2)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get; }
+        
+        /// <summary>
+        /// SetProfile is DispId 4 and GetProfile is 3; keep each id paired with its member.
+        /// </summary>
+        [DispId(4)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void SetProfile([MarshalAs(UnmanagedType.IUnknown), In()] object pProfile);
+        
+        [DispId(3)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IUnknown)]
+        object GetProfile();
+        
+        /// <summary>
+        /// Returns the count and a SafeArray of IUnknown parent features; read the array bounds
+        /// rather than assuming a zero base.
+        /// </summary>
+        [DispId(5)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void GetParentFeatures(out int NumParentFeatures, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_UNKNOWN)] out Array ppParentFeatures);
+        
+        /// <summary>
+        /// The count should match the SafeArray length, and elements must be COM objects so they
+        /// marshal as VT_UNKNOWN.
+        /// </summary>
+        [DispId(6)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void SetParentFeatures([In()] int NumParentFeatures, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_UNKNOWN)] Array pParentFeatures);
+        
+        [DispId(7)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        global::SolidEdgePart.FeaturePropertyConstants GetPatternType();
+        
+        [DispId(8)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void SetPatternType([In()] global::SolidEdgePart.FeaturePropertyConstants PatternType);
+        
+        [DispId(9)]
+        string Name { [return: MarshalAs(UnmanagedType.BStr)] [DispId(9)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get; [DispId(9)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [param: In()]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set; }
+        
+        /// <summary>
+        /// Exposed to COM as Edges(EdgeType) and indexed in C# as feature[type].
+        /// </summary>
+        [IndexerName("Edges")]
+        [DispId(10)]
+        object this[[In()] global::SolidEdgeGeometry.FeatureTopologyQueryTypeConstants EdgeType] { [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get; }
+        
+        [DispId(11)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object get_Faces([In()] global::SolidEdgeGeometry.FeatureTopologyQueryTypeConstants FaceType);
+        
+        [DispId(12)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object get_FacesByRay([In()] double Xorigin, [In()] double Yorigin, [In()] double Zorigin, [In()] double Xdir, [In()] double Ydir, [In()] double Zdir);
+        
+        /// <summary>
+        /// Returns two corner points of a box, (X1,Y1,Z1) and (X2,Y2,Z2).
+        /// </summary>
+        [DispId(13)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void Range(out double X1, out double Y1, out double Z1, out double X2, out double Y2, out double Z2);
+        
+        /// <summary>
+        /// Get and set share DispId 14 as a property get/put pair.
+        /// </summary>
+        [DispId(14)]
+        bool Suppress {
+        [DispId(14)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        get;
+        [DispId(14)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [param: In()]
+        set;
+        }
+        
+        [DispId(15)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void Delete();
+        
+        [DispId(16)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void RollToFeature();
+        
+        [DispId(17)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object get_EdgesForScopePart([MarshalAs(UnmanagedType.IUnknown), In()] object ScopePart, [In()] global::SolidEdgeGeometry.FeatureTopologyQueryTypeConstants EdgeType);
+        
+        [DispId(18)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object get_FacesForScopePart([MarshalAs(UnmanagedType.IUnknown), In()] object ScopePart, [In()] global::SolidEdgeGeometry.FeatureTopologyQueryTypeConstants FaceType);
+        
+        [DispId(19)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object get_FacesByRayForScopePart([MarshalAs(UnmanagedType.IUnknown), In()] object ScopePart, [In()] double Xorigin, [In()] double Yorigin, [In()] double Zorigin, [In()] double Xdir, [In()] double Ydir, [In()] double Zdir);
+        
+        /// <summary>
+        /// The optional Description VARIANT is returned with the status code.
+        /// </summary>
+        [DispId(20)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        global::SolidEdgePart.FeatureStatusConstants get_Status([Optional(), MarshalAs(UnmanagedType.Struct)] out object Description);
+        
+        /// <summary>
+        /// The ids 65533 to 65537 must match the type library exactly.
+        /// </summary>
+        [DispId(65533)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        global::SolidEdgePart.SuppressVariable GetSuppressionVariable();
+        
+        [DispId(65534)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        global::SolidEdgePart.SuppressVariable AddSuppressionVariable();
+        
+        /// <summary>
+        /// Pairs with AddSuppressionVariable; check HasSuppressionVariable first to see whether one
+        /// is present.
+        /// </summary>
+        [DispId(65535)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void DeleteSuppressionVariable();
+        
+        [DispId(65536)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        bool HasSuppressionVariable();
+        
+        [DispId(65537)]
+        global::SolidEdgePart.FeatureTypeConstants FeatureType { [DispId(65537)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        get; }
+    }
+}

@@ -1,0 +1,14 @@
+namespace SolidEdgeConstants
+{
+    /// <summary>
+    /// Zero means no geometry type. The geometry kinds are numbered 1 to 4.
+    /// </summary>
+    public enum FEAStudyGeomTypeEnum_Auto
+    {
+        eStudyGeomTypeNone_Auto = 0,
+        eStudyGeomTypeSync_Auto = 1,
+        eStudyGeomTypeOrdered_Auto = 2,
+        eStudyGeomTypeSimplify_Auto = 3,
+        eStudyGeomTypeDesigned_Auto = 4,
+    }
+}

@@ -1,0 +1,19 @@
+namespace SolidEdgeConstants
+{
+    /// <summary>
+    /// SolidEdgeConstants.SPServerType
+    /// </summary>
+    public enum SPServerType
+    {
+        /// <summary>
+        /// Zero means the server is not SharePoint; 1 to 5 name the SharePoint server generations,
+        /// one each.
+        /// </summary>
+        SERVER_TYPE_NOT_SHAREPOINT = 0,
+        SHAREPOINT_V1_SERVER = 1,
+        SHAREPOINT_V2_SERVER = 2,
+        SHAREPOINT_V3_SERVER = 3,
+        SHAREPOINT_V4_SERVER = 4,
+        SHAREPOINT_V5_SERVER = 5,
+    }
+}

@@ -1,0 +1,12 @@
+namespace SolidEdgeConstants
+{
+    /// <summary>
+    /// Codes 0 to 2 by position.
+    /// </summary>
+    public enum UnitOfMeasureSpecificHeatReadoutConstants
+    {
+        seBTUPerPoundFahrenheit,
+        seJoulePerKilogramKelvin,
+        seJoulePerKilogramCelsius,
+    }
+}

@@ -1,0 +1,80 @@
+namespace SolidEdgeConstants
+{
+    /// <summary>
+    /// Unit kinds start at 1, not 0, and every value is explicit, so a zero or cast value outside
+    /// 1..63 names no kind.
+    /// </summary>
+    public enum UnitTypeConstants
+    {
+        /// <summary>
+        /// Codes 1 to 9 cover the base kinds; derived kinds follow from 10.
+        /// </summary>
+        igUnitDistance = 1,
+        igUnitAngle = 2,
+        igUnitMass = 3,
+        igUnitTime = 4,
+        igUnitTemperature = 5,
+        igUnitElectricCharge = 6,
+        igUnitLuminousIntensity = 7,
+        igUnitAmountOfSubstance = 8,
+        igUnitSolidAngle = 9,
+        igUnitAngularAcceleration = 10,
+        igUnitAngularMomentum = 11,
+        igUnitAngularVelocity = 12,
+        igUnitArea = 13,
+        igUnitBodyForce = 14,
+        igUnitCoefficientOfThermalExpansion = 15,
+        igUnitDensity = 16,
+        igUnitElectricalCapacitance = 17,
+        igUnitElectricalConductance = 18,
+        igUnitElectricalFieldStrength = 19,
+        igUnitElectricalInductance = 20,
+        igUnitElectricalPotential = 21,
+        igUnitElectricalResistance = 22,
+        igUnitEnergy = 23,
+        igUnitEntropy = 24,
+        igUnitFilmCoefficient = 25,
+        igUnitForce = 26,
+        igUnitForcePerArea = 27,
+        igUnitForcePerDistance = 28,
+        igUnitFrequency = 29,
+        igUnitHeatCapacity = 30,
+        igUnitHeatFluxPerArea = 31,
+        igUnitHeatFluxPerDistance = 32,
+        igUnitHeatSource = 33,
+        igUnitIlluminance = 34,
+        igUnitLinearAcceleration = 35,
+        igUnitLinearPerAngular = 36,
+        igUnitLinearVelocity = 37,
+        igUnitLuminousFlux = 38,
+        igUnitMagneticFieldStrength = 39,
+        igUnitMagneticFlux = 40,
+        igUnitMagneticFluxDensity = 41,
+        igUnitMassFlowRate = 42,
+        igUnitMassMomentOfInertia = 43,
+        igUnitMassPerArea = 44,
+        igUnitMassPerLength = 45,
+        igUnitMomentum = 46,
+        igUnitPerDistance = 47,
+        igUnitPower = 48,
+        igUnitQuantityOfElectricity = 49,
+        igUnitRadiantIntensity = 50,
+        igUnitRotationalStiffness = 51,
+        igUnitSecondMomentOfArea = 52,
+        igUnitThermalConductivity = 53,
+        igUnitDynamicViscosity = 54,
+        igUnitKinematicViscosity = 55,
+        igUnitVolume = 56,
+        igUnitVolumeFlowRate = 57,
+        igUnitScalar = 58,
+        igUnitTorque = 59,
+        /// <summary>
+        /// Codes 60 to 63 come after igUnitTemperatureGradient's neighbours alphabetically break
+        /// off, so new kinds should take 64 onward, not fill gaps.
+        /// </summary>
+        igUnitEnergyDensity = 60,
+        igUnitPressure = 61,
+        igUnitHeatGeneration = 62,
+        igUnitTemperatureGradient = 63,
+    }
+}

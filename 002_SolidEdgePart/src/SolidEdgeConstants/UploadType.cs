@@ -1,0 +1,11 @@
+namespace SolidEdgeConstants
+{
+    /// <summary>
+    /// Implicit values: DeepUploadType 0, ShallowUploadType 1.
+    /// </summary>
+    public enum UploadType
+    {
+        DeepUploadType,
+        ShallowUploadType,
+    }
+}

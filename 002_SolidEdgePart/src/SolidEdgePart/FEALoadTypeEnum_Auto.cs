@@ -1,0 +1,44 @@
+namespace SolidEdgePart
+{
+    
+    
+    /// <summary>
+    /// Values run contiguously from 0 to 15; SSHT members apply to steady-state heat transfer
+    /// studies, the others to structural ones, matching the study types.
+    /// </summary>
+    public enum FEALoadTypeEnum_Auto
+    {
+        
+        eLoadTypeNone_Auto = 0,
+        
+        eLoadTypeForce_Auto = 1,
+        
+        eLoadTypePressure_Auto = 2,
+        
+        eLoadTypeTorque_Auto = 3,
+        
+        eLoadTypeGravity_Auto = 4,
+        
+        eLoadTypeCentrifugal_Auto = 5,
+        
+        eLoadTypeTemperature_Auto = 6,
+        
+        eLoadTypeEnforcedDisplacement_Auto = 7,
+        
+        eLoadTypeEnforcedRotation_Auto = 8,
+        
+        eLoadTypeBearing_Auto = 9,
+        
+        eLoadTypeMoment_Auto = 10,
+        
+        eLoadTypeSSHTTemperature_Auto = 11,
+        
+        eLoadTypeSSHTHeatGeneration_Auto = 12,
+        
+        eLoadTypeSSHTHeatflux_Auto = 13,
+        
+        eLoadTypeSSHTConvection_Auto = 14,
+        
+        eLoadTypeSSHTRadiation_Auto = 15,
+    }
+}

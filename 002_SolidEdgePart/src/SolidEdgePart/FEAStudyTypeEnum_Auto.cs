@@ -1,0 +1,30 @@
+namespace SolidEdgePart
+{
+    
+    
+    /// <summary>
+    /// Combined SSHT study types pair a heat-transfer run with a structural study; integer values
+    /// must match the type library.
+    /// </summary>
+    public enum FEAStudyTypeEnum_Auto
+    {
+        
+        eStudyTypeNone_Auto = 0,
+        
+        eStudyTypeLinearStatic_Auto = 1,
+        
+        eStudyTypeNormalModal_Auto = 2,
+        
+        eStudyTypeLinearBuckling_Auto = 3,
+        
+        eStudyTypeSSHT_Auto = 4,
+        
+        eStudyTypeSSHTLinearStatic_Auto = 5,
+        
+        eStudyTypeSSHTLinearBuckling_Auto = 6,
+        
+        eStudyTypeTransientHeatTransfer_Auto = 7,
+        
+        eStudyTypeHarmonicResponse_Auto = 8,
+    }
+}
