@@ -239,7 +239,7 @@ namespace SolidEdgeFramework
         /// enumeration's underlying integer.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(57)]
-        SolidEdgeFramework.DocumentStatus Status
+        SolidEdgeConstants.DocumentStatus Status
         {
             [System.Runtime.InteropServices.DispIdAttribute(57)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -279,7 +279,7 @@ namespace SolidEdgeFramework
         /// This is read-only and returns a DocumentTypeConstants value.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(70)]
-        SolidEdgeFramework.DocumentTypeConstants Type
+        SolidEdgeConstants.DocumentTypeConstants Type
         {
             [System.Runtime.InteropServices.DispIdAttribute(70)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -433,7 +433,7 @@ namespace SolidEdgeFramework
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(92)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void ImportStyles2([System.Runtime.InteropServices.InAttribute()] SolidEdgeFramework.seStyleTypeConstants StyleType, [System.Runtime.InteropServices.InAttribute()] bool bReplace, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object pSrcDocument);
+        void ImportStyles2([System.Runtime.InteropServices.InAttribute()] SolidEdgeConstants.seStyleTypeConstants StyleType, [System.Runtime.InteropServices.InAttribute()] bool bReplace, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object pSrcDocument);
         
         [System.Runtime.InteropServices.DispIdAttribute(93)]
         bool IsInsightFile

@@ -1,6 +1,7 @@
 namespace SolidEdgeFramework
 {
     using System;
+    using SolidEdgeConstants;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
