@@ -13,7 +13,7 @@ namespace DesignManager
     /// and signatures must match the type library exactly or calls bind to the wrong member.
     /// </summary>
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("F3C2777E-C913-4859-96BA-722B5F0276E7"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class ApplicationClass : IDMgrApp, Application
+    public class ApplicationClass : IDMgrApp
     {
         /// <summary>
         /// PreserveSig means a failing HRESULT is not turned into an exception; int-returning

@@ -28,7 +28,7 @@ namespace DesignManager
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("5CAC1974-0CD0-11D1-BC6F-0800360E1E02")]
-    public class DocumentClass : IDocAuto, Document
+    public class DocumentClass : IDocAuto
     {
         
         /// <summary>

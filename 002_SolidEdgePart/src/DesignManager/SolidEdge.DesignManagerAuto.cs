@@ -93,7 +93,7 @@ namespace DesignManager
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.Guid("5CAC1977-0CD0-11D1-BC6F-0800360E1E02")]
-    public class LinkedDocumentsClass : ILinkedDocsAuto, LinkedDocuments, System.Collections.IEnumerable
+    public class LinkedDocumentsClass : ILinkedDocsAuto, System.Collections.IEnumerable
     {
         /// <summary>
         /// Forwards a call to the COM object under dispatch ID 0, the default member, so an Index
@@ -134,7 +134,7 @@ namespace DesignManager
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.Guid("1EA5BA57-78F6-44BD-B68B-C3DD52632080")]
-    public class PropertiesClass : IPropertiesAuto, Properties, System.Collections.IEnumerable
+    public class PropertiesClass : IPropertiesAuto, System.Collections.IEnumerable
     {
         /// <summary>
         /// Dispatch ID 6 on this class. Name goes across as a BSTR and Value as a VARIANT, so any
@@ -173,7 +173,7 @@ namespace DesignManager
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.Guid("DE2F5653-8899-4355-A14B-27B5DC32A0FE")]
-    public class PropertyClass : IPropertyAuto, Property
+    public class PropertyClass : IPropertyAuto
     {
         /// <summary>
         /// Returns a status code instead of throwing, so a failed delete passes silently unless the
@@ -192,7 +192,7 @@ namespace DesignManager
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.Guid("0323A7D6-9F38-4000-BF00-7AFAF7A40F99")]
-    public class PropertySetsClass : IPropertySetsAuto, PropertySets, System.Collections.IEnumerable
+    public class PropertySetsClass : IPropertySetsAuto, System.Collections.IEnumerable
     {
         /// <summary>
         /// OpenReadOnly is an optional VARIANT. When it is left out, the server's default mode is

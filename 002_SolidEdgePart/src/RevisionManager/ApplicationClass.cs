@@ -15,7 +15,7 @@ namespace RevisionManager
     [Guid("DF778D19-0AA4-11D1-BC6E-0800360E1E02")]
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class ApplicationClass : IRMgrApp, Application
+    public class ApplicationClass : IRMgrApp
     {
         /// <summary>
         /// PreserveSig keeps the native signature, so a failing HRESULT is not turned into an

@@ -12,7 +12,7 @@ namespace RevisionManager
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
-	public class DocumentClass : IDocAuto, Document
+	public class DocumentClass : IDocAuto
 	{
 		/// <summary>
 		/// PreserveSig means failure comes back as the returned int, not as an exception; callers

@@ -12,7 +12,7 @@ namespace RevisionManager
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class LinkedDocumentsClass : ILinkedDocsAuto, LinkedDocuments, System.Collections.IEnumerable
+    public class LinkedDocumentsClass : ILinkedDocsAuto, System.Collections.IEnumerable
     {
 
         /// <summary>

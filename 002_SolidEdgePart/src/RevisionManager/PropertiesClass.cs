@@ -12,7 +12,7 @@ namespace RevisionManager
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class PropertiesClass : IPropertiesAuto, Properties, System.Collections.IEnumerable
+    public class PropertiesClass : IPropertiesAuto, System.Collections.IEnumerable
     {
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace RevisionManager
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class PropertyClass : IPropertyAuto, Property
+    public class PropertyClass : IPropertyAuto
     {
 
         [DispId(6)]

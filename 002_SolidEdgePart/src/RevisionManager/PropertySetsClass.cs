@@ -12,7 +12,7 @@ namespace RevisionManager
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class PropertySetsClass : IPropertySetsAuto, PropertySets, System.Collections.IEnumerable
+    public class PropertySetsClass : IPropertySetsAuto, System.Collections.IEnumerable
     {
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace SEInstallDataLib
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class SEInstallDataClass : ISEInstallData, SEInstallData
+    public class SEInstallDataClass : ISEInstallData
     {
 
         /// <summary>

@@ -126,7 +126,7 @@ namespace SolidEdgeAssembly
         [PreserveSig()]
         [SpecialName]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        SolidEdgePart.FeatureStatusConstants get_Status([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
         
         /// <summary>
         /// Suppression variable members use dispatch IDs from 65533 upward, set apart from the
@@ -160,9 +160,9 @@ namespace SolidEdgeAssembly
         /// <summary>
         /// FeatureType
         /// </summary>
-        /// <returns>SolidEdgePart.FeatureTypeConstants</returns>
+        /// <returns>SolidEdgeConstants.FeatureTypeConstants</returns>
         [DispId(65537)]
-        SolidEdgePart.FeatureTypeConstants FeatureType
+        SolidEdgeConstants.FeatureTypeConstants FeatureType
         {
             [DispId(65537)]
             [PreserveSig()]

@@ -210,7 +210,7 @@ namespace SolidEdgeAssembly
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(57)]
-        SolidEdgeFramework.DocumentStatus Status
+        SolidEdgeConstants.DocumentStatus Status
         {
             [System.Runtime.InteropServices.DispIdAttribute(57)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
@@ -244,7 +244,7 @@ namespace SolidEdgeAssembly
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(70)]
-        SolidEdgeFramework.DocumentTypeConstants Type
+        SolidEdgeConstants.DocumentTypeConstants Type
         {
             [System.Runtime.InteropServices.DispIdAttribute(70)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
@@ -382,7 +382,7 @@ namespace SolidEdgeAssembly
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(92)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-        void ImportStyles2([System.Runtime.InteropServices.In()] SolidEdgeFramework.seStyleTypeConstants StyleType, [System.Runtime.InteropServices.In()] bool bReplace, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object pSrcDocument);
+        void ImportStyles2([System.Runtime.InteropServices.In()] SolidEdgeConstants.seStyleTypeConstants StyleType, [System.Runtime.InteropServices.In()] bool bReplace, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object pSrcDocument);
         
         [System.Runtime.InteropServices.DispIdAttribute(93)]
         bool IsInsightFile
@@ -637,7 +637,7 @@ namespace SolidEdgeAssembly
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(24586)]
-        SolidEdgeAssembly.Segments Segments
+        SolidEdgeAssembly._ISegmentsAuto Segments
         {
             [System.Runtime.InteropServices.DispIdAttribute(24586)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -694,7 +694,7 @@ namespace SolidEdgeAssembly
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(24593)]
-        SolidEdgeAssembly.SegmentRelations3d SegmentRelations3d
+        SolidEdgeAssembly._ISegmentRelations3dAuto SegmentRelations3d
         {
             [System.Runtime.InteropServices.DispIdAttribute(24593)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -866,7 +866,7 @@ namespace SolidEdgeAssembly
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(24612)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-        void GenerateWireReport([System.Runtime.InteropServices.In()] SolidEdgeAssembly.AssemblyReportTypeConstants ReportType, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object FileNameToSaveReport, [System.Runtime.InteropServices.In()] int FieldsToGenerate);
+        void GenerateWireReport([System.Runtime.InteropServices.In()] SolidEdgeConstants.AssemblyReportTypeConstants ReportType, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object FileNameToSaveReport, [System.Runtime.InteropServices.In()] int FieldsToGenerate);
         
         [System.Runtime.InteropServices.DispIdAttribute(24613)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
@@ -1243,7 +1243,7 @@ namespace SolidEdgeAssembly
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(24654)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-        void UpdatePathfinder(SolidEdgeAssembly.AssemblyPathfinderUpdateConstants UpdateType);
+        void UpdatePathfinder(SolidEdgeConstants.AssemblyPathfinderUpdateConstants UpdateType);
         
         [System.Runtime.InteropServices.DispIdAttribute(24655)]
         SolidEdgeAssembly.Zones Zones
@@ -1493,7 +1493,7 @@ namespace SolidEdgeAssembly
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(24694)]
-        SolidEdgeAssembly.SimplifiedAssemblies SimplifiedAssemblies
+        SolidEdgeAssembly._ISimplifiedAssembliesAuto SimplifiedAssemblies
         {
             [System.Runtime.InteropServices.DispIdAttribute(24694)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -1554,7 +1554,7 @@ namespace SolidEdgeAssembly
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(24700)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-        void MeasureDistance([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object Element1, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object Element2, [System.Runtime.InteropServices.In()] SolidEdgePart.MeasureDistanceTypeConstants DistanceType, out double Distance, out double DX, out double DY, out double DZ, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_R8)] ref System.Array Point1, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_R8)] ref System.Array Point2);
+        void MeasureDistance([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object Element1, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object Element2, [System.Runtime.InteropServices.In()] SolidEdgeConstants.MeasureDistanceTypeConstants DistanceType, out double Distance, out double DX, out double DY, out double DZ, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_R8)] ref System.Array Point1, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_R8)] ref System.Array Point2);
         
         /// <summary>
         /// All three elements are required here, unlike MeasureAngle, and four angles are returned.

@@ -46,27 +46,27 @@ namespace SolidEdgeAssembly
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(5)]
-        SolidEdgePart.FeaturePropertyConstants GetExtentSide();
+        SolidEdgeConstants.FeaturePropertyConstants GetExtentSide();
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(6)]
-        void SetExtentSide([In] SolidEdgePart.FeaturePropertyConstants ExtentSide);
+        void SetExtentSide([In] SolidEdgeConstants.FeaturePropertyConstants ExtentSide);
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(7)]
-        SolidEdgePart.FeaturePropertyConstants GetExtentType();
+        SolidEdgeConstants.FeaturePropertyConstants GetExtentType();
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(8)]
-        void SetExtentType([In] SolidEdgePart.FeaturePropertyConstants ExtentType);
+        void SetExtentType([In] SolidEdgeConstants.FeaturePropertyConstants ExtentType);
 
         [DispId(9)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        SolidEdgePart.FeaturePropertyConstants GetProfileSide();
+        SolidEdgeConstants.FeaturePropertyConstants GetProfileSide();
 
         [DispId(10)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        void SetProfileSide([In] SolidEdgePart.FeaturePropertyConstants profileSide);
+        void SetProfileSide([In] SolidEdgeConstants.FeaturePropertyConstants profileSide);
 
         /// <summary>
         /// The count comes back separately from the SAFEARRAY of IUnknown profiles. Callers should
@@ -202,6 +202,6 @@ namespace SolidEdgeAssembly
         [SpecialName]
         [DispId(28)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        SolidEdgePart.FeatureStatusConstants get_Status([Optional][MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([Optional][MarshalAs(UnmanagedType.Struct)] out object Description);
     }
 }

@@ -64,28 +64,28 @@ namespace SolidEdgeAssembly
         /// </summary>
         [DispId(5)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        SolidEdgePart.FeaturePropertyConstants GetExtentSide();
+        SolidEdgeConstants.FeaturePropertyConstants GetExtentSide();
         
         /// <summary>
         /// DISPID = 6
         /// </summary>
         [DispId(6)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void SetExtentSide([In()] SolidEdgePart.FeaturePropertyConstants ExtentSide);
+        void SetExtentSide([In()] SolidEdgeConstants.FeaturePropertyConstants ExtentSide);
         
         /// <summary>
         /// DISPID = 7
         /// </summary>
         [DispId(7)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        SolidEdgePart.FeaturePropertyConstants GetExtentType();
+        SolidEdgeConstants.FeaturePropertyConstants GetExtentType();
         
         /// <summary>
         /// DISPID = 8
         /// </summary>
         [DispId(8)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void SetExtentType([In()] SolidEdgePart.FeaturePropertyConstants ExtentType);
+        void SetExtentType([In()] SolidEdgeConstants.FeaturePropertyConstants ExtentType);
         
         /// <summary>
         /// DISPID = 9
@@ -268,6 +268,6 @@ namespace SolidEdgeAssembly
         [DispId(28)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [SpecialName()]
-        SolidEdgePart.FeatureStatusConstants get_Status([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
     }
 }

@@ -55,32 +55,32 @@ namespace SolidEdgeAssembly
         // ExtentSide
         [DispId(5)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        SolidEdgePart.FeaturePropertyConstants GetExtentSide();
+        SolidEdgeConstants.FeaturePropertyConstants GetExtentSide();
 
         // ExtentSide
         [DispId(6)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void SetExtentSide([In()] SolidEdgePart.FeaturePropertyConstants ExtentSide);
+        void SetExtentSide([In()] SolidEdgeConstants.FeaturePropertyConstants ExtentSide);
 
         // ExtentType
         [DispId(7)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        SolidEdgePart.FeaturePropertyConstants GetExtentType();
+        SolidEdgeConstants.FeaturePropertyConstants GetExtentType();
 
         // ExtentType
         [DispId(8)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void SetExtentType([In()] SolidEdgePart.FeaturePropertyConstants ExtentType);
+        void SetExtentType([In()] SolidEdgeConstants.FeaturePropertyConstants ExtentType);
 
         // ProfileSide
         [DispId(9)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        SolidEdgePart.FeaturePropertyConstants GetProfileSide();
+        SolidEdgeConstants.FeaturePropertyConstants GetProfileSide();
 
         // ProfileSide
         [DispId(10)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void SetProfileSide([In()] SolidEdgePart.FeaturePropertyConstants profileSide);
+        void SetProfileSide([In()] SolidEdgeConstants.FeaturePropertyConstants profileSide);
 
         // Profiles (array of profiles)
         [DispId(11)]
@@ -215,7 +215,7 @@ namespace SolidEdgeAssembly
         [DispId(25)]
         [SpecialName]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        SolidEdgePart.FeatureStatusConstants get_Status([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
 
         // Read-only proeprty to access the underlying feature suppresion variable
         [DispId(65533)]
@@ -241,7 +241,7 @@ namespace SolidEdgeAssembly
 
         // Read-only property to return the type of the feature
         [DispId(65537)]
-        SolidEdgePart.FeatureTypeConstants FeatureType
+        SolidEdgeConstants.FeatureTypeConstants FeatureType
         {
             // FeatureType shares the high DispId range used by the suppression-variable members,
             // not the 1 to 26 sequence, so new members must avoid both ranges.

@@ -66,6 +66,6 @@ namespace SolidEdgeAssembly
         [DispId(5)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        AssemblyFeaturesExtrudedProtrusion Add([In()] int nNumProfiles, [In()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_UNKNOWN)] ref Array pProfiles, [In()] SolidEdgePart.FeaturePropertyConstants ExtentType, [In()] ref SolidEdgePart.FeaturePropertyConstants pExtentSide, [In()] SolidEdgePart.FeaturePropertyConstants profileSide, [In()] ref double pdDistance, [In()] [MarshalAs(UnmanagedType.IUnknown)] object pKeyPoint, [In()] ref SolidEdgePart.KeyPointExtentConstants pKeyPointFlags, [In()] [MarshalAs(UnmanagedType.IUnknown)] object pFromSurfOrPlane, [In()] [MarshalAs(UnmanagedType.IUnknown)] object pToSurfOrPlane);
+        AssemblyFeaturesExtrudedProtrusion Add([In()] int nNumProfiles, [In()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_UNKNOWN)] ref Array pProfiles, [In()] SolidEdgeConstants.FeaturePropertyConstants ExtentType, [In()] ref SolidEdgeConstants.FeaturePropertyConstants pExtentSide, [In()] SolidEdgeConstants.FeaturePropertyConstants profileSide, [In()] ref double pdDistance, [In()] [MarshalAs(UnmanagedType.IUnknown)] object pKeyPoint, [In()] ref SolidEdgePart.KeyPointExtentConstants pKeyPointFlags, [In()] [MarshalAs(UnmanagedType.IUnknown)] object pFromSurfOrPlane, [In()] [MarshalAs(UnmanagedType.IUnknown)] object pToSurfOrPlane);
     }
 }

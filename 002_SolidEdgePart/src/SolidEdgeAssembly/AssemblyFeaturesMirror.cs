@@ -58,11 +58,11 @@ namespace SolidEdgeAssembly
         
         [DispId(7)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        global::SolidEdgePart.FeaturePropertyConstants GetMirrorType();
+        global::SolidEdgeConstants.FeaturePropertyConstants GetMirrorType();
         
         [DispId(8)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void SetMirrorType([In()] global::SolidEdgePart.FeaturePropertyConstants MirrorType);
+        void SetMirrorType([In()] global::SolidEdgeConstants.FeaturePropertyConstants MirrorType);
         
         [DispId(9)]
         string Name { [return: MarshalAs(UnmanagedType.BStr)] [DispId(9)]
@@ -144,7 +144,7 @@ namespace SolidEdgeAssembly
         /// </summary>
         [DispId(20)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        global::SolidEdgePart.FeatureStatusConstants get_Status([Optional(), MarshalAs(UnmanagedType.Struct)] out object Description);
+        global::SolidEdgeConstants.FeatureStatusConstants get_Status([Optional(), MarshalAs(UnmanagedType.Struct)] out object Description);
         
         /// <summary>
         /// DispIds 65533 to 65537 sit above the 16-bit range; they are plain int ids and must stay
@@ -173,7 +173,7 @@ namespace SolidEdgeAssembly
         bool HasSuppressionVariable();
         
         [DispId(65537)]
-        global::SolidEdgePart.FeatureTypeConstants FeatureType { [DispId(65537)]
+        global::SolidEdgeConstants.FeatureTypeConstants FeatureType { [DispId(65537)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         get; }
     }

@@ -61,6 +61,6 @@ namespace SolidEdgeAssembly
         [DispId(5)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        global::SolidEdgeAssembly.AssemblyFeaturesMirror Add([In()] int NumberOfFeatures, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_UNKNOWN), In()] ref Array ppFeaturesArray, [MarshalAs(UnmanagedType.IUnknown), In()] object pMirrorPlane, [In()] global::SolidEdgePart.FeaturePropertyConstants MirrorType);
+        global::SolidEdgeAssembly.AssemblyFeaturesMirror Add([In()] int NumberOfFeatures, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_UNKNOWN), In()] ref Array ppFeaturesArray, [MarshalAs(UnmanagedType.IUnknown), In()] object pMirrorPlane, [In()] global::SolidEdgeConstants.FeaturePropertyConstants MirrorType);
     }
 }

@@ -56,11 +56,11 @@ namespace SolidEdgeAssembly
         
         [DispId(7)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        global::SolidEdgePart.FeaturePropertyConstants GetPatternType();
+        global::SolidEdgeConstants.FeaturePropertyConstants GetPatternType();
         
         [DispId(8)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void SetPatternType([In()] global::SolidEdgePart.FeaturePropertyConstants PatternType);
+        void SetPatternType([In()] global::SolidEdgeConstants.FeaturePropertyConstants PatternType);
         
         [DispId(9)]
         string Name { [return: MarshalAs(UnmanagedType.BStr)] [DispId(9)]
@@ -139,7 +139,7 @@ namespace SolidEdgeAssembly
         /// </summary>
         [DispId(20)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        global::SolidEdgePart.FeatureStatusConstants get_Status([Optional(), MarshalAs(UnmanagedType.Struct)] out object Description);
+        global::SolidEdgeConstants.FeatureStatusConstants get_Status([Optional(), MarshalAs(UnmanagedType.Struct)] out object Description);
         
         /// <summary>
         /// The ids 65533 to 65537 must match the type library exactly.
@@ -167,7 +167,7 @@ namespace SolidEdgeAssembly
         bool HasSuppressionVariable();
         
         [DispId(65537)]
-        global::SolidEdgePart.FeatureTypeConstants FeatureType { [DispId(65537)]
+        global::SolidEdgeConstants.FeatureTypeConstants FeatureType { [DispId(65537)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         get; }
     }

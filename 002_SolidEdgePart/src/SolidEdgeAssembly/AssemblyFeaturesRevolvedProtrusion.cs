@@ -30,11 +30,11 @@ namespace SolidEdgeAssembly
         [return: MarshalAs(UnmanagedType.IUnknown)]
         object GetReferenceAxis();
         [DispId(7), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        SolidEdgePart.FeaturePropertyConstants GetExtentSide();
+        SolidEdgeConstants.FeaturePropertyConstants GetExtentSide();
         [DispId(9), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        SolidEdgePart.FeaturePropertyConstants GetExtentType();
+        SolidEdgeConstants.FeaturePropertyConstants GetExtentType();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(11)]
-        SolidEdgePart.FeaturePropertyConstants GetProfileSide();
+        SolidEdgeConstants.FeaturePropertyConstants GetProfileSide();
         /// <summary>
         /// NumProfiles reports how many entries the returned SAFEARRAY of IUnknown holds; read the
         /// count rather than assuming the array bounds.
@@ -67,11 +67,11 @@ namespace SolidEdgeAssembly
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(6)]
         void SetReferenceAxis([In, MarshalAs(UnmanagedType.IUnknown)] object ReferenceAxis);
         [DispId(8), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void SetExtentSide([In] SolidEdgePart.FeaturePropertyConstants ExtentSide);
+        void SetExtentSide([In] SolidEdgeConstants.FeaturePropertyConstants ExtentSide);
         [DispId(10), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void SetExtentType([In] SolidEdgePart.FeaturePropertyConstants ExtentType);
+        void SetExtentType([In] SolidEdgeConstants.FeaturePropertyConstants ExtentType);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(12)]
-        void SetProfileSide([In] SolidEdgePart.FeaturePropertyConstants profileSide);
+        void SetProfileSide([In] SolidEdgeConstants.FeaturePropertyConstants profileSide);
         /// <summary>
         /// NumProfiles should equal the number of IUnknown elements in pProfiles, because the count
         /// and the array travel as separate arguments.
@@ -125,7 +125,7 @@ namespace SolidEdgeAssembly
         /// leave it out.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x17)]
-        SolidEdgePart.FeatureStatusConstants get_Status([Optional, MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([Optional, MarshalAs(UnmanagedType.Struct)] out object Description);
         [DispId(0x15), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void Delete();
         [DispId(0x16), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -146,7 +146,7 @@ namespace SolidEdgeAssembly
         bool HasSuppressionVariable();
 
         [DispId(0x10001)]
-        SolidEdgePart.FeatureTypeConstants FeatureType
+        SolidEdgeConstants.FeatureTypeConstants FeatureType
         {
             [DispId(0x10001), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;

@@ -20,7 +20,7 @@ namespace SolidEdgeAssembly
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(5)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        AssemblyFeaturesRevolvedProtrusion Add([In] int nNumProfiles, [In, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_UNKNOWN)] ref Array pProfiles, [In, MarshalAs(UnmanagedType.IUnknown)] object pRefAxis, [In] SolidEdgePart.FeaturePropertyConstants ExtentType, [In] SolidEdgePart.FeaturePropertyConstants ExtentSide, [In] SolidEdgePart.FeaturePropertyConstants profileSide, [In] ref double pdAngle, [In, MarshalAs(UnmanagedType.IUnknown)] object KeyPointOrTangentFace, [In] ref SolidEdgePart.KeyPointExtentConstants KeyPointFlags, [In, MarshalAs(UnmanagedType.IUnknown)] object pFromSurface, [In, MarshalAs(UnmanagedType.IUnknown)] object pToSurface);
+        AssemblyFeaturesRevolvedProtrusion Add([In] int nNumProfiles, [In, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_UNKNOWN)] ref Array pProfiles, [In, MarshalAs(UnmanagedType.IUnknown)] object pRefAxis, [In] SolidEdgeConstants.FeaturePropertyConstants ExtentType, [In] SolidEdgeConstants.FeaturePropertyConstants ExtentSide, [In] SolidEdgeConstants.FeaturePropertyConstants profileSide, [In] ref double pdAngle, [In, MarshalAs(UnmanagedType.IUnknown)] object KeyPointOrTangentFace, [In] ref SolidEdgePart.KeyPointExtentConstants KeyPointFlags, [In, MarshalAs(UnmanagedType.IUnknown)] object pFromSurface, [In, MarshalAs(UnmanagedType.IUnknown)] object pToSurface);
 
         [DispId(1)]
         SolidEdgeFramework.Application Application

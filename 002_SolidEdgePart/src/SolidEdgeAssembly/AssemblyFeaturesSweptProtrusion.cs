@@ -73,7 +73,7 @@ namespace SolidEdgeAssembly
         /// Description is an optional out VARIANT and may be omitted.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(12)]
-        SolidEdgePart.FeatureStatusConstants get_Status([Optional, MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([Optional, MarshalAs(UnmanagedType.Struct)] out object Description);
 
         /// <summary>
         /// The suppression-variable members keep DispIds 0xfffd to 0x10001, the same values as on
@@ -90,7 +90,7 @@ namespace SolidEdgeAssembly
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x10000)]
         bool HasSuppressionVariable();
         [DispId(0x10001)]
-        SolidEdgePart.FeatureTypeConstants FeatureType { [DispId(0x10001), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        SolidEdgeConstants.FeatureTypeConstants FeatureType { [DispId(0x10001), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
 
         /// <summary>
         /// Setting this property suppresses or restores the feature; the setter is declared before

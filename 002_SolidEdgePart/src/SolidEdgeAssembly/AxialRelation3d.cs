@@ -50,7 +50,7 @@ namespace SolidEdgeAssembly
         }
         
         [DispId(5)]
-        SolidEdgeFramework.ObjectType Type
+        SolidEdgeConstants.ObjectType Type
         {
             [DispId(5)]
             [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

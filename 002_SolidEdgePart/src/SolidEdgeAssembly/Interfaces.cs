@@ -4,6 +4,7 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using SolidEdgeFramework;
+using SolidEdgeConstants;
 
 namespace SolidEdgeAssembly
 {
@@ -226,7 +227,7 @@ namespace SolidEdgeAssembly
         // Summary: Retrieves the virtual component's type
         // *********************************************************************
         [DispId(3)]
-        SolidEdgeFramework.ObjectType Type
+        SolidEdgeConstants.ObjectType Type
         {
             // This getter returns the framework ObjectType. VirtualComponentType below returns
             // this assembly's own type enum.
@@ -466,7 +467,7 @@ namespace SolidEdgeAssembly
         // Summary: Retrieves the virtual component occurrence's type
         // *********************************************************************
         [DispId(3)]
-        SolidEdgeFramework.ObjectType Type
+        SolidEdgeConstants.ObjectType Type
         {
             // This getter returns the framework ObjectType, not the virtual component type enum.
             [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]

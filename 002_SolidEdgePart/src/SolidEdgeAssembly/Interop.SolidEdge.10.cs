@@ -55,25 +55,25 @@ namespace SolidEdgeAssembly
         double nDepth);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        SolidEdgePart.FeaturePropertyConstants GetExtentSide();
+        SolidEdgeConstants.FeaturePropertyConstants GetExtentSide();
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void SetExtentSide([In]
-        SolidEdgePart.FeaturePropertyConstants ExtentSide);
+        SolidEdgeConstants.FeaturePropertyConstants ExtentSide);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        SolidEdgePart.FeaturePropertyConstants GetExtentType();
+        SolidEdgeConstants.FeaturePropertyConstants GetExtentType();
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void SetExtentType([In]
-        SolidEdgePart.FeaturePropertyConstants ExtentType);
+        SolidEdgeConstants.FeaturePropertyConstants ExtentType);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        SolidEdgePart.FeaturePropertyConstants GetProfileSide();
+        SolidEdgeConstants.FeaturePropertyConstants GetProfileSide();
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void SetProfileSide([In]
-        SolidEdgePart.FeaturePropertyConstants profileSide);
+        SolidEdgeConstants.FeaturePropertyConstants profileSide);
 
         /// <summary>
         /// Both values are out parameters. NumProfiles reports how many entries the returned
@@ -210,7 +210,7 @@ namespace SolidEdgeAssembly
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [SpecialName]
-        SolidEdgePart.FeatureStatusConstants get_Status(
+        SolidEdgeConstants.FeatureStatusConstants get_Status(
             [Optional] [MarshalAs(UnmanagedType.Struct)] out object Description);
 
         /// <summary>
@@ -236,7 +236,7 @@ namespace SolidEdgeAssembly
         /// casting.
         /// </summary>
         [DispId(65537)]
-        SolidEdgePart.FeatureTypeConstants FeatureType
+        SolidEdgeConstants.FeatureTypeConstants FeatureType
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             get;
@@ -321,10 +321,10 @@ namespace SolidEdgeAssembly
         int nNumProfiles,
             [In] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_UNKNOWN)] ref Array pProfiles,
             [In]
-        SolidEdgePart.FeaturePropertyConstants ExtentType,
-            [In] ref SolidEdgePart.FeaturePropertyConstants pExtentSide,
+        SolidEdgeConstants.FeaturePropertyConstants ExtentType,
+            [In] ref SolidEdgeConstants.FeaturePropertyConstants pExtentSide,
             [In]
-        SolidEdgePart.FeaturePropertyConstants profileSide,
+        SolidEdgeConstants.FeaturePropertyConstants profileSide,
             [In] ref double pdDistance,
             [In] [MarshalAs(UnmanagedType.IUnknown)] object pKeyPoint,
             [In] ref SolidEdgePart.KeyPointExtentConstants pKeyPointFlags,
@@ -367,18 +367,18 @@ namespace SolidEdgeAssembly
         double nDepth);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        SolidEdgePart.FeaturePropertyConstants GetExtentSide();
+        SolidEdgeConstants.FeaturePropertyConstants GetExtentSide();
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void SetExtentSide([In]
-        SolidEdgePart.FeaturePropertyConstants ExtentSide);
+        SolidEdgeConstants.FeaturePropertyConstants ExtentSide);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        SolidEdgePart.FeaturePropertyConstants GetExtentType();
+        SolidEdgeConstants.FeaturePropertyConstants GetExtentType();
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void SetExtentType([In]
-        SolidEdgePart.FeaturePropertyConstants ExtentType);
+        SolidEdgeConstants.FeaturePropertyConstants ExtentType);
 
         /// <summary>
         /// Hole data travels as a bare IUnknown. The caller must cast it to the hole-data
@@ -552,7 +552,7 @@ namespace SolidEdgeAssembly
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [SpecialName]
-        SolidEdgePart.FeatureStatusConstants get_Status(
+        SolidEdgeConstants.FeatureStatusConstants get_Status(
             [Optional] [MarshalAs(UnmanagedType.Struct)] out object Description);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -570,7 +570,7 @@ namespace SolidEdgeAssembly
         bool HasSuppressionVariable();
 
         [DispId(65537)]
-        SolidEdgePart.FeatureTypeConstants FeatureType
+        SolidEdgeConstants.FeatureTypeConstants FeatureType
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             get;
@@ -648,10 +648,10 @@ namespace SolidEdgeAssembly
             [In]
         uint nNumProfiles,
             [In] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_UNKNOWN)] ref Array pProfiles,
-            [In] ref SolidEdgePart.FeaturePropertyConstants pExtentSide,
+            [In] ref SolidEdgeConstants.FeaturePropertyConstants pExtentSide,
             [In] [MarshalAs(UnmanagedType.IUnknown)] object pHoledata,
             [In]
-        SolidEdgePart.FeaturePropertyConstants ExtentType,
+        SolidEdgeConstants.FeaturePropertyConstants ExtentType,
             [In] ref double pHoleDepth,
             [In] [MarshalAs(UnmanagedType.IUnknown)] object pFromSurfOrPlane,
             [In] [MarshalAs(UnmanagedType.IUnknown)] object pToSurfOrPlane,

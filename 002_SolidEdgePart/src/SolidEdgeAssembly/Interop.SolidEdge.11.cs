@@ -61,7 +61,7 @@ namespace SolidEdgeAssembly {
         /// values it accepts, and a rejected call surfaces as an exception.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void InsertKeyPoint([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object EdgeToInsert, [System.Runtime.InteropServices.InAttribute()] SolidEdgeFramework.KeyPointType KeypointConstant, [System.Runtime.InteropServices.InAttribute()] int KeypointIndexToInsertBefore);
+        void InsertKeyPoint([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object EdgeToInsert, [System.Runtime.InteropServices.InAttribute()] SolidEdgeConstants.KeyPointType KeypointConstant, [System.Runtime.InteropServices.InAttribute()] int KeypointIndexToInsertBefore);
         
         /// <summary>
         /// Binding is by slot, so the method name plays no part in reaching the native method.
@@ -137,13 +137,13 @@ namespace SolidEdgeAssembly {
         void GetLength([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double PathLength);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void SetFixedLength([System.Runtime.InteropServices.InAttribute()] double dCurveLength, [System.Runtime.InteropServices.InAttribute()] SolidEdgePart.SEFixedLengthConstraintDirection FixedLengthConstraintDirection, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object ConstraintGeometry);
+        void SetFixedLength([System.Runtime.InteropServices.InAttribute()] double dCurveLength, [System.Runtime.InteropServices.InAttribute()] SolidEdgeConstants.SEFixedLengthConstraintDirection FixedLengthConstraintDirection, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object ConstraintGeometry);
         
         /// <summary>
         /// All three results are out parameters, so nothing needs to be set beforehand.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void GetFixedLength(out double pdCurveLength, out SolidEdgePart.SEFixedLengthConstraintDirection pFixedLengthConstraintDirection, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] out object pConstraintGeometry);
+        void GetFixedLength(out double pdCurveLength, out SolidEdgeConstants.SEFixedLengthConstraintDirection pFixedLengthConstraintDirection, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] out object pConstraintGeometry);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         void EditSpacePoint([System.Runtime.InteropServices.InAttribute()] int KeypointIndexToEdit, [System.Runtime.InteropServices.InAttribute()] double XPos, [System.Runtime.InteropServices.InAttribute()] double YPos, [System.Runtime.InteropServices.InAttribute()] double ZPos);
@@ -275,7 +275,7 @@ namespace SolidEdgeAssembly {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(5)]
-        SolidEdgeFramework.ObjectType Type {
+        SolidEdgeConstants.ObjectType Type {
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
@@ -441,7 +441,7 @@ namespace SolidEdgeAssembly {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(11)]
-        SolidEdgeFramework.ObjectType Type {
+        SolidEdgeConstants.ObjectType Type {
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }

@@ -56,7 +56,7 @@ namespace SolidEdgeAssembly
         }
 
         [global::System.Runtime.InteropServices.DispId(5)]
-        global::SolidEdgeFramework.ObjectType Type
+        global::SolidEdgeConstants.ObjectType Type
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -74,7 +74,7 @@ namespace SolidEdgeAssembly
         /// property, not set.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(7)]
-        global::SolidEdgeAssembly.SegmentRelation3dStatusConstants Status
+        global::SolidEdgeConstants.SegmentRelation3dStatusConstants Status
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -135,7 +135,7 @@ namespace SolidEdgeAssembly
         /// back as IDispatch, and the type and geometry enums describe which kind of object it is.
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void GetElement1([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)] out object Element1, out global::SolidEdgeFramework.ObjectType Type, out global::SolidEdgeAssembly.SegmentRelation3dGeometryConstants GeometryType);
+        void GetElement1([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)] out object Element1, out global::SolidEdgeConstants.ObjectType Type, out global::SolidEdgeConstants.SegmentRelation3dGeometryConstants GeometryType);
 
         /// <summary>
         /// The driving dimension is returned as an untyped IDispatch object. Callers must cast it
@@ -194,7 +194,7 @@ namespace SolidEdgeAssembly
         }
 
         [global::System.Runtime.InteropServices.DispId(5)]
-        global::SolidEdgeFramework.ObjectType Type
+        global::SolidEdgeConstants.ObjectType Type
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -204,7 +204,7 @@ namespace SolidEdgeAssembly
         void Select([global::System.Runtime.InteropServices.In] bool Replace);
 
         [global::System.Runtime.InteropServices.DispId(7)]
-        global::SolidEdgeAssembly.SegmentRelation3dStatusConstants Status
+        global::SolidEdgeConstants.SegmentRelation3dStatusConstants Status
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -231,14 +231,14 @@ namespace SolidEdgeAssembly
         /// geometry classification, and the two classifications can differ.
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void GetElement1([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)] out object Element1, out global::SolidEdgeFramework.ObjectType Type, out global::SolidEdgeAssembly.SegmentRelation3dGeometryConstants GeometryType);
+        void GetElement1([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)] out object Element1, out global::SolidEdgeConstants.ObjectType Type, out global::SolidEdgeConstants.SegmentRelation3dGeometryConstants GeometryType);
 
         /// <summary>
         /// This has the same out-parameter layout as GetElement1. Only the element position
         /// differs.
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void GetElement2([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)] out object Element2, out global::SolidEdgeFramework.ObjectType Type, out global::SolidEdgeAssembly.SegmentRelation3dGeometryConstants GeometryType);
+        void GetElement2([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)] out object Element2, out global::SolidEdgeConstants.ObjectType Type, out global::SolidEdgeConstants.SegmentRelation3dGeometryConstants GeometryType);
     }
 }
 
@@ -286,7 +286,7 @@ namespace SolidEdgeAssembly
         }
 
         [global::System.Runtime.InteropServices.DispId(5)]
-        global::SolidEdgeFramework.ObjectType Type
+        global::SolidEdgeConstants.ObjectType Type
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -296,7 +296,7 @@ namespace SolidEdgeAssembly
         void Select([global::System.Runtime.InteropServices.In] bool Replace);
 
         [global::System.Runtime.InteropServices.DispId(7)]
-        global::SolidEdgeAssembly.SegmentRelation3dStatusConstants Status
+        global::SolidEdgeConstants.SegmentRelation3dStatusConstants Status
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -307,10 +307,10 @@ namespace SolidEdgeAssembly
         /// the order when editing, or calls will reach the wrong native slot.
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void GetElement1([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)] out object Element1, out global::SolidEdgeFramework.ObjectType Type, out global::SolidEdgeAssembly.SegmentRelation3dGeometryConstants GeometryType);
+        void GetElement1([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)] out object Element1, out global::SolidEdgeConstants.ObjectType Type, out global::SolidEdgeConstants.SegmentRelation3dGeometryConstants GeometryType);
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void GetElement2([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)] out object Element2, out global::SolidEdgeFramework.ObjectType Type, out global::SolidEdgeAssembly.SegmentRelation3dGeometryConstants GeometryType);
+        void GetElement2([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)] out object Element2, out global::SolidEdgeConstants.ObjectType Type, out global::SolidEdgeConstants.SegmentRelation3dGeometryConstants GeometryType);
 
         /// <summary>
         /// The direction kind is read-only here, so it is fixed for an existing relation through
@@ -384,7 +384,7 @@ namespace SolidEdgeAssembly
         }
 
         [global::System.Runtime.InteropServices.DispId(5)]
-        global::SolidEdgeFramework.ObjectType Type
+        global::SolidEdgeConstants.ObjectType Type
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -394,7 +394,7 @@ namespace SolidEdgeAssembly
         void Select([global::System.Runtime.InteropServices.In] bool Replace);
 
         [global::System.Runtime.InteropServices.DispId(7)]
-        global::SolidEdgeAssembly.SegmentRelation3dStatusConstants Status
+        global::SolidEdgeConstants.SegmentRelation3dStatusConstants Status
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -431,17 +431,17 @@ namespace SolidEdgeAssembly
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void GetElement1([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)] out object Element1, out global::SolidEdgeFramework.ObjectType Type, out global::SolidEdgeAssembly.SegmentRelation3dGeometryConstants GeometryType);
+        void GetElement1([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)] out object Element1, out global::SolidEdgeConstants.ObjectType Type, out global::SolidEdgeConstants.SegmentRelation3dGeometryConstants GeometryType);
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void GetElement2([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)] out object Element2, out global::SolidEdgeFramework.ObjectType Type, out global::SolidEdgeAssembly.SegmentRelation3dGeometryConstants GeometryType);
+        void GetElement2([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)] out object Element2, out global::SolidEdgeConstants.ObjectType Type, out global::SolidEdgeConstants.SegmentRelation3dGeometryConstants GeometryType);
 
         /// <summary>
         /// A third element is part of the distance relation's signature. Whether it is filled
         /// depends on the relation's DistanceType, which callers can check first.
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void GetElement3([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)] out object Element3, out global::SolidEdgeFramework.ObjectType Type, out global::SolidEdgeAssembly.SegmentRelation3dGeometryConstants GeometryType);
+        void GetElement3([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)] out object Element3, out global::SolidEdgeConstants.ObjectType Type, out global::SolidEdgeConstants.SegmentRelation3dGeometryConstants GeometryType);
 
         /// <summary>
         /// DistanceType is read-only and reports how the distance is measured between the linked
@@ -511,7 +511,7 @@ namespace SolidEdgeAssembly
         }
 
         [global::System.Runtime.InteropServices.DispId(5)]
-        global::SolidEdgeFramework.ObjectType Type
+        global::SolidEdgeConstants.ObjectType Type
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -521,7 +521,7 @@ namespace SolidEdgeAssembly
         void Select([global::System.Runtime.InteropServices.In] bool Replace);
 
         [global::System.Runtime.InteropServices.DispId(7)]
-        global::SolidEdgeAssembly.SegmentRelation3dStatusConstants Status
+        global::SolidEdgeConstants.SegmentRelation3dStatusConstants Status
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -558,10 +558,10 @@ namespace SolidEdgeAssembly
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void GetElement1([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)] out object Element1, out global::SolidEdgeFramework.ObjectType Type, out global::SolidEdgeAssembly.SegmentRelation3dGeometryConstants GeometryType);
+        void GetElement1([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)] out object Element1, out global::SolidEdgeConstants.ObjectType Type, out global::SolidEdgeConstants.SegmentRelation3dGeometryConstants GeometryType);
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void GetElement2([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)] out object Element2, out global::SolidEdgeFramework.ObjectType Type, out global::SolidEdgeAssembly.SegmentRelation3dGeometryConstants GeometryType);
+        void GetElement2([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)] out object Element2, out global::SolidEdgeConstants.ObjectType Type, out global::SolidEdgeConstants.SegmentRelation3dGeometryConstants GeometryType);
 
         /// <summary>
         /// Together with the next two flags, this says how the stored angle is measured: from which
@@ -647,7 +647,7 @@ namespace SolidEdgeAssembly
         }
 
         [global::System.Runtime.InteropServices.DispId(5)]
-        global::SolidEdgeFramework.ObjectType Type
+        global::SolidEdgeConstants.ObjectType Type
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;

@@ -534,7 +534,7 @@ namespace SolidEdgeAssembly {
         /// bare IDispatch.
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(3)]
-        global::SolidEdgeFramework.ObjectType Type {
+        global::SolidEdgeConstants.ObjectType Type {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }

@@ -65,7 +65,7 @@ namespace SolidEdgeAssembly
         void SetEndPoint([In] ref double x, [In] ref double y, [In] ref double z);
 
         [DispId(7)]
-        global::SolidEdgeFramework.ObjectType Type { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        global::SolidEdgeConstants.ObjectType Type { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
             [DispId(7)]
             get; }
 

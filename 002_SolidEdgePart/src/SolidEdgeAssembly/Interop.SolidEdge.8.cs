@@ -711,7 +711,7 @@ namespace SolidEdgeAssembly
         [System.Runtime.InteropServices.DispIdAttribute(9)]
         [System.Runtime.CompilerServices.MethodImplAttribute(((System.Runtime.CompilerServices.MethodImplOptions)(MethodImplOptions.InternalCall)))]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        SolidEdgePart.FeatureStatusConstants get_Status([System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
         
         /// <summary>
         /// GetSuppressionVariable, AddSuppressionVariable, DeleteSuppressionVariable and
@@ -747,7 +747,7 @@ namespace SolidEdgeAssembly
         /// stands because it matches the type library entry, even though vtable binding ignores it.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(65537)]
-        SolidEdgePart.FeatureTypeConstants FeatureType {
+        SolidEdgeConstants.FeatureTypeConstants FeatureType {
             // FeatureType is read-only and has only a getter slot.
             [System.Runtime.CompilerServices.MethodImplAttribute(((System.Runtime.CompilerServices.MethodImplOptions)(MethodImplOptions.InternalCall)))]
             get;

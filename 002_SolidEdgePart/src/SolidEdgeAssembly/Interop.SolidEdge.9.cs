@@ -115,22 +115,22 @@ namespace SolidEdgeAssembly
         /// belongs to a different property may be rejected by the server.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        SolidEdgePart.FeaturePropertyConstants GetExtentSide();
+        SolidEdgeConstants.FeaturePropertyConstants GetExtentSide();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void SetExtentSide([In] SolidEdgePart.FeaturePropertyConstants ExtentSide);
+        void SetExtentSide([In] SolidEdgeConstants.FeaturePropertyConstants ExtentSide);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        SolidEdgePart.FeaturePropertyConstants GetExtentType();
+        SolidEdgeConstants.FeaturePropertyConstants GetExtentType();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void SetExtentType([In] SolidEdgePart.FeaturePropertyConstants ExtentType);
+        void SetExtentType([In] SolidEdgeConstants.FeaturePropertyConstants ExtentType);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        SolidEdgePart.FeaturePropertyConstants GetProfileSide();
+        SolidEdgeConstants.FeaturePropertyConstants GetProfileSide();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void SetProfileSide([In] SolidEdgePart.FeaturePropertyConstants profileSide);
+        void SetProfileSide([In] SolidEdgeConstants.FeaturePropertyConstants profileSide);
 
         /// <summary>
         /// The count comes back separately from the SAFEARRAY of IUnknown elements. Read the
@@ -274,7 +274,7 @@ namespace SolidEdgeAssembly
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
-        SolidEdgePart.FeatureStatusConstants get_Status([Optional, MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([Optional, MarshalAs(UnmanagedType.Struct)] out object Description);
     }
     #endregion
 
@@ -346,9 +346,9 @@ namespace SolidEdgeAssembly
                     [In, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_UNKNOWN)] ref Array pScopeParts,
                     [In] int nNumProfiles,
                     [In, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_UNKNOWN)] ref Array pProfiles,
-                    [In] SolidEdgePart.FeaturePropertyConstants ExtentType,
-                    [In] ref SolidEdgePart.FeaturePropertyConstants pExtentSide,
-                    [In] SolidEdgePart.FeaturePropertyConstants profileSide,
+                    [In] SolidEdgeConstants.FeaturePropertyConstants ExtentType,
+                    [In] ref SolidEdgeConstants.FeaturePropertyConstants pExtentSide,
+                    [In] SolidEdgeConstants.FeaturePropertyConstants profileSide,
                     [In] ref double pdDistance,
                     [In, MarshalAs(UnmanagedType.IUnknown)] object pKeyPoint,
                     [In] ref SolidEdgePart.KeyPointExtentConstants pKeyPointFlags,
@@ -389,18 +389,18 @@ namespace SolidEdgeAssembly
             [In] double nDepth);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        SolidEdgePart.FeaturePropertyConstants GetExtentSide();
+        SolidEdgeConstants.FeaturePropertyConstants GetExtentSide();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         void SetExtentSide(
-            [In] SolidEdgePart.FeaturePropertyConstants ExtentSide);
+            [In] SolidEdgeConstants.FeaturePropertyConstants ExtentSide);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        SolidEdgePart.FeaturePropertyConstants GetExtentType();
+        SolidEdgeConstants.FeaturePropertyConstants GetExtentType();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         void SetExtentType(
-            [In] SolidEdgePart.FeaturePropertyConstants ExtentType);
+            [In] SolidEdgeConstants.FeaturePropertyConstants ExtentType);
 
         /// <summary>
         /// Hole data comes back as IUnknown; cast it to the matching hole-data interface before
@@ -537,7 +537,7 @@ namespace SolidEdgeAssembly
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
-        SolidEdgePart.FeatureStatusConstants get_Status([Optional, MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([Optional, MarshalAs(UnmanagedType.Struct)] out object Description);
     }
     #endregion
 
@@ -601,9 +601,9 @@ namespace SolidEdgeAssembly
             [In, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_UNKNOWN)] ref Array pScopeParts,
             [In] uint nNumProfiles,
             [In, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_UNKNOWN)] ref Array pProfiles,
-            [In] ref SolidEdgePart.FeaturePropertyConstants pExtentSide,
+            [In] ref SolidEdgeConstants.FeaturePropertyConstants pExtentSide,
             [In, MarshalAs(UnmanagedType.IUnknown)] object pHoledata,
-            [In] SolidEdgePart.FeaturePropertyConstants ExtentType,
+            [In] SolidEdgeConstants.FeaturePropertyConstants ExtentType,
             [In] ref double pHoleDepth,
             [In, MarshalAs(UnmanagedType.IUnknown)] object pFromSurfOrPlane,
             [In, MarshalAs(UnmanagedType.IUnknown)] object pToSurfOrPlane,

@@ -30,7 +30,7 @@ namespace SolidEdgeAssembly
         string Name {[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(4)] [return: MarshalAs(UnmanagedType.BStr)] get;}
 
         [DispId(7)]
-        SolidEdgeFramework.ObjectType Type {[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(7)] get;}
+        SolidEdgeConstants.ObjectType Type {[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(7)] get;}
 
         [DispId(8)]
         bool Visible {

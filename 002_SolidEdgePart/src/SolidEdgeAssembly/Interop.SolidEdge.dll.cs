@@ -1,3 +1,4 @@
+using SolidEdgeConstants;
 namespace SolidEdgeAssembly {
     /// <summary>
     /// The interface derives from IUnknown, so calls go through the vtable in the order members are
@@ -89,7 +90,7 @@ namespace SolidEdgeAssembly {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        SegmentTangentRelation3d AddSegmentTangent([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object Element1, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object Element2);
+        _ISegmentTangentRelation3dAuto AddSegmentTangent([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object Element1, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object Element2);
     }
 
     /// <summary>
@@ -129,7 +130,7 @@ namespace SolidEdgeAssembly {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(5)]
-        SolidEdgeFramework.ObjectType Type {
+        SolidEdgeConstants.ObjectType Type {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
@@ -171,10 +172,10 @@ namespace SolidEdgeAssembly {
         /// done.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void GetElement1([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] out object Element1, out SolidEdgeFramework.ObjectType Type, out SegmentRelation3dGeometryConstants GeometryType);
+        void GetElement1([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] out object Element1, out SolidEdgeConstants.ObjectType Type, out SegmentRelation3dGeometryConstants GeometryType);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void GetElement2([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] out object Element2, out SolidEdgeFramework.ObjectType Type, out SegmentRelation3dGeometryConstants GeometryType);
+        void GetElement2([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] out object Element2, out SolidEdgeConstants.ObjectType Type, out SegmentRelation3dGeometryConstants GeometryType);
     }
 
     /// <summary>
@@ -248,7 +249,7 @@ namespace SolidEdgeAssembly {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        SimplifiedAssembly Item([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object Index);
+        _ISimplifiedAssemblyAuto Item([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object Index);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(65)))]
@@ -270,7 +271,7 @@ namespace SolidEdgeAssembly {
         /// </summary>
         [System.Runtime.CompilerServices.IndexerNameAttribute("AddVisible")]
         [System.Runtime.InteropServices.DispIdAttribute(6)]
-        SimplifiedAssembly this[[System.Runtime.InteropServices.InAttribute()] int NumOccurrenceExclude, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)] System.Array OccurrenceExclude, [System.Runtime.InteropServices.InAttribute()] double dExcludeRangeRatio, [System.Runtime.InteropServices.InAttribute()] int NumOccurrenceInclude, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)] System.Array OccurrenceInclude, [System.Runtime.InteropServices.InAttribute()] VisibilityBasedSimplifiedAssemblyCopyType CopyType] {
+        _ISimplifiedAssemblyAuto this[[System.Runtime.InteropServices.InAttribute()] int NumOccurrenceExclude, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)] System.Array OccurrenceExclude, [System.Runtime.InteropServices.InAttribute()] double dExcludeRangeRatio, [System.Runtime.InteropServices.InAttribute()] int NumOccurrenceInclude, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)] System.Array OccurrenceInclude, [System.Runtime.InteropServices.InAttribute()] VisibilityBasedSimplifiedAssemblyCopyType CopyType] {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
@@ -281,7 +282,7 @@ namespace SolidEdgeAssembly {
         /// read it casually, for example in a debugger watch, if the call creates an object.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(7)]
-        SimplifiedAssembly AddModel {
+        _ISimplifiedAssemblyAuto AddModel {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
@@ -330,7 +331,7 @@ namespace SolidEdgeAssembly {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(5)]
-        SolidEdgeFramework.ObjectType Type {
+        SolidEdgeConstants.ObjectType Type {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }

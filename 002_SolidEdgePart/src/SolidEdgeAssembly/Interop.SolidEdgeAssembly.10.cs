@@ -47,7 +47,7 @@ namespace SolidEdgeAssembly
         bool Subassembly { [MethodImpl(MethodImplOptions.InternalCall)] get; }
 
         [DispId(11)]
-        SolidEdgeFramework.ObjectType Type { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        SolidEdgeConstants.ObjectType Type { [MethodImpl(MethodImplOptions.InternalCall)] get; }
 
         [DispId(9)]
         int Quantity { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
@@ -362,7 +362,7 @@ namespace SolidEdgeAssembly
         bool DisplayCenterline { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         [DispId(0x69)]
-        SolidEdgeFramework.ObjectType NodeType { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        SolidEdgeConstants.ObjectType NodeType { [MethodImpl(MethodImplOptions.InternalCall)] get; }
 
         [DispId(0x6a)]
         bool IsCopy { [MethodImpl(MethodImplOptions.InternalCall)] get; }

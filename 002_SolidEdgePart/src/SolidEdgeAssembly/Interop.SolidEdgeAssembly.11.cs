@@ -208,11 +208,11 @@ namespace SolidEdgeAssembly {
                     [System.Runtime.InteropServices.InAttribute()] bool AfterTarget);
         
         /// <summary>
-        /// Type returns a SolidEdgeFramework.ObjectType value, which crosses the boundary as its
+        /// Type returns a SolidEdgeConstants.ObjectType value, which crosses the boundary as its
         /// integer value.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(13)]
-        SolidEdgeFramework.ObjectType Type {
+        SolidEdgeConstants.ObjectType Type {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }

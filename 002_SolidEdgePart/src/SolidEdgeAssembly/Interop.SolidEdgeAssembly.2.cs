@@ -41,19 +41,19 @@ namespace SolidEdgeAssembly {
         
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(5)]
-        SolidEdgePart.FeaturePropertyConstants GetExtentSide();
+        SolidEdgeConstants.FeaturePropertyConstants GetExtentSide();
         
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(6)]
-        void SetExtentSide([In()] SolidEdgePart.FeaturePropertyConstants ExtentSide);
+        void SetExtentSide([In()] SolidEdgeConstants.FeaturePropertyConstants ExtentSide);
         
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(7)]
-        SolidEdgePart.FeaturePropertyConstants GetExtentType();
+        SolidEdgeConstants.FeaturePropertyConstants GetExtentType();
         
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(8)]
-        void SetExtentType([In()] SolidEdgePart.FeaturePropertyConstants ExtentType);
+        void SetExtentType([In()] SolidEdgeConstants.FeaturePropertyConstants ExtentType);
         
         /// <summary>
         /// Hole data crosses as a raw IUnknown rather than IDispatch, so callers must cast it to
@@ -215,7 +215,7 @@ namespace SolidEdgeAssembly {
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(30)]
         [System.Runtime.CompilerServices.SpecialName()]
-        SolidEdgePart.FeatureStatusConstants get_Status([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
         
         /// <summary>
         /// These suppression-variable members use DispIds from 65533 upward, outside the range used
@@ -240,7 +240,7 @@ namespace SolidEdgeAssembly {
         bool HasSuppressionVariable();
         
         [DispId(65537)]
-        SolidEdgePart.FeatureTypeConstants FeatureType {
+        SolidEdgeConstants.FeatureTypeConstants FeatureType {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
             [DispId(65537)]
             get;
@@ -310,6 +310,6 @@ namespace SolidEdgeAssembly {
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(5)]
-        AssemblyFeaturesHole Add([In()] uint nNumScopeParts, [In()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_UNKNOWN)] ref System.Array pScopeParts, [In()] uint nNumProfiles, [In()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_UNKNOWN)] ref System.Array pProfiles, [In()] ref SolidEdgePart.FeaturePropertyConstants pExtentSide, [In()] [MarshalAs(UnmanagedType.IUnknown)] object pHoledata, [In()] SolidEdgePart.FeaturePropertyConstants ExtentType, [In()] ref double pHoleDepth, [In()] [MarshalAs(UnmanagedType.IUnknown)] object pFromSurfOrPlane, [In()] [MarshalAs(UnmanagedType.IUnknown)] object pToSurfOrPlane, [In()] [MarshalAs(UnmanagedType.IUnknown)] object pKeyPoint, [In()] ref SolidEdgePart.KeyPointExtentConstants pKeyPointFlags);
+        AssemblyFeaturesHole Add([In()] uint nNumScopeParts, [In()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_UNKNOWN)] ref System.Array pScopeParts, [In()] uint nNumProfiles, [In()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_UNKNOWN)] ref System.Array pProfiles, [In()] ref SolidEdgeConstants.FeaturePropertyConstants pExtentSide, [In()] [MarshalAs(UnmanagedType.IUnknown)] object pHoledata, [In()] SolidEdgeConstants.FeaturePropertyConstants ExtentType, [In()] ref double pHoleDepth, [In()] [MarshalAs(UnmanagedType.IUnknown)] object pFromSurfOrPlane, [In()] [MarshalAs(UnmanagedType.IUnknown)] object pToSurfOrPlane, [In()] [MarshalAs(UnmanagedType.IUnknown)] object pKeyPoint, [In()] ref SolidEdgePart.KeyPointExtentConstants pKeyPointFlags);
     }
 }

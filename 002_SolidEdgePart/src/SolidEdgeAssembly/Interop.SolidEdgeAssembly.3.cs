@@ -223,7 +223,7 @@ namespace SolidEdgeAssembly
 		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[DispId(15)]
 		[SpecialName()]
-		SolidEdgePart.FeatureStatusConstants get_Status([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
+		SolidEdgeConstants.FeatureStatusConstants get_Status([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
 		
 		/// <summary>
 		/// The suppression members use DISPIDs 65533–65537 on both feature interfaces. These are
@@ -261,7 +261,7 @@ namespace SolidEdgeAssembly
 		///  Returns the feature type.
 		///</summary>
 		[DispId(65537)]
-		SolidEdgePart.FeatureTypeConstants FeatureType
+		SolidEdgeConstants.FeatureTypeConstants FeatureType
 		{
 			[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 			[DispId(65537)]
@@ -589,7 +589,7 @@ namespace SolidEdgeAssembly
 		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[SpecialName()]
 		[DispId(14)]
-		SolidEdgePart.FeatureStatusConstants get_Status([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
+		SolidEdgeConstants.FeatureStatusConstants get_Status([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
 		
 		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[DispId(65533)]
@@ -622,7 +622,7 @@ namespace SolidEdgeAssembly
 		///  Returns the feature type.
 		///</summary>
 		[DispId(65537)]
-		SolidEdgePart.FeatureTypeConstants FeatureType
+		SolidEdgeConstants.FeatureTypeConstants FeatureType
 		{
 			[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 			[DispId(65537)]

@@ -233,7 +233,7 @@ namespace SolidEdgeAssembly
 		/// value.
 		/// </summary>
 		[DispId(5)]
-		SolidEdgeFramework.ObjectType Type
+		SolidEdgeConstants.ObjectType Type
 		{
 			// This DispId must match the property-level DispId. A dispatch interface finds each
 			// member by this number, not by its position.
@@ -536,7 +536,7 @@ namespace SolidEdgeAssembly
 		/// Returns a member of the ObjectType (seObjectType) enumeration.
 		/// </summary>
 		[DispId(3)]
-		SolidEdgeFramework.ObjectType Type
+		SolidEdgeConstants.ObjectType Type
 		{
 			// The Type getter keeps DispId 3 to match its property. Other interfaces here use
 			// different numbers for Type, so do not copy DispIds from one interface to another.

@@ -77,7 +77,7 @@ namespace SolidEdgeAssembly
         bool Subassembly { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10)] get;}
         
         [DispId(11)]
-        SolidEdgeFramework.ObjectType Type { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(11)] get;}
+        SolidEdgeConstants.ObjectType Type { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(11)] get;}
         
         /// <summary>
         /// DispIds are not in declaration order here; Quantity is 9 although it follows Type at 11,
@@ -832,7 +832,7 @@ namespace SolidEdgeAssembly
         }
         
         [DispId(105)]
-        SolidEdgeFramework.ObjectType NodeType { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(105)] get;}
+        SolidEdgeConstants.ObjectType NodeType { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(105)] get;}
         
         [DispId(106)]
         bool IsCopy { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(106)] get;}

@@ -210,7 +210,7 @@ namespace SolidEdgeAssembly
 		}
 
 		[DispId(5)]
-		SolidEdgeFramework.ObjectType Type
+		SolidEdgeConstants.ObjectType Type
 		{
 			[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
 			[DispId(5)]

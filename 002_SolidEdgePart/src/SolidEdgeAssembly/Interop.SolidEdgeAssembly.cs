@@ -100,7 +100,7 @@ namespace SolidEdgeAssembly
         }
         
         [DispId(((int)(9)))]
-        SolidEdgeFramework.ObjectType Type
+        SolidEdgeConstants.ObjectType Type
         {
             [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
             [DispId(((int)(9)))]
@@ -127,7 +127,7 @@ namespace SolidEdgeAssembly
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [SpecialName()]
         [DispId(((int)(14)))]
-        SolidEdgePart.FeatureStatusConstants get_Status([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
         
         [DispId(((int)(65529)))]
         object AttributeSets
@@ -366,7 +366,7 @@ namespace SolidEdgeAssembly
         new System.Collections.IEnumerator GetEnumerator();
         
         [DispId(((int)(4)))]
-        SolidEdgeFramework.ObjectType Type
+        SolidEdgeConstants.ObjectType Type
         {
             [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
             [DispId(((int)(4)))]

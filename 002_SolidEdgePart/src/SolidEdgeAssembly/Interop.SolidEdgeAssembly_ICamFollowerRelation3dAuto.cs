@@ -40,7 +40,7 @@ namespace SolidEdgeAssembly
 		}
 
 		[global::System.Runtime.InteropServices.DispIdAttribute(5)]
-		global::SolidEdgeFramework.ObjectType Type
+		global::SolidEdgeConstants.ObjectType Type
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 			get ;

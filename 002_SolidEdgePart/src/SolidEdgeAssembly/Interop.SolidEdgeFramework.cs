@@ -47,27 +47,27 @@ namespace SolidEdgeAssembly
         
         [DispId(5)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        SolidEdgePart.FeaturePropertyConstants GetExtentSide();
+        SolidEdgeConstants.FeaturePropertyConstants GetExtentSide();
         
         [DispId(6)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void SetExtentSide([In()] SolidEdgePart.FeaturePropertyConstants ExtentSide);
+        void SetExtentSide([In()] SolidEdgeConstants.FeaturePropertyConstants ExtentSide);
         
         [DispId(7)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        SolidEdgePart.FeaturePropertyConstants GetExtentType();
+        SolidEdgeConstants.FeaturePropertyConstants GetExtentType();
         
         [DispId(8)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void SetExtentType([In()] SolidEdgePart.FeaturePropertyConstants ExtentType);
+        void SetExtentType([In()] SolidEdgeConstants.FeaturePropertyConstants ExtentType);
         
         [DispId(9)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        SolidEdgePart.FeaturePropertyConstants GetProfileSide();
+        SolidEdgeConstants.FeaturePropertyConstants GetProfileSide();
         
         [DispId(10)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void SetProfileSide([In()] SolidEdgePart.FeaturePropertyConstants profileSide);
+        void SetProfileSide([In()] SolidEdgeConstants.FeaturePropertyConstants profileSide);
         
         /// <summary>
         /// The count and the SAFEARRAY of IUnknown profiles are returned together. Read NumProfiles
@@ -219,7 +219,7 @@ namespace SolidEdgeAssembly
         [DispId(30)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialName()]
-        SolidEdgePart.FeatureStatusConstants get_Status([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
         
         /// <summary>
         /// DispIds 65533 to 65537 lie above the 16-bit range, so they are taken as they stand from
@@ -247,7 +247,7 @@ namespace SolidEdgeAssembly
         bool HasSuppressionVariable();
         
         [DispId(65537)]
-        SolidEdgePart.FeatureTypeConstants FeatureType
+        SolidEdgeConstants.FeatureTypeConstants FeatureType
         {
             [DispId(65537)]
             [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -320,6 +320,6 @@ namespace SolidEdgeAssembly
         [DispId(5)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        AssemblyFeaturesExtrudedCutout Add([In()] int nNumScopeParts, [In()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_UNKNOWN)] ref System.Array pScopeParts, [In()] int nNumProfiles, [In()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_UNKNOWN)] ref System.Array pProfiles, [In()] SolidEdgePart.FeaturePropertyConstants ExtentType, [In()] ref SolidEdgePart.FeaturePropertyConstants pExtentSide, [In()] SolidEdgePart.FeaturePropertyConstants profileSide, [In()] ref double pdDistance, [In()] [MarshalAs(UnmanagedType.IUnknown)] object pKeyPoint, [In()] ref SolidEdgePart.KeyPointExtentConstants pKeyPointFlags, [In()] [MarshalAs(UnmanagedType.IUnknown)] object pFromSurfOrPlane, [In()] [MarshalAs(UnmanagedType.IUnknown)] object pToSurfOrPlane);
+        AssemblyFeaturesExtrudedCutout Add([In()] int nNumScopeParts, [In()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_UNKNOWN)] ref System.Array pScopeParts, [In()] int nNumProfiles, [In()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_UNKNOWN)] ref System.Array pProfiles, [In()] SolidEdgeConstants.FeaturePropertyConstants ExtentType, [In()] ref SolidEdgeConstants.FeaturePropertyConstants pExtentSide, [In()] SolidEdgeConstants.FeaturePropertyConstants profileSide, [In()] ref double pdDistance, [In()] [MarshalAs(UnmanagedType.IUnknown)] object pKeyPoint, [In()] ref SolidEdgePart.KeyPointExtentConstants pKeyPointFlags, [In()] [MarshalAs(UnmanagedType.IUnknown)] object pFromSurfOrPlane, [In()] [MarshalAs(UnmanagedType.IUnknown)] object pToSurfOrPlane);
     }
 }

@@ -160,7 +160,7 @@ namespace SolidEdgeAssembly
 		}
 
 		[DispId(13)]
-		SolidEdgeFramework.ObjectType Type
+		SolidEdgeConstants.ObjectType Type
 		{
 			[DispId(13)]
 			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

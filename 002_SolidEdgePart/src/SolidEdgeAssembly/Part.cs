@@ -154,7 +154,7 @@ namespace SolidEdgeAssembly
         /// Identifies whether the part is a <see cref="igProfile" />, <see cref="igPart" />, <see cref="igAssembly" />, <see cref="igSheetMetal" /> or document.
         /// </summary>
         [DispId(11)]
-        SolidEdgeFramework.ObjectType Type
+        SolidEdgeConstants.ObjectType Type
         {
             [DispId(11)]
             [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

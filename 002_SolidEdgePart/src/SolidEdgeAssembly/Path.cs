@@ -20,7 +20,7 @@ namespace SolidEdgeAssembly
         SolidEdgeFramework.Application Application
         {
             [System.Runtime.InteropServices.DispIdAttribute(1)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
@@ -33,7 +33,7 @@ namespace SolidEdgeAssembly
         object Parent
         {
             [System.Runtime.InteropServices.DispIdAttribute(2)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
             get;
         }
@@ -45,7 +45,7 @@ namespace SolidEdgeAssembly
         string Name
         {
             [System.Runtime.InteropServices.DispIdAttribute(4)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
         }
@@ -55,14 +55,14 @@ namespace SolidEdgeAssembly
         /// indexes taken from it as stale.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(3)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void Delete();
         
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         int Status
         {
             [System.Runtime.InteropServices.DispIdAttribute(5)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
         }
         
@@ -71,15 +71,15 @@ namespace SolidEdgeAssembly
         /// by one; re-read indexes after each insert.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(6)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-        void InsertKeyPoint([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object EdgeToInsert, [System.Runtime.InteropServices.InAttribute()] SolidEdgeFramework.KeyPointType KeypointConstant, [System.Runtime.InteropServices.InAttribute()] int KeypointIndexToInsertBefore);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        void InsertKeyPoint([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object EdgeToInsert, [System.Runtime.InteropServices.InAttribute()] SolidEdgeConstants.KeyPointType KeypointConstant, [System.Runtime.InteropServices.InAttribute()] int KeypointIndexToInsertBefore);
         
         /// <summary>
         /// The name is spelled with a double t and must stay that way, because the call binds by
         /// DispId 18 and callers compile against this spelling.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(18)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void InserttCylinderAxis([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object CylinderFace, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object CylinderEdge, [System.Runtime.InteropServices.InAttribute()] int KeypointIndexToInsertBefore);
         
         /// <summary>
@@ -87,7 +87,7 @@ namespace SolidEdgeAssembly
         /// one, the same as with InsertKeyPoint.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(14)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void InsertSpacePoint([System.Runtime.InteropServices.InAttribute()] double XPos, [System.Runtime.InteropServices.InAttribute()] double YPos, [System.Runtime.InteropServices.InAttribute()] double ZPos, [System.Runtime.InteropServices.InAttribute()] int KeypointIndexToInsertBefore);
         
         /// <summary>
@@ -98,7 +98,7 @@ namespace SolidEdgeAssembly
         object EndParentEdge
         {
             [System.Runtime.InteropServices.DispIdAttribute(7)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
             get;
         }
@@ -111,7 +111,7 @@ namespace SolidEdgeAssembly
         SolidEdgePart.KeypointEndConditionConstants EndpointEndCondition
         {
             [System.Runtime.InteropServices.DispIdAttribute(8)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
         }
         
@@ -119,7 +119,7 @@ namespace SolidEdgeAssembly
         double EndpointMagnitude
         {
             [System.Runtime.InteropServices.DispIdAttribute(9)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
         }
         
@@ -128,14 +128,14 @@ namespace SolidEdgeAssembly
         /// the highest index to the lowest.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(10)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void RemovePoint([System.Runtime.InteropServices.InAttribute()] int KeypointIndex);
         
         [System.Runtime.InteropServices.DispIdAttribute(11)]
         object StartParentEdge
         {
             [System.Runtime.InteropServices.DispIdAttribute(11)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
             get;
         }
@@ -144,7 +144,7 @@ namespace SolidEdgeAssembly
         SolidEdgePart.KeypointEndConditionConstants StartpointEndCondition
         {
             [System.Runtime.InteropServices.DispIdAttribute(12)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
         }
         
@@ -152,7 +152,7 @@ namespace SolidEdgeAssembly
         double StartpointMagnitude
         {
             [System.Runtime.InteropServices.DispIdAttribute(13)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
         }
         
@@ -161,7 +161,7 @@ namespace SolidEdgeAssembly
         /// NumPoints gives the point count, and the array holds the coordinates for those points.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(15)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void GetAllPoints(out int NumPoints, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_R8)] ref System.Array PointPositions);
         
         /// <summary>
@@ -169,7 +169,7 @@ namespace SolidEdgeAssembly
         /// since it is overwritten.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(16)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void GetEndPoints([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_R8)] ref System.Array EndPointPositions);
         
         /// <summary>
@@ -177,7 +177,7 @@ namespace SolidEdgeAssembly
         /// only the result is used.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(17)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void GetLength([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double PathLength);
         
         /// <summary>
@@ -185,23 +185,23 @@ namespace SolidEdgeAssembly
         /// length to reach dCurveLength.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(19)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-        void SetFixedLength([System.Runtime.InteropServices.InAttribute()] double dCurveLength, [System.Runtime.InteropServices.InAttribute()] SolidEdgePart.SEFixedLengthConstraintDirection FixedLengthConstraintDirection, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object ConstraintGeometry);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        void SetFixedLength([System.Runtime.InteropServices.InAttribute()] double dCurveLength, [System.Runtime.InteropServices.InAttribute()] SolidEdgeConstants.SEFixedLengthConstraintDirection FixedLengthConstraintDirection, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object ConstraintGeometry);
         
         /// <summary>
         /// Reads back the values given to SetFixedLength through out parameters; the geometry comes
         /// back as IDispatch.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(20)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-        void GetFixedLength(out double pdCurveLength, out SolidEdgePart.SEFixedLengthConstraintDirection pFixedLengthConstraintDirection, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] out object pConstraintGeometry);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        void GetFixedLength(out double pdCurveLength, out SolidEdgeConstants.SEFixedLengthConstraintDirection pFixedLengthConstraintDirection, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] out object pConstraintGeometry);
         
         /// <summary>
         /// Moves an existing space point in place, so unlike insert or remove it leaves every index
         /// unchanged.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(21)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void EditSpacePoint([System.Runtime.InteropServices.InAttribute()] int KeypointIndexToEdit, [System.Runtime.InteropServices.InAttribute()] double XPos, [System.Runtime.InteropServices.InAttribute()] double YPos, [System.Runtime.InteropServices.InAttribute()] double ZPos);
         
         /// <summary>
@@ -209,7 +209,7 @@ namespace SolidEdgeAssembly
         /// through pNewPath.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(22)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void SplitPath([System.Runtime.InteropServices.InAttribute()] double XPos, [System.Runtime.InteropServices.InAttribute()] double YPos, [System.Runtime.InteropServices.InAttribute()] double ZPos, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] out object pNewPath);
     }
 }

@@ -26,7 +26,7 @@ namespace SolidEdgeAssembly
 		[DispId(4)]
 		int Index { [DispId(4), MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]get; }
 		[DispId(5)]
-		SolidEdgeFramework.ObjectType Type { [DispId(5), MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]get; }
+		SolidEdgeConstants.ObjectType Type { [DispId(5), MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]get; }
 		[DispId(6), MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		void Select([In]bool Replace);
 		[DispId(7)]

@@ -3,6 +3,7 @@ namespace SolidEdgeAssembly
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using SolidEdgeConstants;
 
     /// <summary>
     /// Dispatch-only COM interface, so members are reached by DispId rather than vtable slot; keep
@@ -51,7 +52,7 @@ namespace SolidEdgeAssembly
         [DispId(12)]
         bool AngleToPositiveDirection { [DispId(12), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; }
         [DispId(5)]
-        SolidEdgeFramework.ObjectType Type { [DispId(5), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; }
+        SolidEdgeConstants.ObjectType Type { [DispId(5), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; }
         [DispId(2)]
         object Parent { [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(2), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; }
         [DispId(4)]
@@ -61,8 +62,8 @@ namespace SolidEdgeAssembly
         /// element the relation uses. GetElement2 below works the same way for the second element.
         /// </summary>
         [DispId(9), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void GetElement1([MarshalAs(UnmanagedType.IDispatch)] out object Element1, out SolidEdgeFramework.ObjectType Type, out SegmentRelation3dGeometryConstants GeometryType);
+        void GetElement1([MarshalAs(UnmanagedType.IDispatch)] out object Element1, out SolidEdgeConstants.ObjectType Type, out SegmentRelation3dGeometryConstants GeometryType);
         [DispId(10), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void GetElement2([MarshalAs(UnmanagedType.IDispatch)] out object Element2, out SolidEdgeFramework.ObjectType Type, out SegmentRelation3dGeometryConstants GeometryType);
+        void GetElement2([MarshalAs(UnmanagedType.IDispatch)] out object Element2, out SolidEdgeConstants.ObjectType Type, out SegmentRelation3dGeometryConstants GeometryType);
     }
 }

@@ -3,6 +3,7 @@ namespace SolidEdgeAssembly
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using SolidEdgeConstants;
 
     /// <summary>
     /// Dispatch-only interface; binding is by DispId, so the member order here does not matter but
@@ -27,9 +28,9 @@ namespace SolidEdgeAssembly
         /// other members, so DispIds cannot be shared across these relation types.
         /// </summary>
         [DispId(9), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void GetElement2([MarshalAs(UnmanagedType.IDispatch)] out object Element2, out SolidEdgeFramework.ObjectType Type, out SegmentRelation3dGeometryConstants GeometryType);
+        void GetElement2([MarshalAs(UnmanagedType.IDispatch)] out object Element2, out SolidEdgeConstants.ObjectType Type, out SegmentRelation3dGeometryConstants GeometryType);
         [DispId(5)]
-        SolidEdgeFramework.ObjectType Type { [DispId(5), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; }
+        SolidEdgeConstants.ObjectType Type { [DispId(5), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; }
         [DispId(4)]
         int Index { [DispId(4), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; }
         [DispId(2)]
@@ -45,6 +46,6 @@ namespace SolidEdgeAssembly
         [DispId(65529)]
         object AttributeSets { [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(65529), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; }
         [DispId(8), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void GetElement1([MarshalAs(UnmanagedType.IDispatch)] out object Element1, out SolidEdgeFramework.ObjectType Type, out SegmentRelation3dGeometryConstants GeometryType);
+        void GetElement1([MarshalAs(UnmanagedType.IDispatch)] out object Element1, out SolidEdgeConstants.ObjectType Type, out SegmentRelation3dGeometryConstants GeometryType);
     }
 }

@@ -3,6 +3,7 @@ namespace SolidEdgeAssembly
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using SolidEdgeConstants;
 
     /// <summary>
     /// Dispatch-only interface for a distance relation, the only relation shown that reaches three
@@ -14,7 +15,7 @@ namespace SolidEdgeAssembly
         [DispId(1)]
         object Application { [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; }
         [DispId(5)]
-        SolidEdgeFramework.ObjectType Type { [DispId(5), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; }
+        SolidEdgeConstants.ObjectType Type { [DispId(5), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; }
         [DispId(7)]
         SegmentRelation3dStatusConstants Status { [DispId(7), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; }
         /// <summary>
@@ -28,7 +29,7 @@ namespace SolidEdgeAssembly
         [DispId(8)]
         double Distance { [DispId(8), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [DispId(8), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [param: In] set; }
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(10)]
-        void GetElement2([MarshalAs(UnmanagedType.IDispatch)] out object Element2, out SolidEdgeFramework.ObjectType Type, out SegmentRelation3dGeometryConstants GeometryType);
+        void GetElement2([MarshalAs(UnmanagedType.IDispatch)] out object Element2, out SolidEdgeConstants.ObjectType Type, out SegmentRelation3dGeometryConstants GeometryType);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(6)]
         void Select([In] bool Replace);
         [DispId(4)]
@@ -51,12 +52,12 @@ namespace SolidEdgeAssembly
         /// GetElement2.
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(11)]
-        void GetElement3([MarshalAs(UnmanagedType.IDispatch)] out object Element3, out SolidEdgeFramework.ObjectType Type, out SegmentRelation3dGeometryConstants GeometryType);
+        void GetElement3([MarshalAs(UnmanagedType.IDispatch)] out object Element3, out SolidEdgeConstants.ObjectType Type, out SegmentRelation3dGeometryConstants GeometryType);
         /// <summary>
         /// GetElement1 uses DispId 9 here but 8 on the direction and point relations, so DispIds
         /// are not consistent across these interfaces.
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(9)]
-        void GetElement1([MarshalAs(UnmanagedType.IDispatch)] out object Element1, out SolidEdgeFramework.ObjectType Type, out SegmentRelation3dGeometryConstants GeometryType);
+        void GetElement1([MarshalAs(UnmanagedType.IDispatch)] out object Element1, out SolidEdgeConstants.ObjectType Type, out SegmentRelation3dGeometryConstants GeometryType);
     }
 }

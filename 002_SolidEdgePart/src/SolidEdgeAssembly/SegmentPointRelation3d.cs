@@ -3,6 +3,7 @@ namespace SolidEdgeAssembly
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using SolidEdgeConstants;
 
     /// <summary>
     /// Dispatch-only interface for a point relation, which has no value, dimension or subtype
@@ -22,7 +23,7 @@ namespace SolidEdgeAssembly
         /// the type before casting.
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(8)]
-        void GetElement1([MarshalAs(UnmanagedType.IDispatch)] out object Element1, out SolidEdgeFramework.ObjectType Type, out SegmentRelation3dGeometryConstants GeometryType);
+        void GetElement1([MarshalAs(UnmanagedType.IDispatch)] out object Element1, out SolidEdgeConstants.ObjectType Type, out SegmentRelation3dGeometryConstants GeometryType);
         /// <summary>
         /// Named indexer for whether an attribute set exists; from C# it is reached as this[name].
         /// </summary>
@@ -33,7 +34,7 @@ namespace SolidEdgeAssembly
         [DispId(65529)]
         object AttributeSets { [return: MarshalAs(UnmanagedType.IDispatch)] [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(65529)] get; }
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(9)]
-        void GetElement2([MarshalAs(UnmanagedType.IDispatch)] out object Element2, out SolidEdgeFramework.ObjectType Type, out SegmentRelation3dGeometryConstants GeometryType);
+        void GetElement2([MarshalAs(UnmanagedType.IDispatch)] out object Element2, out SolidEdgeConstants.ObjectType Type, out SegmentRelation3dGeometryConstants GeometryType);
         [DispId(1)]
         object Application { [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; }
         /// <summary>
@@ -42,6 +43,6 @@ namespace SolidEdgeAssembly
         [DispId(4)]
         int Index { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(4)] get; }
         [DispId(5)]
-        SolidEdgeFramework.ObjectType Type { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(5)] get; }
+        SolidEdgeConstants.ObjectType Type { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(5)] get; }
     }
 }

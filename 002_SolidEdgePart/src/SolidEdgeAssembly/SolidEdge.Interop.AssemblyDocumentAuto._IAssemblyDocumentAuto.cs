@@ -3,6 +3,7 @@ namespace SolidEdgeAssembly
     using System;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
+    using SolidEdgeConstants;
     
     
     /// <summary>
@@ -168,7 +169,7 @@ namespace SolidEdgeAssembly
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(57)]
-        SolidEdgeFramework.DocumentStatus Status
+        SolidEdgeConstants.DocumentStatus Status
         {
             get;
             [param: System.Runtime.InteropServices.InAttribute()]
@@ -192,7 +193,7 @@ namespace SolidEdgeAssembly
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(70)]
-        SolidEdgeFramework.DocumentTypeConstants Type
+        SolidEdgeConstants.DocumentTypeConstants Type
         {
             get;
         }
@@ -288,7 +289,7 @@ namespace SolidEdgeAssembly
         
         void SeekReadOnlyAccess([System.Runtime.InteropServices.OutAttribute()] out bool ReadOnlyAccess);
         
-        void ImportStyles2([System.Runtime.InteropServices.InAttribute()] SolidEdgeFramework.seStyleTypeConstants StyleType, [System.Runtime.InteropServices.InAttribute()] bool bReplace, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object pSrcDocument);
+        void ImportStyles2([System.Runtime.InteropServices.InAttribute()] SolidEdgeConstants.seStyleTypeConstants StyleType, [System.Runtime.InteropServices.InAttribute()] bool bReplace, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object pSrcDocument);
         
         [System.Runtime.InteropServices.DispIdAttribute(93)]
         bool IsInsightFile
@@ -466,7 +467,7 @@ namespace SolidEdgeAssembly
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(24586)]
-        Segments Segments
+        _ISegmentsAuto Segments
         {
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
@@ -511,7 +512,7 @@ namespace SolidEdgeAssembly
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(24593)]
-        SegmentRelations3d SegmentRelations3d
+        _ISegmentRelations3dAuto SegmentRelations3d
         {
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
@@ -1047,7 +1048,7 @@ namespace SolidEdgeAssembly
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(24694)]
-        SimplifiedAssemblies SimplifiedAssemblies
+        _ISimplifiedAssembliesAuto SimplifiedAssemblies
         {
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
@@ -1087,7 +1088,7 @@ namespace SolidEdgeAssembly
         /// DistanceType selects the measurement. Point1 and Point2 follow the same ref in/out
         /// SAFEARRAY rule as MinimumDistance.
         /// </summary>
-        void MeasureDistance([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object Element1, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object Element2, [System.Runtime.InteropServices.InAttribute()] SolidEdgePart.MeasureDistanceTypeConstants DistanceType, [System.Runtime.InteropServices.OutAttribute()] out double Distance, [System.Runtime.InteropServices.OutAttribute()] out double DX, [System.Runtime.InteropServices.OutAttribute()] out double DY, [System.Runtime.InteropServices.OutAttribute()] out double DZ, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_R8)] ref System.Array Point1, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_R8)] ref System.Array Point2);
+        void MeasureDistance([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object Element1, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object Element2, [System.Runtime.InteropServices.InAttribute()] SolidEdgeConstants.MeasureDistanceTypeConstants DistanceType, [System.Runtime.InteropServices.OutAttribute()] out double Distance, [System.Runtime.InteropServices.OutAttribute()] out double DX, [System.Runtime.InteropServices.OutAttribute()] out double DY, [System.Runtime.InteropServices.OutAttribute()] out double DZ, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_R8)] ref System.Array Point1, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_R8)] ref System.Array Point2);
         
         /// <summary>
         /// All three elements are required here, unlike MeasureAngle, where the third is optional.

@@ -66,32 +66,32 @@ namespace SolidEdgeAssembly
 
         [DispId(7)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        SolidEdgePart.FeaturePropertyConstants GetExtentSide();
+        SolidEdgeConstants.FeaturePropertyConstants GetExtentSide();
 
 
         [DispId(8)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void SetExtentSide([In] SolidEdgePart.FeaturePropertyConstants ExtentSide);
+        void SetExtentSide([In] SolidEdgeConstants.FeaturePropertyConstants ExtentSide);
 
 
         [DispId(9)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        SolidEdgePart.FeaturePropertyConstants GetExtentType();
+        SolidEdgeConstants.FeaturePropertyConstants GetExtentType();
 
 
         [DispId(10)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void SetExtentType([In] SolidEdgePart.FeaturePropertyConstants ExtentType);
+        void SetExtentType([In] SolidEdgeConstants.FeaturePropertyConstants ExtentType);
 
 
         [DispId(11)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        SolidEdgePart.FeaturePropertyConstants GetProfileSide();
+        SolidEdgeConstants.FeaturePropertyConstants GetProfileSide();
 
 
         [DispId(12)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void SetProfileSide([In] SolidEdgePart.FeaturePropertyConstants profileSide);
+        void SetProfileSide([In] SolidEdgeConstants.FeaturePropertyConstants profileSide);
 
 
         [DispId(13)]
@@ -226,7 +226,7 @@ namespace SolidEdgeAssembly
         [DispId(26)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [SpecialName]
-        SolidEdgePart.FeatureStatusConstants get_Status([Optional][MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([Optional][MarshalAs(UnmanagedType.Struct)] out object Description);
 
         #endregion
     }
@@ -305,7 +305,7 @@ namespace SolidEdgeAssembly
         [DispId(5)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        AssemblyDrivenPartFeaturesRevolvedCutout Add([In] int nNumScopeParts, [In][MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_UNKNOWN)] ref Array pScopeParts, [In] int nNumProfiles, [In][MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_UNKNOWN)] ref Array pProfiles, [In][MarshalAs(UnmanagedType.IUnknown)] object pRefAxis, [In] SolidEdgePart.FeaturePropertyConstants ExtentType, [In] SolidEdgePart.FeaturePropertyConstants ExtentSide, [In] SolidEdgePart.FeaturePropertyConstants profileSide, [In] ref double pdAngle, [In][MarshalAs(UnmanagedType.IUnknown)] object KeyPointOrTangentFace, [In] ref SolidEdgePart.KeyPointExtentConstants KeyPointFlags, [In][MarshalAs(UnmanagedType.IUnknown)] object pFromSurface, [In][MarshalAs(UnmanagedType.IUnknown)] object pToSurface);
+        AssemblyDrivenPartFeaturesRevolvedCutout Add([In] int nNumScopeParts, [In][MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_UNKNOWN)] ref Array pScopeParts, [In] int nNumProfiles, [In][MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_UNKNOWN)] ref Array pProfiles, [In][MarshalAs(UnmanagedType.IUnknown)] object pRefAxis, [In] SolidEdgeConstants.FeaturePropertyConstants ExtentType, [In] SolidEdgeConstants.FeaturePropertyConstants ExtentSide, [In] SolidEdgeConstants.FeaturePropertyConstants profileSide, [In] ref double pdAngle, [In][MarshalAs(UnmanagedType.IUnknown)] object KeyPointOrTangentFace, [In] ref SolidEdgePart.KeyPointExtentConstants KeyPointFlags, [In][MarshalAs(UnmanagedType.IUnknown)] object pFromSurface, [In][MarshalAs(UnmanagedType.IUnknown)] object pToSurface);
 
         #endregion
     }

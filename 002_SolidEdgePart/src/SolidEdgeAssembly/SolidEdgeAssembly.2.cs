@@ -69,7 +69,7 @@ namespace SolidEdgeAssembly
 		/// Gets the topology object type.
 		/// </summary>
 		[DispId(8)]
-		SolidEdgeFramework.ObjectType Type
+		SolidEdgeConstants.ObjectType Type
 		{
 			// Read this before casting Object, since Object itself carries no static type.
 			[DispId(8)]

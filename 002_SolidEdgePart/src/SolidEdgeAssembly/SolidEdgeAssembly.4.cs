@@ -45,10 +45,10 @@ namespace SolidEdgeAssembly
 		void SetParentFeatures([In] int NumParentFeatures, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_UNKNOWN)] Array pParentFeatures);
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		SolidEdgePart.FeaturePropertyConstants GetMirrorType();
+		SolidEdgeConstants.FeaturePropertyConstants GetMirrorType();
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		void SetMirrorType([In] SolidEdgePart.FeaturePropertyConstants MirrorType);
+		void SetMirrorType([In] SolidEdgeConstants.FeaturePropertyConstants MirrorType);
 
 		/// <summary>
 		/// Name crosses as a BSTR in both directions.
@@ -113,7 +113,7 @@ namespace SolidEdgeAssembly
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.CompilerServices.SpecialName]
-		SolidEdgePart.FeatureStatusConstants get_Status([Optional, MarshalAs(UnmanagedType.Struct)] out object Description);
+		SolidEdgeConstants.FeatureStatusConstants get_Status([Optional, MarshalAs(UnmanagedType.Struct)] out object Description);
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Interface)]
 		SolidEdgePart.SuppressVariable GetSuppressionVariable();
@@ -137,7 +137,7 @@ namespace SolidEdgeAssembly
 		/// metadata only; position still decides binding.
 		/// </summary>
 		[DispId(65537)]
-		SolidEdgePart.FeatureTypeConstants FeatureType { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+		SolidEdgeConstants.FeatureTypeConstants FeatureType { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
 	}
 
 	/// <summary>
@@ -199,7 +199,7 @@ namespace SolidEdgeAssembly
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		AssemblyFeaturesMirror Add([In] int NumberOfFeatures, [In][MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_UNKNOWN)] ref Array ppFeaturesArray, [In][MarshalAs(UnmanagedType.IUnknown)] object pMirrorPlane, [In] SolidEdgePart.FeaturePropertyConstants MirrorType);
+		AssemblyFeaturesMirror Add([In] int NumberOfFeatures, [In][MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_UNKNOWN)] ref Array ppFeaturesArray, [In][MarshalAs(UnmanagedType.IUnknown)] object pMirrorPlane, [In] SolidEdgeConstants.FeaturePropertyConstants MirrorType);
 	}
 
 	/// <summary>
@@ -241,10 +241,10 @@ namespace SolidEdgeAssembly
 		void SetParentFeatures([In] int NumParentFeatures, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_UNKNOWN)] Array pParentFeatures);
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		SolidEdgePart.FeaturePropertyConstants GetPatternType();
+		SolidEdgeConstants.FeaturePropertyConstants GetPatternType();
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		void SetPatternType([In] SolidEdgePart.FeaturePropertyConstants PatternType);
+		void SetPatternType([In] SolidEdgeConstants.FeaturePropertyConstants PatternType);
 
 		[DispId(9)]
 		string Name { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: In][param: MarshalAs(UnmanagedType.BStr)] set; }
@@ -297,7 +297,7 @@ namespace SolidEdgeAssembly
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.CompilerServices.SpecialName]
-		SolidEdgePart.FeatureStatusConstants get_Status([Optional, MarshalAs(UnmanagedType.Struct)] out object Description);
+		SolidEdgeConstants.FeatureStatusConstants get_Status([Optional, MarshalAs(UnmanagedType.Struct)] out object Description);
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Interface)]
 		SolidEdgePart.SuppressVariable GetSuppressionVariable();
@@ -318,7 +318,7 @@ namespace SolidEdgeAssembly
 		/// DispId does not affect binding here; the slot position does.
 		/// </summary>
 		[DispId(65537)]
-		SolidEdgePart.FeatureTypeConstants FeatureType { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+		SolidEdgeConstants.FeatureTypeConstants FeatureType { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
 	}
 
 	/// <summary>
@@ -362,6 +362,6 @@ namespace SolidEdgeAssembly
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		AssemblyFeaturesPattern Add([In] int NumberOfFeatures, [In][MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_UNKNOWN)] ref Array ppFeaturesArray, [In][MarshalAs(UnmanagedType.IUnknown)] object Profile, [In] SolidEdgePart.FeaturePropertyConstants PatternType);
+		AssemblyFeaturesPattern Add([In] int NumberOfFeatures, [In][MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_UNKNOWN)] ref Array ppFeaturesArray, [In][MarshalAs(UnmanagedType.IUnknown)] object Profile, [In] SolidEdgeConstants.FeaturePropertyConstants PatternType);
 	}
 }

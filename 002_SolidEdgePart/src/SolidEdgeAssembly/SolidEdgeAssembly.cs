@@ -217,7 +217,7 @@ namespace SolidEdgeAssembly
         /// If asymmetric then BaseThickness and TargetThickness is used.
         /// </summary>
         [DispId(11)]
-        SolidEdgePart.FilletWeldSetbackConstants SetBackType
+        SolidEdgeConstants.FilletWeldSetbackConstants SetBackType
         {
             // This property decides whether BaseThickness and TargetThickness are used at all.
             [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -276,7 +276,7 @@ namespace SolidEdgeAssembly
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(16)]
-        SolidEdgePart.FeatureStatusConstants get_Status([Optional, MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([Optional, MarshalAs(UnmanagedType.Struct)] out object Description);
 
         /// <summary>
         /// Gets a suppression variable if one exist on the given feature on the model.
@@ -312,7 +312,7 @@ namespace SolidEdgeAssembly
         /// Gets the type of the feature.
         /// </summary>
         [DispId(65537)]
-        SolidEdgePart.FeatureTypeConstants FeatureType
+        SolidEdgeConstants.FeatureTypeConstants FeatureType
         {
             // The feature type is a read-only value taken from the part library's enumeration,
             // even though this feature lives in an assembly.
@@ -444,7 +444,7 @@ namespace SolidEdgeAssembly
             [In] Int32 NumberOfTargetFaces,
             [In, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]ref Array TargetFaces,
             [In, MarshalAs(UnmanagedType.IDispatch)] object pLabelWeldDataObject,
-            [In] SolidEdgePart.FilletWeldSetbackConstants eSetbackType,
+            [In] SolidEdgeConstants.FilletWeldSetbackConstants eSetbackType,
             [In] double dBaseThickness,
             [In] double dTargetThickness);
     }
@@ -507,7 +507,7 @@ namespace SolidEdgeAssembly
         /// Gets the type of the AssemblyGroup.
         /// </summary>
         [DispId(5)]
-        SolidEdgeFramework.ObjectType Type
+        SolidEdgeConstants.ObjectType Type
         {
             [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
             [DispId(5)]
@@ -651,7 +651,7 @@ namespace SolidEdgeAssembly
         /// Gets the type of AssemblyGroup objects in the collection.
         /// </summary>
         [DispId(4)]
-        SolidEdgeFramework.ObjectType Type
+        SolidEdgeConstants.ObjectType Type
         {
             // This is read-only, and is the collection's own type property, separate from
             // AssemblyGroup.Type.

@@ -121,7 +121,7 @@ namespace SolidEdgeAssembly
 
 		
 		[DispId(13)]
-		SolidEdgeFramework.ObjectType Type
+		SolidEdgeConstants.ObjectType Type
 		{
 			[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
 			[DispId(13)]
@@ -528,7 +528,7 @@ namespace SolidEdgeAssembly
 
 		
 		[DispId(51)]
-		SolidEdgeFramework.ObjectType NodeType
+		SolidEdgeConstants.ObjectType NodeType
 		{
 			[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
 			[DispId(51)]

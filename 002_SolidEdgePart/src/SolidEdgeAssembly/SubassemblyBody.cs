@@ -102,7 +102,7 @@ namespace SolidEdgeAssembly
         /// <UseVB>ObjectType = Object.Type</UseVB>
         /// <UseC#>ObjectType = Object.Type</UseC#>
         [DispId(5)]
-        SolidEdgeFramework.ObjectType Type
+        SolidEdgeConstants.ObjectType Type
         {
             // Type is a framework enumeration, so the value can be compared directly with its
             // named constants.

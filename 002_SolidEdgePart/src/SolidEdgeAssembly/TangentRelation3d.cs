@@ -64,7 +64,7 @@ namespace SolidEdgeAssembly
 		/// <UseVB>Return = Object.Type</UseVB>
 		/// <UseC#>Return = Object.Type</UseC#>
 		[DispId(5)]
-		SolidEdgeFramework.ObjectType Type
+		SolidEdgeConstants.ObjectType Type
 		{
 			// For this interface the returned type is described as the tangent relation constant,
 			// which lets generic code tell relation kinds apart.

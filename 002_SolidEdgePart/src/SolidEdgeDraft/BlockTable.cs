@@ -252,7 +252,7 @@ namespace SolidEdgeDraft
 		}
 
 		[DispId(112)]
-		TableAnchorPoint AnchorPoint
+		SolidEdgeConstants.TableAnchorPoint AnchorPoint
 		{
 			[DispId(112)]
 			[MethodImpl ( MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]

@@ -253,7 +253,7 @@ namespace SolidEdgeDraft
 		/// Specifies the anchor point for the table. The table anchor point represents the “top left”, “middle”, etc., of the table in view units.
 		/// </summary>
 		[DispId(121)]
-		TableAnchorPoint AnchorPoint
+		SolidEdgeConstants.TableAnchorPoint AnchorPoint
 		{
 			[DispId(121)]
 			get;

@@ -274,7 +274,7 @@ namespace SolidEdgeDraft
         /// even though it is declared further down.
         /// </summary>
         [DispId(112)]
-        TableAnchorPoint AnchorPoint
+        SolidEdgeConstants.TableAnchorPoint AnchorPoint
         {
             [DispId(112)]
             [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

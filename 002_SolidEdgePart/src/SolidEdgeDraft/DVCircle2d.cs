@@ -5,6 +5,7 @@ using System.Collections;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using SolidEdgeConstants;
 
 namespace SolidEdgeDraft
 {
@@ -63,7 +64,7 @@ namespace SolidEdgeDraft
         /// </summary>
         [DispId(55)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        [return: ComAliasName("SolidEdgeDraft.DVShowHideEdgeOverrideType")]
+        [return: ComAliasName("SolidEdgeConstants.DVShowHideEdgeOverrideType")]
         DVShowHideEdgeOverrideType get_ShowHideEdgeOverride([In][MarshalAs(UnmanagedType.Struct)][Optional] object segmentIndex);
 
         /// <summary>
@@ -72,7 +73,7 @@ namespace SolidEdgeDraft
         /// </summary>
         [DispId(55)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void set_ShowHideEdgeOverride([In][MarshalAs(UnmanagedType.Struct)][Optional] object segmentIndex, [In][ComAliasName("SolidEdgeDraft.DVShowHideEdgeOverrideType")] DVShowHideEdgeOverrideType p1);
+        void set_ShowHideEdgeOverride([In][MarshalAs(UnmanagedType.Struct)][Optional] object segmentIndex, [In][ComAliasName("SolidEdgeConstants.DVShowHideEdgeOverrideType")] DVShowHideEdgeOverrideType p1);
 
         [DispId(4201)]
         ObjectType Type { [DispId(4201), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; }
@@ -140,7 +141,7 @@ namespace SolidEdgeDraft
         void GetSegmentedStyle([In] int Index, out double x1, out double y1, out double x2, out double y2, [MarshalAs(UnmanagedType.IDispatch)] out object style);
 
         [DispId(2267)]
-        ModelWelds ModelWelds { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(2267)][return: MarshalAs(UnmanagedType.Interface)] get; }
+        _IModelWeldsAuto ModelWelds { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(2267)][return: MarshalAs(UnmanagedType.Interface)] get; }
 
         [DispId(2158)]
         double BendAngle { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(2158)] get; }

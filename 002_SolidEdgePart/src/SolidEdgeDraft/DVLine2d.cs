@@ -2,6 +2,7 @@ namespace SolidEdgeDraft
 {
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
+    using SolidEdgeConstants;
     
     
     /// <summary>
@@ -99,7 +100,7 @@ namespace SolidEdgeDraft
         /// VARIANT and may be omitted.
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        [return: ComAliasName("SolidEdgeDraft.DVShowHideEdgeOverrideType")]
+        [return: ComAliasName("SolidEdgeConstants.DVShowHideEdgeOverrideType")]
         [SpecialName()]
         [DispId(55)]
         DVShowHideEdgeOverrideType get_ShowHideEdgeOverride([In()] [Optional] [MarshalAs(UnmanagedType.Struct)] object segmentIndex);
@@ -107,10 +108,10 @@ namespace SolidEdgeDraft
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [SpecialName()]
         [DispId(55)]
-        void set_ShowHideEdgeOverride([In()] [Optional] [MarshalAs(UnmanagedType.Struct)] object segmentIndex, [In()] [ComAliasName("SolidEdgeDraft.DVShowHideEdgeOverrideType")] DVShowHideEdgeOverrideType p1);
+        void set_ShowHideEdgeOverride([In()] [Optional] [MarshalAs(UnmanagedType.Struct)] object segmentIndex, [In()] [ComAliasName("SolidEdgeConstants.DVShowHideEdgeOverrideType")] DVShowHideEdgeOverrideType p1);
         
         [DispId(2153)]
-        SolidEdgeFramework.ObjectType Type
+        SolidEdgeConstants.ObjectType Type
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
             [DispId(2153)]
@@ -181,7 +182,7 @@ namespace SolidEdgeDraft
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(10242)]
-        void GetKeyPoint([In()] int Index, out double x, out double y, out double z, out SolidEdgeFramework.KeyPointType KeypointType, out int HandleType);
+        void GetKeyPoint([In()] int Index, out double x, out double y, out double z, out SolidEdgeConstants.KeyPointType KeypointType, out int HandleType);
         
         [DispId(14337)]
         int SegmentedStyleCount
@@ -216,7 +217,7 @@ namespace SolidEdgeDraft
         }
         
         [DispId(2263)]
-        ModelWelds ModelWelds
+        _IModelWeldsAuto ModelWelds
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
             [return: MarshalAsAttribute(UnmanagedType.Interface)]

@@ -55,7 +55,7 @@ namespace SolidEdgeDraft
         }
         
         [DispId(52)]
-        GraphicMemberEdgeTypeConstants EdgeType
+        SolidEdgeConstants.GraphicMemberEdgeTypeConstants EdgeType
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
             [DispId(52)]
@@ -79,7 +79,7 @@ namespace SolidEdgeDraft
         void GetReferenceKey([MarshalAs(UnmanagedType.BStr)] out string FullName, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_UI1)] out System.Array ReferenceKey, out int KeySize);
         
         [DispId(4201)]
-        SolidEdgeFramework.ObjectType Type
+        SolidEdgeConstants.ObjectType Type
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
             [DispId(4201)]
@@ -173,7 +173,7 @@ namespace SolidEdgeDraft
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(16386)]
-        void GetKeyPoint([In()] int Index, out double x, out double y, out double z, out SolidEdgeFramework.KeyPointType KeypointType, out int HandleType);
+        void GetKeyPoint([In()] int Index, out double x, out double y, out double z, out SolidEdgeConstants.KeyPointType KeypointType, out int HandleType);
         
         [DispId(24577)]
         int SegmentedStyleCount
@@ -192,7 +192,7 @@ namespace SolidEdgeDraft
         void GetSegmentedStyle([In()] int Index, out double x1, out double y1, out double x2, out double y2, [MarshalAs(UnmanagedType.IDispatch)] out object style);
         
         [DispId(2264)]
-        ModelWelds ModelWelds
+        _IModelWeldsAuto ModelWelds
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
             [return: MarshalAsAttribute(UnmanagedType.Interface)]

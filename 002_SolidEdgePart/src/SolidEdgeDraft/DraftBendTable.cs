@@ -276,7 +276,7 @@ namespace SolidEdgeDraft
         /// This takes a TableAnchorPoint enum value, which crosses COM as an integer.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(121)]
-        SolidEdgeDraft.TableAnchorPoint AnchorPoint {
+        SolidEdgeConstants.TableAnchorPoint AnchorPoint {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.DispIdAttribute(121)]
             get;

@@ -220,7 +220,7 @@ namespace SolidEdgeDraft
         }
         
         [DispId(57)]
-        SolidEdgeFramework.DocumentStatus Status
+        SolidEdgeConstants.DocumentStatus Status
         {
             [DispId(57)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -254,7 +254,7 @@ namespace SolidEdgeDraft
         }
         
         [DispId(70)]
-        SolidEdgeFramework.DocumentTypeConstants Type
+        SolidEdgeConstants.DocumentTypeConstants Type
         {
             [DispId(70)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -397,7 +397,7 @@ namespace SolidEdgeDraft
         /// </summary>
         [DispId(92)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void ImportStyles2([In] SolidEdgeFramework.seStyleTypeConstants StyleType, [In] bool bReplace, [In][MarshalAs(UnmanagedType.IDispatch)] object pSrcDocument);
+        void ImportStyles2([In] SolidEdgeConstants.seStyleTypeConstants StyleType, [In] bool bReplace, [In][MarshalAs(UnmanagedType.IDispatch)] object pSrcDocument);
         
         [DispId(93)]
         bool IsInsightFile
@@ -510,7 +510,7 @@ namespace SolidEdgeDraft
         }
         
         [DispId(4209)]
-        SheetSectionTypeConstants ActiveSectionType
+        SolidEdgeConstants.SheetSectionTypeConstants ActiveSectionType
         {
             [DispId(4209)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

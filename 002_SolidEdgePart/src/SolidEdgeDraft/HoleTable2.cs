@@ -264,7 +264,7 @@ namespace SolidEdgeDraft
 
 
         [DispId(112)]
-        TableAnchorPoint AnchorPoint
+        SolidEdgeConstants.TableAnchorPoint AnchorPoint
         {
             [DispId(112)]
             [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

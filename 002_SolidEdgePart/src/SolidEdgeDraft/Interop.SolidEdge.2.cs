@@ -6,6 +6,7 @@ namespace SolidEdgeDraft
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.CustomMarshalers;
+    using SolidEdgeConstants;
 
     /// <summary>
     /// COM interface for one elliptical arc in a drawing view. InterfaceType 1 makes it
@@ -47,16 +48,16 @@ namespace SolidEdgeDraft
         /// COM property.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: ComAliasName("SolidEdgeDraft.DVShowHideEdgeOverrideType")]
+        [return: ComAliasName("SolidEdgeConstants.DVShowHideEdgeOverrideType")]
         DVShowHideEdgeOverrideType get_ShowHideEdgeOverride([In, Optional, MarshalAs(UnmanagedType.Struct)] object segmentIndex);
         /// <summary>
         /// Must stay directly after get_ShowHideEdgeOverride to keep vtable order; segmentIndex is
         /// optional, and omitting it passes a missing VARIANT rather than null.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void set_ShowHideEdgeOverride([In, Optional, MarshalAs(UnmanagedType.Struct)] object segmentIndex, [In, ComAliasName("SolidEdgeDraft.DVShowHideEdgeOverrideType")] DVShowHideEdgeOverrideType overrideType);
+        void set_ShowHideEdgeOverride([In, Optional, MarshalAs(UnmanagedType.Struct)] object segmentIndex, [In, ComAliasName("SolidEdgeConstants.DVShowHideEdgeOverrideType")] DVShowHideEdgeOverrideType overrideType);
         [DispId(0x869)]
-        SolidEdgeFramework.ObjectType Type { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        SolidEdgeConstants.ObjectType Type { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         /// <summary>
         /// Recurse is optional; when omitted the marshaler sends a missing VARIANT, and the native
         /// side picks the default.
@@ -100,7 +101,7 @@ namespace SolidEdgeDraft
         /// even though the arc is two-dimensional.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void GetKeyPoint([In] int Index, out double x, out double y, out double z, out SolidEdgeFramework.KeyPointType KeypointType, out int HandleType);
+        void GetKeyPoint([In] int Index, out double x, out double y, out double z, out SolidEdgeConstants.KeyPointType KeypointType, out int HandleType);
         [DispId(0x3801)]
         int SegmentedStyleCount { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         /// <summary>
@@ -110,7 +111,7 @@ namespace SolidEdgeDraft
         [MethodImpl(MethodImplOptions.InternalCall)]
         void GetSegmentedStyle([In] int Index, out double x1, out double y1, out double x2, out double y2, [MarshalAs(UnmanagedType.IDispatch)] out object style);
         [DispId(0x8dd)]
-        ModelWelds ModelWelds { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        _IModelWeldsAuto ModelWelds { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(0x86e)]
         double BendAngle { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(0x86f)]
@@ -180,12 +181,12 @@ namespace SolidEdgeDraft
         /// <summary>
         /// Getter and setter form one indexed COM property and must remain adjacent in this order.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("SolidEdgeDraft.DVShowHideEdgeOverrideType")]
+        [MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("SolidEdgeConstants.DVShowHideEdgeOverrideType")]
         DVShowHideEdgeOverrideType get_ShowHideEdgeOverride([In, Optional, MarshalAs(UnmanagedType.Struct)] object segmentIndex);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void set_ShowHideEdgeOverride([In, Optional, MarshalAs(UnmanagedType.Struct)] object segmentIndex, [In, ComAliasName("SolidEdgeDraft.DVShowHideEdgeOverrideType")] DVShowHideEdgeOverrideType overrideType);
+        void set_ShowHideEdgeOverride([In, Optional, MarshalAs(UnmanagedType.Struct)] object segmentIndex, [In, ComAliasName("SolidEdgeConstants.DVShowHideEdgeOverrideType")] DVShowHideEdgeOverrideType overrideType);
         [DispId(0x1069)]
-        SolidEdgeFramework.ObjectType Type { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        SolidEdgeConstants.ObjectType Type { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         /// <summary>
         /// Same optional Recurse rule as the Name indexer, without the locale argument.
         /// </summary>
@@ -224,7 +225,7 @@ namespace SolidEdgeDraft
         /// Index must be below KeyPointCount; each call returns one key point and its handle type.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void GetKeyPoint([In] int Index, out double x, out double y, out double z, out SolidEdgeFramework.KeyPointType KeypointType, out int HandleType);
+        void GetKeyPoint([In] int Index, out double x, out double y, out double z, out SolidEdgeConstants.KeyPointType KeypointType, out int HandleType);
         [DispId(0x6001)]
         int SegmentedStyleCount { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         /// <summary>
@@ -236,7 +237,7 @@ namespace SolidEdgeDraft
         /// Dispatch id differs from the arc's ModelWelds; keep each as declared.
         /// </summary>
         [DispId(0x8dc)]
-        ModelWelds ModelWelds { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        _IModelWeldsAuto ModelWelds { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(0x86e)]
         double BendAngle { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(0x86f)]

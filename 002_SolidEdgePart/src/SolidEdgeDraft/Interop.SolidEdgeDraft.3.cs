@@ -6,6 +6,7 @@ namespace SolidEdgeDraft
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Security;
+    using SolidEdgeConstants;
 
     /// <summary>
     /// Dispatch-only interface (InterfaceType 2): every member is invoked through IDispatch by its
@@ -43,16 +44,16 @@ namespace SolidEdgeDraft
         /// Indexed property exposed as a get_/set_ pair because C# cannot declare a parameterized
         /// property; both halves must keep the same DispId 0x37.
         /// </summary>
-        [SpecialName, DispId(0x37), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: ComAliasName("SolidEdgeDraft.DVShowHideEdgeOverrideType")]
+        [SpecialName, DispId(0x37), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: ComAliasName("SolidEdgeConstants.DVShowHideEdgeOverrideType")]
         DVShowHideEdgeOverrideType get_ShowHideEdgeOverride([In, MarshalAs(UnmanagedType.Struct), Optional] object segmentIndex);
         /// <summary>
         /// segmentIndex is marshaled as a VARIANT and may be omitted, in which case it is sent as a
         /// missing optional argument.
         /// </summary>
         [SpecialName, DispId(0x37), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void set_ShowHideEdgeOverride([In, MarshalAs(UnmanagedType.Struct), Optional] object segmentIndex, [In, ComAliasName("SolidEdgeDraft.DVShowHideEdgeOverrideType")] DVShowHideEdgeOverrideType p1);
+        void set_ShowHideEdgeOverride([In, MarshalAs(UnmanagedType.Struct), Optional] object segmentIndex, [In, ComAliasName("SolidEdgeConstants.DVShowHideEdgeOverrideType")] DVShowHideEdgeOverrideType p1);
         [DispId(0x869)]
-        SolidEdgeFramework.ObjectType Type { [DispId(0x869), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        SolidEdgeConstants.ObjectType Type { [DispId(0x869), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
         /// <summary>
         /// Shares the optional Recurse VARIANT pattern with the Name indexer; declared as a plain
         /// method since C# allows only one indexer per type.
@@ -108,7 +109,7 @@ namespace SolidEdgeDraft
         /// Index is bounded by KeyPointCount; z is returned even though the curve is 2D.
         /// </summary>
         [DispId(0x2802), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void GetKeyPoint([In] int Index, out double x, out double y, out double z, out SolidEdgeFramework.KeyPointType KeypointType, out int HandleType);
+        void GetKeyPoint([In] int Index, out double x, out double y, out double z, out SolidEdgeConstants.KeyPointType KeypointType, out int HandleType);
         [DispId(0x3801)]
         int SegmentedStyleCount { [DispId(0x3801), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
         /// <summary>
@@ -118,7 +119,7 @@ namespace SolidEdgeDraft
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x3865)]
         void GetSegmentedStyle([In] int Index, out double x1, out double y1, out double x2, out double y2, [MarshalAs(UnmanagedType.IDispatch)] out object style);
         [DispId(0x8da)]
-        ModelWelds ModelWelds { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x8da)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        _IModelWeldsAuto ModelWelds { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x8da)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         [DispId(0x86e)]
         double BendAngle { [DispId(0x86e), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
         [DispId(0x86f)]

@@ -256,7 +256,7 @@ namespace SolidEdgeDraft
 		}
 
 		[DispId(113)]
-		TableAnchorPoint AnchorPoint
+		SolidEdgeConstants.TableAnchorPoint AnchorPoint
 		{
 			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 			[DispId(113)]

@@ -4,6 +4,7 @@ namespace SolidEdgeDraft
 	using System.Reflection;
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
+	using SolidEdgeConstants;
 
 	/// <summary>
 	/// Vtable-bound (InterfaceType 1 is InterfaceIsIUnknown), so members are called by slot
@@ -93,7 +94,7 @@ namespace SolidEdgeDraft
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[SpecialName()]
-		[return: ComAliasName("SolidEdgeDraft.DVShowHideEdgeOverrideType")]
+		[return: ComAliasName("SolidEdgeConstants.DVShowHideEdgeOverrideType")]
 		DVShowHideEdgeOverrideType get_ShowHideEdgeOverride([In][Optional][MarshalAs(UnmanagedType.Struct)] object segmentIndex);
 
 		/// <summary>
@@ -102,10 +103,10 @@ namespace SolidEdgeDraft
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[SpecialName()]
-		void set_ShowHideEdgeOverride([In][Optional][MarshalAs(UnmanagedType.Struct)] object segmentIndex, [In][ComAliasName("SolidEdgeDraft.DVShowHideEdgeOverrideType")] DVShowHideEdgeOverrideType overrideType);
+		void set_ShowHideEdgeOverride([In][Optional][MarshalAs(UnmanagedType.Struct)] object segmentIndex, [In][ComAliasName("SolidEdgeConstants.DVShowHideEdgeOverrideType")] DVShowHideEdgeOverrideType overrideType);
 
 		[DispId(2153)]
-		SolidEdgeFramework.ObjectType Type
+		SolidEdgeConstants.ObjectType Type
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;
@@ -211,7 +212,7 @@ namespace SolidEdgeDraft
 		/// KeyPointCount bounds Index here; z is returned even though the curve is 2D.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		void GetKeyPoint([In] int Index, out double x, out double y, out double z, out SolidEdgeFramework.KeyPointType KeypointType, out int HandleType);
+		void GetKeyPoint([In] int Index, out double x, out double y, out double z, out SolidEdgeConstants.KeyPointType KeypointType, out int HandleType);
 
 		[DispId(14337)]
 		int SegmentedStyleCount
@@ -228,7 +229,7 @@ namespace SolidEdgeDraft
 		void GetSegmentedStyle([In] int Index, out double x1, out double y1, out double x2, out double y2, [MarshalAs(UnmanagedType.IDispatch)] out object style);
 
 		[DispId(2266)]
-		ModelWelds ModelWelds
+		_IModelWeldsAuto ModelWelds
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[return: MarshalAs(UnmanagedType.Interface)]
@@ -396,16 +397,16 @@ namespace SolidEdgeDraft
 		/// different order; attribute order has no effect on the slot.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[return: ComAliasName("SolidEdgeDraft.DVShowHideEdgeOverrideType")]
+		[return: ComAliasName("SolidEdgeConstants.DVShowHideEdgeOverrideType")]
 		[SpecialName()]
 		DVShowHideEdgeOverrideType get_ShowHideEdgeOverride([In][Optional][MarshalAs(UnmanagedType.Struct)] object segmentIndex);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[SpecialName()]
-		void set_ShowHideEdgeOverride([In][Optional][MarshalAs(UnmanagedType.Struct)] object segmentIndex, [In][ComAliasName("SolidEdgeDraft.DVShowHideEdgeOverrideType")] DVShowHideEdgeOverrideType overrideType);
+		void set_ShowHideEdgeOverride([In][Optional][MarshalAs(UnmanagedType.Struct)] object segmentIndex, [In][ComAliasName("SolidEdgeConstants.DVShowHideEdgeOverrideType")] DVShowHideEdgeOverrideType overrideType);
 
 		[DispId(4201)]
-		SolidEdgeFramework.ObjectType Type
+		SolidEdgeConstants.ObjectType Type
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;
@@ -473,7 +474,7 @@ namespace SolidEdgeDraft
 		}
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		void GetKeyPoint([In] int Index, out double x, out double y, out double z, out SolidEdgeFramework.KeyPointType KeypointType, out int HandleType);
+		void GetKeyPoint([In] int Index, out double x, out double y, out double z, out SolidEdgeConstants.KeyPointType KeypointType, out int HandleType);
 
 		[DispId(24577)]
 		int SegmentedStyleCount
@@ -486,7 +487,7 @@ namespace SolidEdgeDraft
 		void GetSegmentedStyle([In] int Index, out double x1, out double y1, out double x2, out double y2, [MarshalAs(UnmanagedType.IDispatch)] out object style);
 
 		[DispId(2267)]
-		ModelWelds ModelWelds
+		_IModelWeldsAuto ModelWelds
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[return: MarshalAs(UnmanagedType.Interface)]

@@ -207,7 +207,7 @@ namespace SolidEdgeDraft
 		[TypeLibFunc((short) (0x0040))]
 		void Move([In][Optional][MarshalAs(UnmanagedType.Struct)] object InsertBefore, [In][Optional][MarshalAs(UnmanagedType.Struct)] object InsertAfter);
 		[DispId(109)]
-		SheetSectionTypeConstants Type
+		SolidEdgeConstants.SheetSectionTypeConstants Type
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;

@@ -342,7 +342,7 @@ namespace SolidEdgeDraft
         }
         
         [DispId(128)]
-        SolidEdgeFrameworkSupport.DatumFrames DatumFrames
+        SolidEdgeFrameworkSupport._IDatumFramesAuto DatumFrames
         {
             [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
             [DispId(128)]
@@ -387,7 +387,7 @@ namespace SolidEdgeDraft
         }
         
         [DispId(133)]
-        SolidEdgeFrameworkSupport.CenterLines CenterLines
+        SolidEdgeFrameworkSupport._ICenterLinesAuto CenterLines
         {
             [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
             [DispId(133)]
@@ -461,7 +461,7 @@ namespace SolidEdgeDraft
         }
         
         [DispId(139)]
-        SolidEdgeFrameworkSupport.Connectors Connectors
+        SolidEdgeFrameworkSupport._IConnectorsAuto Connectors
         {
             [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
             [DispId(139)]

@@ -111,7 +111,7 @@ namespace SolidEdgeDraft
 		/// DispId 29 sits after 20 and out of sequence; dispatch uses the number, so keep it as is.
 		/// </summary>
 		[DispId(29)]
-		DVPoints2d DVPoints2d { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [DispId(29)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		_IDVPoints2dAuto DVPoints2d { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [DispId(29)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
 		[DispId(22)]
 		bool IsSimplified { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [DispId(22)] get; }

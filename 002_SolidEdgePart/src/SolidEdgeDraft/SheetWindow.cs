@@ -3,6 +3,7 @@ namespace SolidEdgeDraft
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using SolidEdgeConstants;
 
     /// <summary>
     /// Provides access to the methods and properties of the sheet window.
@@ -607,7 +608,7 @@ namespace SolidEdgeDraft
             [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object Height,
             [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object Resolution,
             [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object ColorDepth,
-            [In()] [Optional()] SolidEdgeFramework.SeImageQualityType ImageQuality,
+            [In()] [Optional()] SolidEdgeConstants.SeImageQualityType ImageQuality,
             [In()] [Optional()] bool Invert);
 
         /// <summary>

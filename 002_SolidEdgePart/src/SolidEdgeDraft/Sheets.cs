@@ -41,7 +41,7 @@ namespace SolidEdgeDraft
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(105)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        Sheet AddSheet([MarshalAs(UnmanagedType.Struct), In, Optional] object Name, [In, Optional] SheetSectionTypeConstants SectionType, [MarshalAs(UnmanagedType.Struct), In, Optional] object InsertBefore, [MarshalAs(UnmanagedType.Struct), In, Optional] object InsertAfter);
+        Sheet AddSheet([MarshalAs(UnmanagedType.Struct), In, Optional] object Name, [In, Optional] SolidEdgeConstants.SheetSectionTypeConstants SectionType, [MarshalAs(UnmanagedType.Struct), In, Optional] object InsertBefore, [MarshalAs(UnmanagedType.Struct), In, Optional] object InsertAfter);
         /// <summary>
         /// Rename takes both names as BSTRs, so the sheet is found by its current name, not by
         /// index.

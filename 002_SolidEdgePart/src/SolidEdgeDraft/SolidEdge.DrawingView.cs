@@ -3,6 +3,7 @@ namespace SolidEdgeDraft
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using SolidEdgeConstants;
     
     
     /// <summary>
@@ -648,7 +649,7 @@ namespace SolidEdgeDraft
         }
         
         [DispId(24722)]
-        DVPoints2d DVPoints2d
+        _IDVPoints2dAuto DVPoints2d
         {
             [DispId(24722)]
             [return: MarshalAs(UnmanagedType.Interface)]

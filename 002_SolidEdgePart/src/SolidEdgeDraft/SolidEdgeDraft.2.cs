@@ -45,7 +45,7 @@ namespace SolidEdgeDraft
         [DispId(0x70)]
         int GeometricVersion { [DispId(0x70), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; }
         [DispId(0x71)]
-        SolidEdgeDraft.ModelWelds ModelWelds { [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x71)][return: MarshalAs(UnmanagedType.Interface)] get; }
+        SolidEdgeDraft._IModelWeldsAuto ModelWelds { [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x71)][return: MarshalAs(UnmanagedType.Interface)] get; }
         [DispId(0x72)]
         bool IsAssemblyFamilyMember { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x72)] get; }
         [DispId(0x73)]

@@ -62,21 +62,21 @@ namespace SolidEdgeDraft
         }
 
         [System.Runtime.InteropServices.DispId(106)]
-        SolidEdgeFrameworkSupport.DimWeldTreatmentTypeConstants BottomTreatmentType
+        SolidEdgeConstants.DimWeldTreatmentTypeConstants BottomTreatmentType
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
 
         [System.Runtime.InteropServices.DispId(107)]
-        SolidEdgeFrameworkSupport.DimWeldTypeConstants BottomType
+        SolidEdgeConstants.DimWeldTypeConstants BottomType
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
 
         [System.Runtime.InteropServices.DispId(108)]
-        SolidEdgeFrameworkSupport.DimWeldTypeConstants CenterType
+        SolidEdgeConstants.DimWeldTypeConstants CenterType
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -90,7 +90,7 @@ namespace SolidEdgeDraft
         }
 
         [System.Runtime.InteropServices.DispId(110)]
-        SolidEdgeFrameworkSupport.DimWeldDashLineTypeConstants DashLine
+        SolidEdgeConstants.DimWeldDashLineTypeConstants DashLine
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -130,7 +130,7 @@ namespace SolidEdgeDraft
         }
 
         [System.Runtime.InteropServices.DispId(115)]
-        SolidEdgeFrameworkSupport.DimWeldTailTypeConstants Tail
+        SolidEdgeConstants.DimWeldTailTypeConstants Tail
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -185,14 +185,14 @@ namespace SolidEdgeDraft
         }
 
         [System.Runtime.InteropServices.DispId(122)]
-        SolidEdgeFrameworkSupport.DimWeldTreatmentTypeConstants TopTreatmentType
+        SolidEdgeConstants.DimWeldTreatmentTypeConstants TopTreatmentType
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
 
         [System.Runtime.InteropServices.DispId(123)]
-        SolidEdgeFrameworkSupport.DimWeldTypeConstants TopType
+        SolidEdgeConstants.DimWeldTypeConstants TopType
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -277,14 +277,14 @@ namespace SolidEdgeDraft
         /// Their slots follow the bead members, so their position in the list matters.
         /// </summary>
         [System.Runtime.InteropServices.DispId(141)]
-        SolidEdgeFrameworkSupport.DimWeldTypeConstants TopTypeCompound
+        SolidEdgeConstants.DimWeldTypeConstants TopTypeCompound
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
 
         [System.Runtime.InteropServices.DispId(142)]
-        SolidEdgeFrameworkSupport.DimWeldTypeConstants BottomTypeCompound
+        SolidEdgeConstants.DimWeldTypeConstants BottomTypeCompound
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -366,7 +366,7 @@ namespace SolidEdgeDraft
         /// only be added after it without breaking existing callers.
         /// </summary>
         [System.Runtime.InteropServices.DispId(143)]
-        SolidEdgeFrameworkSupport.WeldSymbolFlagDirectionConstants WeldInFieldFlagDirection
+        SolidEdgeConstants.WeldSymbolFlagDirectionConstants WeldInFieldFlagDirection
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -423,7 +423,7 @@ namespace SolidEdgeDraft
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        ModelWeld Item([System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Index);
+        _IModelWeldAuto Item([System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Index);
 
         /// <summary>
         /// The custom marshaler wraps the native IEnumVARIANT in a managed IEnumerator, which lets

@@ -3,6 +3,7 @@ namespace SolidEdgeDraft
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using SolidEdgeConstants;
     
     
     
@@ -98,7 +99,7 @@ namespace SolidEdgeDraft
         /// property.
         /// </summary>
         [DispId(55)]
-        [return: ComAliasName("SolidEdgeDraft.DVShowHideEdgeOverrideType")]
+        [return: ComAliasName("SolidEdgeConstants.DVShowHideEdgeOverrideType")]
         DVShowHideEdgeOverrideType get_ShowHideEdgeOverride([Optional, In, MarshalAs(UnmanagedType.Struct)] object segmentIndex);
 
         /// <summary>
@@ -106,10 +107,10 @@ namespace SolidEdgeDraft
         /// property-put signature.
         /// </summary>
         [DispId(55)]
-        void set_ShowHideEdgeOverride([Optional, In, MarshalAs(UnmanagedType.Struct)] object segmentIndex, [In, ComAliasName("SolidEdgeDraft.DVShowHideEdgeOverrideType")] DVShowHideEdgeOverrideType p1);
+        void set_ShowHideEdgeOverride([Optional, In, MarshalAs(UnmanagedType.Struct)] object segmentIndex, [In, ComAliasName("SolidEdgeConstants.DVShowHideEdgeOverrideType")] DVShowHideEdgeOverrideType p1);
 
         [DispId(4201)]
-        SolidEdgeFramework.ObjectType Type
+        SolidEdgeConstants.ObjectType Type
         {
             [DispId(4201)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -220,7 +221,7 @@ namespace SolidEdgeDraft
         /// to KeyPointCount.
         /// </summary>
         [DispId(20482)]
-        void GetKeyPoint([In] int Index, out double x, out double y, out double z, out SolidEdgeFramework.KeyPointType KeypointType, out int HandleType);
+        void GetKeyPoint([In] int Index, out double x, out double y, out double z, out SolidEdgeConstants.KeyPointType KeypointType, out int HandleType);
 
         [DispId(24577)]
         int SegmentedStyleCount
@@ -238,7 +239,7 @@ namespace SolidEdgeDraft
         void GetSegmentedStyle([In] int Index, out double x1, out double y1, out double x2, out double y2, [MarshalAs(UnmanagedType.IDispatch)] out object style);
 
         [DispId(2268)]
-        ModelWelds ModelWelds
+        _IModelWeldsAuto ModelWelds
         {
             [DispId(2268)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -31,7 +31,7 @@ namespace SolidEdgeDraft
         [DispId(0x33)]
         SolidEdgeDraft.ModelMember ModelMember { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x33)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         [DispId(0x34)]
-        SolidEdgeDraft.GraphicMemberEdgeTypeConstants EdgeType { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x34)] get; }
+        SolidEdgeConstants.GraphicMemberEdgeTypeConstants EdgeType { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x34)] get; }
         [DispId(0x35)]
         SolidEdgeFramework.Reference Reference { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x35)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         /// <summary>
@@ -45,16 +45,16 @@ namespace SolidEdgeDraft
         /// property that takes an argument; both must keep DispId 0x37 to stay one property.
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x37), SpecialName]
-        [return: ComAliasName("SolidEdgeDraft.DVShowHideEdgeOverrideType")]
-        SolidEdgeDraft.DVShowHideEdgeOverrideType get_ShowHideEdgeOverride([In, MarshalAs(UnmanagedType.Struct), Optional] object segmentIndex);
+        [return: ComAliasName("SolidEdgeConstants.DVShowHideEdgeOverrideType")]
+        SolidEdgeConstants.DVShowHideEdgeOverrideType get_ShowHideEdgeOverride([In, MarshalAs(UnmanagedType.Struct), Optional] object segmentIndex);
         /// <summary>
         /// The new value p1 comes after segmentIndex, matching the dispatch convention that a
         /// property put receives its value last.
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x37), SpecialName]
-        void set_ShowHideEdgeOverride([In, MarshalAs(UnmanagedType.Struct), Optional] object segmentIndex, [In, ComAliasName("SolidEdgeDraft.DVShowHideEdgeOverrideType")] SolidEdgeDraft.DVShowHideEdgeOverrideType p1);
+        void set_ShowHideEdgeOverride([In, MarshalAs(UnmanagedType.Struct), Optional] object segmentIndex, [In, ComAliasName("SolidEdgeConstants.DVShowHideEdgeOverrideType")] SolidEdgeConstants.DVShowHideEdgeOverrideType p1);
         [DispId(0x869)]
-        SolidEdgeFramework.ObjectType Type { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x869)] get; }
+        SolidEdgeConstants.ObjectType Type { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x869)] get; }
         /// <summary>
         /// Also a parameterised getter, so it is declared as a method rather than a property;
         /// Recurse may be left out.
@@ -102,7 +102,7 @@ namespace SolidEdgeDraft
         /// its KeyPointType and an integer handle type.
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x2802)]
-        void GetKeyPoint([In] int Index, out double x, out double y, out double z, out SolidEdgeFramework.KeyPointType KeypointType, out int HandleType);
+        void GetKeyPoint([In] int Index, out double x, out double y, out double z, out SolidEdgeConstants.KeyPointType KeypointType, out int HandleType);
         [DispId(0x3801)]
         int SegmentedStyleCount { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x3801)] get; }
         /// <summary>
@@ -112,7 +112,7 @@ namespace SolidEdgeDraft
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x3865)]
         void GetSegmentedStyle([In] int Index, out double x1, out double y1, out double x2, out double y2, [MarshalAs(UnmanagedType.IDispatch)] out object style);
         [DispId(0x8dd)]
-        SolidEdgeDraft.ModelWelds ModelWelds { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x8dd)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        SolidEdgeDraft._IModelWeldsAuto ModelWelds { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x8dd)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         [DispId(0x86e)]
         double BendAngle { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x86e)] get; }
         [DispId(0x86f)]

@@ -150,7 +150,7 @@ namespace SolidEdgeDraft
         void Move([MarshalAs(UnmanagedType.Struct), In(), Optional()] object InsertBefore, [MarshalAs(UnmanagedType.Struct), In(), Optional()] object InsertAfter);
         
         [DispId(109)]
-        SheetSectionTypeConstants Type
+        SolidEdgeConstants.SheetSectionTypeConstants Type
         {
             [DispId(109)]
             [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]

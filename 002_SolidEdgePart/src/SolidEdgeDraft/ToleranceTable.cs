@@ -167,7 +167,7 @@ namespace SolidEdgeDraft
         TableTitles Titles { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x7f)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
         [DispId(0x70)]
-        TableAnchorPoint AnchorPoint { [DispId(0x70), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In] [DispId(0x70)] set; }
+        SolidEdgeConstants.TableAnchorPoint AnchorPoint { [DispId(0x70), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In] [DispId(0x70)] set; }
 
         [DispId(0x7a)]
         TablePages Pages { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x7a)] get; }

@@ -215,7 +215,7 @@ namespace SolidEdgeDraft
             get;
         }
         [DispId(0x71)]
-        ModelWelds ModelWelds
+        _IModelWeldsAuto ModelWelds
         {
             [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [return: MarshalAs(UnmanagedType.Interface)]

@@ -173,7 +173,7 @@ namespace SolidEdgeFileProperties
 	/// interfaces, and the extern members are supplied by the runtime.
 	/// </summary>
 	[ComImport, Guid("AED8FE62-3129-11D1-BC83-0800360E1E02"), ClassInterface(ClassInterfaceType.None)]
-	public class PropertiesClass : IJProperties, Properties, IEnumerable
+	public class PropertiesClass : IJProperties, IEnumerable
 	{
 		#region Methods
 
@@ -220,7 +220,7 @@ namespace SolidEdgeFileProperties
 	/// DefaultMember Value lets late-bound callers read the property without naming Value.
 	/// </summary>
 	[ComImport, Guid("AED8FE64-3129-11D1-BC83-0800360E1E02"), DefaultMember("Value"), ClassInterface(ClassInterfaceType.None)]
-	public class PropertyClass : IJProperty, Property
+	public class PropertyClass : IJProperty
 	{
 		#region Methods
 

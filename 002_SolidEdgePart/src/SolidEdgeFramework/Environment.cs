@@ -5,5 +5,14 @@ namespace SolidEdgeFramework
     /// </summary>
     public interface Environment
     {
+        /// <summary>
+        /// The environment's category id, a GUID in braces, such as "{...}".
+        /// </summary>
+        string CATID { get; }
+
+        /// <summary>
+        /// The environment's name, such as "Part" or "LayoutInPart".
+        /// </summary>
+        string Name { get; }
     }
 }

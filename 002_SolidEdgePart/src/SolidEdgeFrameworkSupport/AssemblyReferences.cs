@@ -189,7 +189,7 @@ namespace SolidEdgeFrameworkSupport
         /// Gets the keypoint from the index, relative to the parent of the Connector.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void GetKeyPoint([In()] int Index, out double x, out double y, out double z, out SolidEdgeFramework.KeyPointType KeypointType, out SolidEdgeFrameworkSupport.HandleType HandleType);
+        void GetKeyPoint([In()] int Index, out double x, out double y, out double z, out SolidEdgeConstants.KeyPointType KeypointType, out SolidEdgeFrameworkSupport.HandleType HandleType);
         
         /// <summary>
         /// The DimStyle object, which contains information about this dimension style.

@@ -162,7 +162,7 @@ namespace SolidEdgeFrameworkSupport
         /// KeyPointType and a plain integer handle type.
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x4002)]
-        void GetKeyPoint([In] int Index, out double x, out double y, out double z, out SolidEdgeFramework.KeyPointType KeypointType, out int HandleType);
+        void GetKeyPoint([In] int Index, out double x, out double y, out double z, out SolidEdgeConstants.KeyPointType KeypointType, out int HandleType);
         /// <summary>
         /// Only the position can be written; type and handle type stay as GetKeyPoint reports them.
         /// </summary>

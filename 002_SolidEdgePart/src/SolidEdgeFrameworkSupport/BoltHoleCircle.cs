@@ -159,7 +159,7 @@ namespace SolidEdgeFrameworkSupport {
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(24578)]
-        void GetKeyPoint([In()] int Index, out double x, out double y, out double z, out SolidEdgeFramework.KeyPointType KeypointType, out HandleType HandleType);
+        void GetKeyPoint([In()] int Index, out double x, out double y, out double z, out SolidEdgeConstants.KeyPointType KeypointType, out HandleType HandleType);
         
         [DispId(2)]
         DimStyle Style {

@@ -272,7 +272,7 @@ namespace SolidEdgeFrameworkSupport
         /// </summary>
         [DispId(24578)]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void GetKeyPoint([In()] int Index, out double x, out double y, out double z, out SolidEdgeFramework.KeyPointType KeypointType, out int HandleType);
+        void GetKeyPoint([In()] int Index, out double x, out double y, out double z, out SolidEdgeConstants.KeyPointType KeypointType, out int HandleType);
 
         /// <summary>
         /// Writes coordinates only. The key point type and handle type read by GetKeyPoint cannot

@@ -128,7 +128,7 @@ namespace SolidEdgeFrameworkSupport
         /// server, not by this declaration. HandleType comes back as a raw int.
         /// </summary>
         [DispId(0x5002), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void GetKeyPoint([In] int Index, out double x, out double y, out double z, out SolidEdgeFramework.KeyPointType KeypointType, out int HandleType);
+        void GetKeyPoint([In] int Index, out double x, out double y, out double z, out SolidEdgeConstants.KeyPointType KeypointType, out int HandleType);
         [DispId(0x5003), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void SetKeyPoint([In] int Index, [In] double x, [In] double y, [In] double z);
 

@@ -22,7 +22,7 @@ namespace SolidEdgeFrameworkSupport
 		[return: MarshalAs(UnmanagedType.IDispatch)]
 		object GetGeometry();
 		[DispId(2)]
-		SolidEdgeFramework.ObjectType GeometryType {[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(2)] get; }
+		SolidEdgeConstants.ObjectType GeometryType {[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(2)] get; }
 		[DispId(5)]
 		PatternOffsetTypeConstants OffsetType {[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(5)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(5)] [param: In] set; }
 		[DispId(6)]

@@ -113,7 +113,7 @@ namespace SolidEdgeFrameworkSupport
 		/// along with its type and handle type.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(16386)]
-		void GetKeyPoint([In] int Index, out double x, out double y, out double z, out SolidEdgeFramework.KeyPointType KeypointType, out int HandleType);
+		void GetKeyPoint([In] int Index, out double x, out double y, out double z, out SolidEdgeConstants.KeyPointType KeypointType, out int HandleType);
 		/// <summary>
 		/// Only the coordinates are settable; the key point type and handle type read by
 		/// GetKeyPoint cannot be changed here.

@@ -147,7 +147,7 @@ namespace SolidEdgeFrameworkSupport
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(24578)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void GetKeyPoint([System.Runtime.InteropServices.InAttribute()] int Index, out double x, out double y, out double z, out SolidEdgeFramework.KeyPointType KeypointType, out SolidEdgeFrameworkSupport.HandleType HandleType);
+        void GetKeyPoint([System.Runtime.InteropServices.InAttribute()] int Index, out double x, out double y, out double z, out SolidEdgeConstants.KeyPointType KeypointType, out SolidEdgeFrameworkSupport.HandleType HandleType);
 
         /// <summary>
         /// The style is a DimStyle, unlike ComponentImage2d's GeometryStyle2d, so the two style

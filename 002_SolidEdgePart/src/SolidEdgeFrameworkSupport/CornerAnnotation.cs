@@ -539,7 +539,7 @@ namespace SolidEdgeFrameworkSupport
 			out double z, 
 
 	[OutAttribute()]
-			out SolidEdgeFramework.KeyPointType KeypointType, 
+			out SolidEdgeConstants.KeyPointType KeypointType, 
 
 	[OutAttribute()]
 			out int HandleType);

@@ -295,7 +295,7 @@ namespace SolidEdgeFrameworkSupport
 		/// </summary>
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		[DispId(16386)]
-		void GetKeyPoint([In()] int Index, out double x, out double y, out double z, out SolidEdgeFramework.KeyPointType KeypointType, out int HandleType);
+		void GetKeyPoint([In()] int Index, out double x, out double y, out double z, out SolidEdgeConstants.KeyPointType KeypointType, out int HandleType);
 		
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		[DispId(16387)]

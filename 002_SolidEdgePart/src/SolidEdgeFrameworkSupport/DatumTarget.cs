@@ -186,7 +186,7 @@ namespace SolidEdgeFrameworkSupport
         /// HandleType comes back as a raw int, while KeypointType is typed with the framework enum.
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x4002)]
-        void GetKeyPoint([In] int Index, out double x, out double y, out double z, out SolidEdgeFramework.KeyPointType KeypointType, out int HandleType);
+        void GetKeyPoint([In] int Index, out double x, out double y, out double z, out SolidEdgeConstants.KeyPointType KeypointType, out int HandleType);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x4003)]
         void SetKeyPoint([In] int Index, [In] double x, [In] double y, [In] double z);
 

@@ -20,7 +20,7 @@ namespace SolidEdgeFrameworkSupport
         /// Uses a DimTypeConstants value to choose which kind of dimension will be built.
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(3)]
-        void SetType([In] DimTypeConstants DimensionType);
+        void SetType([In] SolidEdgeConstants.DimTypeConstants DimensionType);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(4)]
         void SetAxisMode([In] DimAxisModeConstants AxisMode);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(15)]

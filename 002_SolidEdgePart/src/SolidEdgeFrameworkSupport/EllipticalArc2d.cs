@@ -336,7 +336,7 @@ namespace SolidEdgeFrameworkSupport
 		/// </summary>
 		[DispId(10242)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-		void GetKeyPoint([In] int Index, out double x, out double y, out double z, out SolidEdgeFramework.KeyPointType KeypointType, out int HandleType);
+		void GetKeyPoint([In] int Index, out double x, out double y, out double z, out SolidEdgeConstants.KeyPointType KeypointType, out int HandleType);
 
 		/// <summary>
 		/// Takes a z value to keep the same signature as GetKeyPoint.

@@ -162,7 +162,7 @@ namespace SolidEdgeFrameworkSupport
         /// kept within KeyPointCount.
         /// </summary>
         [DispId(0x4002), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void GetKeyPoint([In] int Index, out double x, out double y, out double z, out SolidEdgeFramework.KeyPointType KeypointType, out int HandleType);
+        void GetKeyPoint([In] int Index, out double x, out double y, out double z, out SolidEdgeConstants.KeyPointType KeypointType, out int HandleType);
         /// <summary>
         /// Only the position is set; the key point type and handle type reported by GetKeyPoint are
         /// not arguments here.

@@ -427,7 +427,7 @@ namespace SolidEdgeFrameworkSupport
             out double x, 
             out double y, 
             out double z, 
-            out SolidEdgeFramework.KeyPointType KeypointType, 
+            out SolidEdgeConstants.KeyPointType KeypointType, 
             out int HandleType);
         
         /// <summary>
@@ -678,7 +678,7 @@ namespace SolidEdgeFrameworkSupport
         /// underlying integer.
         /// </summary>
         [DispId(0x2790d)]
-        SolidEdgeFrameworkSupport.WeldSymbolFlagDirectionConstants WeldInFieldFlagDirection
+        SolidEdgeConstants.WeldSymbolFlagDirectionConstants WeldInFieldFlagDirection
         {
             [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
             [DispId(0x2790d)]

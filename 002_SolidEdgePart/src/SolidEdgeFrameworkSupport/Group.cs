@@ -409,7 +409,7 @@ namespace SolidEdgeFrameworkSupport
                 out double x, 
                 out double y, 
                 out double z, 
-                out SolidEdgeFramework.KeyPointType KeypointType, 
+                out SolidEdgeConstants.KeyPointType KeypointType, 
                 out int HandleType);
         
         /// <summary>
@@ -655,7 +655,7 @@ namespace SolidEdgeFrameworkSupport
         /// DispId: 8215
         /// </summary>
         [DispIdAttribute(8215)]
-        DatumFrames DatumFrames
+        _IDatumFramesAuto DatumFrames
         {
             // DatumFrames follows the same typed-collection rule.
             [DispIdAttribute(8215)]
@@ -725,7 +725,7 @@ namespace SolidEdgeFrameworkSupport
         /// DispId: 8220
         /// </summary>
         [DispIdAttribute(8220)]
-        CenterLines CenterLines
+        _ICenterLinesAuto CenterLines
         {
             // CenterLines follows the same typed-collection rule.
             [DispIdAttribute(8220)]
@@ -795,7 +795,7 @@ namespace SolidEdgeFrameworkSupport
         /// DispId: 8232
         /// </summary>
         [DispIdAttribute(8232)]
-        Connectors Connectors
+        _IConnectorsAuto Connectors
         {
             // Connectors follows the same typed-collection rule.
             [DispIdAttribute(8232)]

@@ -357,7 +357,7 @@ namespace SolidEdgeFrameworkSupport {
             out double x, 
             out double y, 
             out double z, 
-            out SolidEdgeFramework.KeyPointType KeypointType, 
+            out SolidEdgeConstants.KeyPointType KeypointType, 
             out int HandleType);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

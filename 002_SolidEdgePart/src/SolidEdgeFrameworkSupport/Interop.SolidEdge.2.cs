@@ -279,7 +279,7 @@ namespace SolidEdgeFrameworkSupport {
         [System.Runtime.InteropServices.DispIdAttribute(24578)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void GetKeyPoint(
-                    [System.Runtime.InteropServices.InAttribute()] int Index, out double x, out double y, out double z, out SolidEdgeFramework.KeyPointType KeypointType, 
+                    [System.Runtime.InteropServices.InAttribute()] int Index, out double x, out double y, out double z, out SolidEdgeConstants.KeyPointType KeypointType, 
                     out int HandleType);
         
         [System.Runtime.InteropServices.DispIdAttribute(24579)]

@@ -549,7 +549,7 @@ namespace SolidEdgeFrameworkSupport {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(24578)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void GetKeyPoint([System.Runtime.InteropServices.In()] int Index, out double x, out double y, out double z, out SolidEdgeFramework.KeyPointType KeypointType, out int HandleType);
+        void GetKeyPoint([System.Runtime.InteropServices.In()] int Index, out double x, out double y, out double z, out SolidEdgeConstants.KeyPointType KeypointType, out int HandleType);
         
         /// <summary>
         /// SetKeyPoint takes a z coordinate even on a 2D sheet. Pass the z value that GetKeyPoint

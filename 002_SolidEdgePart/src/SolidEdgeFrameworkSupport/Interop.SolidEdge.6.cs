@@ -3,6 +3,7 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using SolidEdgeFrameworkSupport;
+using SolidEdgeConstants;
 
 namespace SolidEdgeFrameworkSupport
 {
@@ -595,15 +596,6 @@ namespace SolidEdgeFrameworkSupport
         igTolerance = 2,
         igSkewed = 3,
         igLinearFraction = 4,
-    }
-
-    public enum TextHorizontalAlignmentConstants
-    {
-        igTextHzAlignLeft = 0,
-        igTextHzAlignCenter = 1,
-        igTextHzAlignRight = 2,
-        igTextHzAlignIndent = 3,
-        igTextHzAlignJustify = 16,
     }
 
     /// <summary>

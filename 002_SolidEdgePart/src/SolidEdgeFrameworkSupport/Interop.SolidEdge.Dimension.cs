@@ -49,7 +49,7 @@ namespace SolidEdgeFrameworkSupport
         }
         
         [DispId(3)]
-        DimTypeConstants DimensionType
+        SolidEdgeConstants.DimTypeConstants DimensionType
         {
             [DispId(3)]
             [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -780,7 +780,7 @@ namespace SolidEdgeFrameworkSupport
         /// </summary>
         [DispId(24578)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void GetKeyPoint([In()] int Index, out double x, out double y, out double z, out SolidEdgeFramework.KeyPointType KeypointType, out int HandleType);
+        void GetKeyPoint([In()] int Index, out double x, out double y, out double z, out SolidEdgeConstants.KeyPointType KeypointType, out int HandleType);
         
         /// <summary>
         /// The z coordinate is always passed, even when the dimension lies in a 2D sheet.
@@ -1341,7 +1341,7 @@ namespace SolidEdgeFrameworkSupport
         /// </summary>
         [DispId(17641)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void GetValueEx(out double pdValue, [In()] SolidEdgeFramework.seUnitsTypeConstants seUnitsType);
+        void GetValueEx(out double pdValue, [In()] SolidEdgeConstants.seUnitsTypeConstants seUnitsType);
         
         /// <summary>
         /// dValue is read in the units named by seUnitsType. Passing a number in other units sets a
@@ -1349,7 +1349,7 @@ namespace SolidEdgeFrameworkSupport
         /// </summary>
         [DispId(17642)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void SetValueEx([In()] double dValue, [In()] SolidEdgeFramework.seUnitsTypeConstants seUnitsType);
+        void SetValueEx([In()] double dValue, [In()] SolidEdgeConstants.seUnitsTypeConstants seUnitsType);
         
         [DispId(17643)]
         bool EnablePrefix

@@ -66,6 +66,7 @@ namespace SolidEdgeFrameworkSupport
 
 namespace SolidEdgeFramework
 {
+   using SolidEdgeConstants;
    #pragma warning disable 1591
 
    /// <summary>

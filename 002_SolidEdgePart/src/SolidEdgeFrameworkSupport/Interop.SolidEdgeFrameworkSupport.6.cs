@@ -1,5 +1,6 @@
 namespace SolidEdgeFrameworkSupport
 {
+    using SolidEdgeConstants;
     /// <summary>
     /// DispatchInterface SurfaceFinishSymbol
     /// </summary>
@@ -573,7 +574,7 @@ namespace SolidEdgeFrameworkSupport
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(16386)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void GetKeyPoint([System.Runtime.InteropServices.InAttribute()] int Index, out double x, out double y, out double z, out SolidEdgeFramework.KeyPointType KeypointType, out int HandleType);
+        void GetKeyPoint([System.Runtime.InteropServices.InAttribute()] int Index, out double x, out double y, out double z, out SolidEdgeConstants.KeyPointType KeypointType, out int HandleType);
         
         /// <summary>
         /// DispId: 16387 (0x4003)

@@ -89,7 +89,7 @@ namespace SolidEdgeFrameworkSupport
 		[DispId(0)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		Leader Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
+		_ILeaderAuto Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
 
 		/// <summary>
 		/// Hidden and restricted, so it stays out of type browsers; the custom marshaler wraps the
@@ -106,7 +106,7 @@ namespace SolidEdgeFrameworkSupport
 		[DispId(100)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		Leader Add([In] double x1, [In] double y1, [In] double z1, [In] double x2, [In] double y2, [In] double z2);
+		_ILeaderAuto Add([In] double x1, [In] double y1, [In] double z1, [In] double x2, [In] double y2, [In] double z2);
 
 		/// <summary>
 		/// keyPoint says whether the first point is to be taken as a key point of ConnectObject.
@@ -114,12 +114,12 @@ namespace SolidEdgeFrameworkSupport
 		[DispId(101)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		Leader AddByConnect([In, MarshalAs(UnmanagedType.IDispatch)] object ConnectObject, [In] double x1, [In] double y1, [In] double z1, [In] bool keyPoint, [In] double x2, [In] double y2, [In] double z2);
+		_ILeaderAuto AddByConnect([In, MarshalAs(UnmanagedType.IDispatch)] object ConnectObject, [In] double x1, [In] double y1, [In] double z1, [In] bool keyPoint, [In] double x2, [In] double y2, [In] double z2);
 
 		[DispId(102)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		Leader AddByTerminator([In, MarshalAs(UnmanagedType.IDispatch)] object TerminatorObject, [In] double x1, [In] double y1, [In] double z1, [In] bool keyPoint1, [In] double x2, [In] double y2, [In] double z2);
+		_ILeaderAuto AddByTerminator([In, MarshalAs(UnmanagedType.IDispatch)] object TerminatorObject, [In] double x1, [In] double y1, [In] double z1, [In] bool keyPoint1, [In] double x2, [In] double y2, [In] double z2);
 
 		/// <summary>
 		/// Each end has its own keyPoint flag; keyPoint1 goes with TerminatorObject and keyPoint2
@@ -128,7 +128,7 @@ namespace SolidEdgeFrameworkSupport
 		[DispId(103)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		Leader AddByTerminatorConnect([In, MarshalAs(UnmanagedType.IDispatch)] object TerminatorObject, [In] double x1, [In] double y1, [In] double z1, [In] bool keyPoint1, [In, MarshalAs(UnmanagedType.IDispatch)] object ConnectObject, [In] double x2, [In] double y2, [In] double z2, [In] bool keyPoint2);
+		_ILeaderAuto AddByTerminatorConnect([In, MarshalAs(UnmanagedType.IDispatch)] object TerminatorObject, [In] double x1, [In] double y1, [In] double z1, [In] bool keyPoint1, [In, MarshalAs(UnmanagedType.IDispatch)] object ConnectObject, [In] double x2, [In] double y2, [In] double z2, [In] bool keyPoint2);
 
 		/// <summary>
 		/// Clears the plane that was set through the Plane property.
@@ -150,6 +150,6 @@ namespace SolidEdgeFrameworkSupport
 		[DispId(123)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		Leader AddLeader([In, MarshalAs(UnmanagedType.Interface)] AnnotInitData AnnotInitData, [In] double x, [In] double y, [In] double z);
+		_ILeaderAuto AddLeader([In, MarshalAs(UnmanagedType.Interface)] AnnotInitData AnnotInitData, [In] double x, [In] double y, [In] double z);
 	}
 }

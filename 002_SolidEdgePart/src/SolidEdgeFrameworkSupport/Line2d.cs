@@ -124,7 +124,7 @@ namespace SolidEdgeFrameworkSupport
         /// straight through, so it has to fit the range implied by KeyPointCount.
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x2802)]
-        void GetKeyPoint([In] int Index, out double x, out double y, out double z, out SolidEdgeFramework.KeyPointType KeypointType, out int HandleType);
+        void GetKeyPoint([In] int Index, out double x, out double y, out double z, out SolidEdgeConstants.KeyPointType KeypointType, out int HandleType);
         /// <summary>
         /// Takes a z value as well as x and y, matching the three coordinates GetKeyPoint returns.
         /// </summary>

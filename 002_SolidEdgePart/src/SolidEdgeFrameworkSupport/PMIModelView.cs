@@ -41,7 +41,7 @@ namespace SolidEdgeFrameworkSupport
 		}
 
 		[DispId(24616)]
-		SolidEdgeFramework.PMISectionDisplayModeConstants SectionDisplayMode
+		SolidEdgeConstants.PMISectionDisplayModeConstants SectionDisplayMode
 		{
 			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 			[DispId(24616)]
@@ -165,7 +165,7 @@ namespace SolidEdgeFrameworkSupport
 		/// </summary>
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[DispId(24631)]
-		SolidEdgeFramework.ObjectType AnnotationItemType([In][MarshalAs(UnmanagedType.Struct)] object Index);
+		SolidEdgeConstants.ObjectType AnnotationItemType([In][MarshalAs(UnmanagedType.Struct)] object Index);
 
 		/// <summary>
 		/// bShow is an int flag, passed through unchanged like the other show/hide methods.

@@ -138,7 +138,7 @@ namespace SolidEdgeFrameworkSupport
         /// </summary>
         [SuppressMessage("Microsoft.Design", "CA1021:AvoidOutParameters", Justification = "Required for COM interop.")]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(0x4002)]
-        void GetKeyPoint([In] int Index, out double x, out double y, out double z, out SolidEdgeFramework.KeyPointType KeypointType, out int HandleType);
+        void GetKeyPoint([In] int Index, out double x, out double y, out double z, out SolidEdgeConstants.KeyPointType KeypointType, out int HandleType);
         [DispId(0x4003)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void SetKeyPoint([In] int Index, [In] double x, [In] double y, [In] double z);

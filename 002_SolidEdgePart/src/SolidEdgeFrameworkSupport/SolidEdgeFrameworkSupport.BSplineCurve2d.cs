@@ -420,7 +420,7 @@ namespace SolidEdgeFrameworkSupport
         //     curve point at the specified index.
         [DispId(10242)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void GetKeyPoint([In] int Index, out double x, out double y, out double z, out SolidEdgeFramework.KeyPointType KeypointType, out int HandleType);
+        void GetKeyPoint([In] int Index, out double x, out double y, out double z, out SolidEdgeConstants.KeyPointType KeypointType, out int HandleType);
         //
         // Summary:
         //     Sets the X, Y, and Z coordinates of the key curve point at the specified index.

@@ -309,7 +309,7 @@ namespace SolidEdgeFrameworkSupport
             [Out] out double x,
             [Out] out double y,
             [Out] out double z,
-            [Out] out SolidEdgeFramework.KeyPointType KeypointType,
+            [Out] out SolidEdgeConstants.KeyPointType KeypointType,
             [Out] out int HandleType
         );
         [DispId(20483)]

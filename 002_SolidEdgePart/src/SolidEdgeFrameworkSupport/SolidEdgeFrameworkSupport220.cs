@@ -261,7 +261,7 @@ namespace SolidEdgeFrameworkSupport
         /// </summary>
         [DispId(16386)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void GetKeyPoint([In()] int Index, out double x, out double y, out double z, out SolidEdgeFramework.KeyPointType KeypointType, out int HandleType);
+        void GetKeyPoint([In()] int Index, out double x, out double y, out double z, out SolidEdgeConstants.KeyPointType KeypointType, out int HandleType);
         
         /// <summary>
         /// z is part of the signature and must be supplied even for this 2D point.

@@ -1,6 +1,7 @@
 namespace SolidEdgeFrameworkSupport
 {
     using SolidEdgeFramework;
+    using SolidEdgeConstants;
     using System;
     using System.Reflection;
     using System.Runtime.CompilerServices;

@@ -619,7 +619,7 @@ namespace SolidEdgeFrameworkSupport
 		/// </summary>
 		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[DispIdAttribute(24578)]
-		void GetKeyPoint([InAttribute()] int Index, out double x, out double y, out double z, out SolidEdgeFramework.KeyPointType KeypointType, out int HandleType);
+		void GetKeyPoint([InAttribute()] int Index, out double x, out double y, out double z, out SolidEdgeConstants.KeyPointType KeypointType, out int HandleType);
 
 		/// <summary>
 		///   <para>Sets the new x,y,z coordinates of the key points.
@@ -746,7 +746,7 @@ namespace SolidEdgeFrameworkSupport
 		///    <para>The TextControlType property As TextControlType</para>
 		/// </summary>
 		[DispIdAttribute(16498)]
-		SolidEdgeFrameworkSupport.TextControlTypeConstants TextControlType
+		SolidEdgeConstants.TextControlTypeConstants TextControlType
 		{
 			[DispIdAttribute(16498)]
 			[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

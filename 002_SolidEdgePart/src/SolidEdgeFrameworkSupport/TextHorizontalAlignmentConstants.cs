@@ -14,5 +14,10 @@ namespace SolidEdgeFrameworkSupport {
         seTextAlignmentCenterHoriz = 1,
         
         seTextAlignmentRight = 2,
+        igTextHzAlignLeft = 0,
+        igTextHzAlignCenter = 1,
+        igTextHzAlignRight = 2,
+        igTextHzAlignIndent = 3,
+        igTextHzAlignJustify = 16,
     }
 }

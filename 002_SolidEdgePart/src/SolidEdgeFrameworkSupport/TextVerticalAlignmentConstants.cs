@@ -3,6 +3,12 @@ namespace SolidEdgeFrameworkSupport {
     
     // Enumerations
     
+    /// <summary>
+    /// The middle and bottom members carry Hz in their names yet belong to the vertical set; the
+    /// values jump from 1 to 8.
+    /// That is true of the ig names. The se names run 0 to 2 and read 0 as Bottom, where the ig
+    /// names read it as Top.
+    /// </summary>
     public enum TextVerticalAlignmentConstants {
         
         // Constants
@@ -15,5 +21,11 @@ namespace SolidEdgeFrameworkSupport {
         seTextAlignmentCenter = 1,
         
         seTextAlignmentTop = 2,
+        
+        igTextVtAlignTop = 0,
+        
+        igTextHzAlignVCenter = 1,
+        
+        igTextHzAlignBottom = 8,
     }
 }

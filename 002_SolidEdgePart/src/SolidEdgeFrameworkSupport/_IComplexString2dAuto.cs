@@ -108,7 +108,7 @@ namespace SolidEdgeFrameworkSupport
         /// object is 2D, along with its key-point type and handle type.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void GetKeyPoint([In] int Index, out double x, out double y, out double z, out SolidEdgeFramework.KeyPointType KeypointType, out int HandleType);
+        void GetKeyPoint([In] int Index, out double x, out double y, out double z, out SolidEdgeConstants.KeyPointType KeypointType, out int HandleType);
         [MethodImpl(MethodImplOptions.InternalCall)]
         void SetKeyPoint([In] int Index, [In] double x, [In] double y, [In] double z);
         [DispId(0x5001)]

@@ -573,7 +573,7 @@ namespace SolidEdgeFrameworkSupport
             out double x, 
             out double y, 
             out double z, 
-            out SolidEdgeFramework.KeyPointType KeypointType, 
+            out SolidEdgeConstants.KeyPointType KeypointType, 
             out int HandleType);
         
         /// <summary>

@@ -69,7 +69,7 @@ namespace SolidEdgeFrameworkSupport
         ///                        
         /// </summary>
         [System.Runtime.InteropServices.DispId(3)]
-        SolidEdgeFrameworkSupport.DimTypeConstants DimensionType
+        SolidEdgeConstants.DimTypeConstants DimensionType
         {
             // The property is read-only, so it owns exactly one vtable slot. Adding a setter here
             // would add a slot and shift every member below it.
@@ -1629,7 +1629,7 @@ namespace SolidEdgeFrameworkSupport
         ///                        
         /// </parameter>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void GetKeyPoint([System.Runtime.InteropServices.In] int Index, out double x, out double y, out double z, out SolidEdgeFramework.KeyPointType KeypointType, out int HandleType);
+        void GetKeyPoint([System.Runtime.InteropServices.In] int Index, out double x, out double y, out double z, out SolidEdgeConstants.KeyPointType KeypointType, out int HandleType);
 
         /// <summary>
         /// 
@@ -2813,7 +2813,7 @@ namespace SolidEdgeFrameworkSupport
         ///                        
         /// </parameter>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void GetValueEx(out double pdValue, [System.Runtime.InteropServices.In] SolidEdgeFramework.seUnitsTypeConstants seUnitsType);
+        void GetValueEx(out double pdValue, [System.Runtime.InteropServices.In] SolidEdgeConstants.seUnitsTypeConstants seUnitsType);
 
         /// <summary>
         /// 
@@ -2841,7 +2841,7 @@ namespace SolidEdgeFrameworkSupport
         ///                        
         /// </parameter>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void SetValueEx([System.Runtime.InteropServices.In] double dValue, [System.Runtime.InteropServices.In] SolidEdgeFramework.seUnitsTypeConstants seUnitsType);
+        void SetValueEx([System.Runtime.InteropServices.In] double dValue, [System.Runtime.InteropServices.In] SolidEdgeConstants.seUnitsTypeConstants seUnitsType);
 
         /// <summary>
         /// 

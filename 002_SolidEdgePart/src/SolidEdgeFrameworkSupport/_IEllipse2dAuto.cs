@@ -292,7 +292,7 @@ namespace SolidEdgeFrameworkSupport
         /// range given by KeyPointCount.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void GetKeyPoint([In()] int Index, out double x, out double y, out double z, out global::SolidEdgeFramework.KeyPointType KeypointType, out int HandleType);
+        void GetKeyPoint([In()] int Index, out double x, out double y, out double z, out global::SolidEdgeConstants.KeyPointType KeypointType, out int HandleType);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         void SetKeyPoint([In()] int Index, [In()] double x, [In()] double y, [In()] double z);

@@ -273,7 +273,7 @@ namespace SolidEdgeFrameworkSupport
 		/// including the point kind and handle type.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		void GetKeyPoint([In] int Index, out double x, out double y, out double z, out SolidEdgeFramework.KeyPointType KeypointType, out int HandleType);
+		void GetKeyPoint([In] int Index, out double x, out double y, out double z, out SolidEdgeConstants.KeyPointType KeypointType, out int HandleType);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void SetKeyPoint([In] int Index, [In] double x, [In] double y, [In] double z);
@@ -456,7 +456,7 @@ namespace SolidEdgeFrameworkSupport
 		}
 
 		[DispId(162061)]
-		WeldSymbolFlagDirectionConstants WeldInFieldFlagDirection
+		SolidEdgeConstants.WeldSymbolFlagDirectionConstants WeldInFieldFlagDirection
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;

@@ -228,7 +228,7 @@ namespace SolidEdgeFrameworkSupport
 		/// as x and y, even though the group is 2D.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		void GetKeyPoint([In] int Index, out double x, out double y, out double z, out SolidEdgeFramework.KeyPointType KeypointType, out int HandleType);
+		void GetKeyPoint([In] int Index, out double x, out double y, out double z, out SolidEdgeConstants.KeyPointType KeypointType, out int HandleType);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void SetKeyPoint([In] int Index, [In] double x, [In] double y, [In] double z);
@@ -366,7 +366,7 @@ namespace SolidEdgeFrameworkSupport
 		}
 
 		[DispId(8215)]
-		DatumFrames DatumFrames
+		_IDatumFramesAuto DatumFrames
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[return: MarshalAs(UnmanagedType.Interface)]
@@ -406,7 +406,7 @@ namespace SolidEdgeFrameworkSupport
 		}
 
 		[DispId(8220)]
-		CenterLines CenterLines
+		_ICenterLinesAuto CenterLines
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[return: MarshalAs(UnmanagedType.Interface)]
@@ -446,7 +446,7 @@ namespace SolidEdgeFrameworkSupport
 		}
 
 		[DispId(8232)]
-		Connectors Connectors
+		_IConnectorsAuto Connectors
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[return: MarshalAs(UnmanagedType.Interface)]

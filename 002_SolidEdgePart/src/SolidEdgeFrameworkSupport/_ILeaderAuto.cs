@@ -142,7 +142,7 @@ namespace SolidEdgeFrameworkSupport
         /// can tell points apart before moving one with SetKeyPoint.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void GetKeyPoint([In] int Index, out double x, out double y, out double z, out SolidEdgeFramework.KeyPointType KeypointType, out int HandleType);
+        void GetKeyPoint([In] int Index, out double x, out double y, out double z, out SolidEdgeConstants.KeyPointType KeypointType, out int HandleType);
         [MethodImpl(MethodImplOptions.InternalCall)]
         void SetKeyPoint([In] int Index, [In] double x, [In] double y, [In] double z);
         [DispId(4213)]

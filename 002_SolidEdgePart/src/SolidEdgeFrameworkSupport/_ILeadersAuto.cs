@@ -25,7 +25,7 @@ namespace SolidEdgeFrameworkSupport
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        Leader Item([MarshalAs(UnmanagedType.Struct), In] object Index);
+        _ILeaderAuto Item([MarshalAs(UnmanagedType.Struct), In] object Index);
         /// <summary>
         /// Marshalled from a COM IEnumVARIANT to a .NET IEnumerator, which is what lets foreach
         /// walk the collection.
@@ -46,20 +46,20 @@ namespace SolidEdgeFrameworkSupport
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        Leader Add([In] double x1, [In] double y1, [In] double z1, [In] double x2, [In] double y2, [In] double z2);
+        _ILeaderAuto Add([In] double x1, [In] double y1, [In] double z1, [In] double x2, [In] double y2, [In] double z2);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        Leader AddByConnect([MarshalAs(UnmanagedType.IDispatch), In] object ConnectObject, [In] double x1, [In] double y1, [In] double z1, [In] bool keyPoint, [In] double x2, [In] double y2, [In] double z2);
+        _ILeaderAuto AddByConnect([MarshalAs(UnmanagedType.IDispatch), In] object ConnectObject, [In] double x1, [In] double y1, [In] double z1, [In] bool keyPoint, [In] double x2, [In] double y2, [In] double z2);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        Leader AddByTerminator([MarshalAs(UnmanagedType.IDispatch), In] object TerminatorObject, [In] double x1, [In] double y1, [In] double z1, [In] bool keyPoint1, [In] double x2, [In] double y2, [In] double z2);
+        _ILeaderAuto AddByTerminator([MarshalAs(UnmanagedType.IDispatch), In] object TerminatorObject, [In] double x1, [In] double y1, [In] double z1, [In] bool keyPoint1, [In] double x2, [In] double y2, [In] double z2);
         /// <summary>
         /// Binds both ends to objects. keyPoint1 applies to the terminator end and keyPoint2 to the
         /// connect end.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        Leader AddByTerminatorConnect([MarshalAs(UnmanagedType.IDispatch), In] object TerminatorObject, [In] double x1, [In] double y1, [In] double z1, [In] bool keyPoint1, [MarshalAs(UnmanagedType.IDispatch), In] object ConnectObject, [In] double x2, [In] double y2, [In] double z2, [In] bool keyPoint2);
+        _ILeaderAuto AddByTerminatorConnect([MarshalAs(UnmanagedType.IDispatch), In] object TerminatorObject, [In] double x1, [In] double y1, [In] double z1, [In] bool keyPoint1, [MarshalAs(UnmanagedType.IDispatch), In] object ConnectObject, [In] double x2, [In] double y2, [In] double z2, [In] bool keyPoint2);
         [MethodImpl(MethodImplOptions.InternalCall)]
         void ClearPlane();
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -72,6 +72,6 @@ namespace SolidEdgeFrameworkSupport
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        Leader AddLeader([MarshalAs(UnmanagedType.Interface), In] AnnotInitData AnnotInitData, [In] double x, [In] double y, [In] double z);
+        _ILeaderAuto AddLeader([MarshalAs(UnmanagedType.Interface), In] AnnotInitData AnnotInitData, [In] double x, [In] double y, [In] double z);
     }
 }

@@ -444,7 +444,7 @@ namespace SolidEdgeFrameworkSupport
               out double y, 
             [Out()] [MarshalAs(UnmanagedType.R8)]
               out double z, 
-            [Out()] out SolidEdgeFramework.KeyPointType KeypointType, 
+            [Out()] out SolidEdgeConstants.KeyPointType KeypointType, 
             [Out()] [MarshalAs(UnmanagedType.I4)]
               out int HandleType);
 

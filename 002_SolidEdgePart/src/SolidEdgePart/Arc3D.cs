@@ -27,7 +27,7 @@ namespace SolidEdgePart
         // Returns the Type of this Object.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(8218)]
-        SolidEdgeFramework.ObjectType Type { [System.Runtime.InteropServices.DispIdAttribute(8218)] get; }
+        SolidEdgeConstants.ObjectType Type { [System.Runtime.InteropServices.DispIdAttribute(8218)] get; }
 
         /// <summary>
         // Delete the object

@@ -35,6 +35,6 @@ namespace SolidEdgePart
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        CopyConstruction Add([In, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_R8)] ref Array Poles, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_R8), In] ref Array Weights, [In, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_R8)] ref Array u_knots, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_R8), In] ref Array v_knots, [In] int u_num_poles, [In] int v_num_poles, [In] int u_order, [In] int v_order, [In] bool u_periodic, [In] bool v_periodic, [In] int pos_orient);
+        _ICopyConstructionAuto Add([In, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_R8)] ref Array Poles, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_R8), In] ref Array Weights, [In, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_R8)] ref Array u_knots, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_R8), In] ref Array v_knots, [In] int u_num_poles, [In] int v_num_poles, [In] int u_order, [In] int v_order, [In] bool u_periodic, [In] bool v_periodic, [In] int pos_orient);
     }
 }

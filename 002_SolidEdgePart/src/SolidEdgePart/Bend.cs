@@ -3,6 +3,7 @@ namespace SolidEdgePart
 	using System;
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
+	using SolidEdgeConstants;
 	
 	/// <summary>
 	/// Represents the SolidEdgePart.Bend interface.
@@ -86,7 +87,7 @@ namespace SolidEdgePart
 		/// </summary>
 		[DispId(11)]
 		[MethodImpl(MethodImplOptions.InternalCall), PreserveSig]
-		SolidEdgePart.FeatureStatusConstants get_Status([Optional, MarshalAs(UnmanagedType.Struct)] out object Description);
+		SolidEdgeConstants.FeatureStatusConstants get_Status([Optional, MarshalAs(UnmanagedType.Struct)] out object Description);
 	
 		/// <summary>
 		/// This returns the same status type as get_Status but uses a separate dispatch ID, so the
@@ -94,13 +95,13 @@ namespace SolidEdgePart
 		/// </summary>
 		[DispId(5057)]
 		[MethodImpl(MethodImplOptions.InternalCall), PreserveSig]
-		SolidEdgePart.FeatureStatusConstants GetStatusEx([Optional, MarshalAs(UnmanagedType.Struct)] out object Description);
+		SolidEdgeConstants.FeatureStatusConstants GetStatusEx([Optional, MarshalAs(UnmanagedType.Struct)] out object Description);
 	
 		[DispId(14)]
 		object Profile { [DispId(14)] [return: MarshalAs(UnmanagedType.IDispatch)] [MethodImpl(MethodImplOptions.InternalCall), PreserveSig] get; [DispId(14)] [MethodImpl(MethodImplOptions.InternalCall), PreserveSig] [param: In, MarshalAs(UnmanagedType.IDispatch)] set; }
 	
 		[DispId(15)]
-		SolidEdgePart.FeaturePropertyConstants ExtentSide { [DispId(15)] [MethodImpl(MethodImplOptions.InternalCall), PreserveSig] get; [DispId(15)] [MethodImpl(MethodImplOptions.InternalCall), PreserveSig] [param: In] set; }
+		SolidEdgeConstants.FeaturePropertyConstants ExtentSide { [DispId(15)] [MethodImpl(MethodImplOptions.InternalCall), PreserveSig] get; [DispId(15)] [MethodImpl(MethodImplOptions.InternalCall), PreserveSig] [param: In] set; }
 	
 		[DispId(16)]
 		double BendReliefDepth { [DispId(16)] [MethodImpl(MethodImplOptions.InternalCall), PreserveSig] get; [DispId(16)] [MethodImpl(MethodImplOptions.InternalCall), PreserveSig] [param: In] set; }
@@ -230,6 +231,6 @@ namespace SolidEdgePart
 		bool Visible { [DispId(5055)] [MethodImpl(MethodImplOptions.InternalCall), PreserveSig] get; [DispId(5055)] [MethodImpl(MethodImplOptions.InternalCall), PreserveSig] [param: In] set; }
 	
 		[DispId(35)]
-		SolidEdgePart.FeaturePropertyConstants ExtendBendRelief { [DispId(35)] [MethodImpl(MethodImplOptions.InternalCall), PreserveSig] get; [DispId(35)] [MethodImpl(MethodImplOptions.InternalCall), PreserveSig] [param: In] set; }
+		SolidEdgeConstants.FeaturePropertyConstants ExtendBendRelief { [DispId(35)] [MethodImpl(MethodImplOptions.InternalCall), PreserveSig] get; [DispId(35)] [MethodImpl(MethodImplOptions.InternalCall), PreserveSig] [param: In] set; }
 	}
 }

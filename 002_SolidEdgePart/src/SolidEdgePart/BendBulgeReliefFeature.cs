@@ -4,6 +4,7 @@ using System;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using SolidEdgeConstants;
 
 namespace SolidEdgePart
 {
@@ -97,7 +98,7 @@ namespace SolidEdgePart
 		/// </summary>
 		[IndexerName("Edges")]
 		[DispId(5011)]
-		object this[[In] FeatureTopologyQueryTypeConstants EdgeType]
+		object this[[In] SolidEdgeGeometry.FeatureTopologyQueryTypeConstants EdgeType]
 		{
 			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 			[DispId(5011)]
@@ -113,7 +114,7 @@ namespace SolidEdgePart
 		[SpecialName]
 		[return: MarshalAs(UnmanagedType.IDispatch)]
 		[DispId(5012)]
-		object get_Faces([In] FeatureTopologyQueryTypeConstants FaceType);
+		object get_Faces([In] SolidEdgeGeometry.FeatureTopologyQueryTypeConstants FaceType);
 
 		/// <summary>
 		/// The six arguments are a ray origin (x, y, z) followed by a direction (x, y, z), in the

@@ -4,6 +4,7 @@ namespace SolidEdgePart
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
+    using SolidEdgeConstants;
 
     /// <summary>
     /// Dispatch-only COM interface: every call goes through IDispatch by DispId, so the DispId

@@ -57,7 +57,7 @@ namespace SolidEdgePart {
         }
 
         [DispId(8218)]
-        SolidEdgePart.FeatureTypeConstants @Type {
+        SolidEdgeConstants.FeatureTypeConstants @Type {
             [DispId(8218)]
             [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
             get;
@@ -299,7 +299,7 @@ namespace SolidEdgePart {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [SpecialName]
         [DispId(5010)]
-        SolidEdgePart.FeatureStatusConstants get_Status(
+        SolidEdgeConstants.FeatureStatusConstants get_Status(
             [Optional, MarshalAs(UnmanagedType.Struct)] out object Description);
 
         /// <summary>
@@ -308,7 +308,7 @@ namespace SolidEdgePart {
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(5057)]
-        SolidEdgePart.FeatureStatusConstants GetStatusEx(
+        SolidEdgeConstants.FeatureStatusConstants GetStatusEx(
             [Optional, MarshalAs(UnmanagedType.Struct)] out object Description);
 
         #endregion

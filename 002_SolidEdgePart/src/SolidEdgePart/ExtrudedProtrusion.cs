@@ -4,6 +4,7 @@ namespace SolidEdgePart
 	using global::System.Runtime.CompilerServices;
 	using global::System.Runtime.InteropServices;
 	using global::System;
+	using SolidEdgeConstants;
 
 	/// <summary>
 	/// Late-bound COM dispatch interface for one extruded solid feature. Every member is routed by

@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.CustomMarshalers;
+using SolidEdgeConstants;
 
 namespace SolidEdgePart
 {

@@ -4,6 +4,7 @@ namespace SolidEdgePart
     using System.Collections;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using SolidEdgeConstants;
 
     /// <summary>
     /// Dispatch-only interface; member order here does not matter, but each DispId must stay as

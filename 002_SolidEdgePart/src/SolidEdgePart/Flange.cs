@@ -167,7 +167,7 @@ namespace SolidEdgePart
         void Reorder([In()] [MarshalAs(UnmanagedType.IDispatch)] object TargetFeature, [In()] bool InsertBefore);
         
         [DispIdAttribute(8218)]
-        SolidEdgePart.FeatureTypeConstants Type
+        SolidEdgeConstants.FeatureTypeConstants Type
         {
             [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [DispIdAttribute(8218)]
@@ -180,7 +180,7 @@ namespace SolidEdgePart
         /// </summary>
         [DispIdAttribute(8219)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        SolidEdgePart.FeatureStatusConstants get_Status([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
         
         /// <summary>
         /// Same signature as get_Status under its own DISPID; the two are separate entries in the
@@ -188,7 +188,7 @@ namespace SolidEdgePart
         /// </summary>
         [DispIdAttribute(5057)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        SolidEdgePart.FeatureStatusConstants GetStatusEx([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants GetStatusEx([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
         
         /// <summary>
         /// Profile is passed as IDispatch in both directions, so any COM object can be assigned;
@@ -382,7 +382,7 @@ namespace SolidEdgePart
         /// chosen here.
         /// </summary>
         [DispIdAttribute(24)]
-        SolidEdgePart.FeaturePropertyConstants OffsetType
+        SolidEdgeConstants.FeaturePropertyConstants OffsetType
         {
             [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [DispIdAttribute(24)]
@@ -499,14 +499,14 @@ namespace SolidEdgePart
         /// </summary>
         [DispIdAttribute(4129)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void SetMatchFace([In()] [MarshalAs(UnmanagedType.IDispatch)] object MatchFace, [In()] SolidEdgePart.FeaturePropertyConstants MatchFaceOffsetType, [In()] double MatchFaceOffsetValue);
+        void SetMatchFace([In()] [MarshalAs(UnmanagedType.IDispatch)] object MatchFace, [In()] SolidEdgeConstants.FeaturePropertyConstants MatchFaceOffsetType, [In()] double MatchFaceOffsetValue);
         
         /// <summary>
         /// Returns the three values stored by SetMatchFace through out parameters.
         /// </summary>
         [DispIdAttribute(4130)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void GetMatchFace([MarshalAs(UnmanagedType.IDispatch)] out object MatchFace, out SolidEdgePart.FeaturePropertyConstants MatchFaceOffsetType, out double MatchFaceOffsetValue);
+        void GetMatchFace([MarshalAs(UnmanagedType.IDispatch)] out object MatchFace, out SolidEdgeConstants.FeaturePropertyConstants MatchFaceOffsetType, out double MatchFaceOffsetValue);
         
         [DispIdAttribute(4131)]
         double BendAngle

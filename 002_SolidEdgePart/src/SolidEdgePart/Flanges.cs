@@ -7,6 +7,7 @@ namespace SolidEdgePart
     using System.Reflection;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using SolidEdgeConstants;
 
     /// <summary>
     /// InterfaceType 2 binds this as a pure dispatch interface, so every call goes through

@@ -155,7 +155,7 @@ namespace SolidEdgePart
         void Reorder([In] [MarshalAs(UnmanagedType.IDispatch)] object TargetFeature, [In] bool InsertBefore);
 
         [DispId(8218)]
-        global::SolidEdgePart.FeatureTypeConstants Type
+        global::SolidEdgeConstants.FeatureTypeConstants Type
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall | global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
             [DispId(8218)]
@@ -169,7 +169,7 @@ namespace SolidEdgePart
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall | global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
         [DispId(8219)]
         [global::System.Runtime.CompilerServices.SpecialName]
-        global::SolidEdgePart.FeatureStatusConstants get_Status([global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
+        global::SolidEdgeConstants.FeatureStatusConstants get_Status([global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
 
         /// <summary>
         /// Status query on a separate DispId from get_Status, with the same optional VARIANT
@@ -177,7 +177,7 @@ namespace SolidEdgePart
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall | global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
         [DispId(5057)]
-        global::SolidEdgePart.FeatureStatusConstants GetStatusEx([global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
+        global::SolidEdgeConstants.FeatureStatusConstants GetStatusEx([global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
 
         /// <summary>
         /// Single profile the feature is built from, exchanged as IDispatch. GetProfiles and

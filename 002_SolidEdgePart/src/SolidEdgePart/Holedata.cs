@@ -49,7 +49,7 @@ namespace SolidEdgePart
         /// to another.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(10)]
-        global::SolidEdgePart.FeaturePropertyConstants HoleType
+        global::SolidEdgeConstants.FeaturePropertyConstants HoleType
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispId(10)]
@@ -127,7 +127,7 @@ namespace SolidEdgePart
         /// compiles here.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(16)]
-        global::SolidEdgePart.FeaturePropertyConstants TreatmentType
+        global::SolidEdgeConstants.FeaturePropertyConstants TreatmentType
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispId(16)]
@@ -143,7 +143,7 @@ namespace SolidEdgePart
         /// TaperLValue and TaperRValue. Setting one does not set the others from this side.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(17)]
-        global::SolidEdgePart.FeaturePropertyConstants TaperMethod
+        global::SolidEdgeConstants.FeaturePropertyConstants TaperMethod
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispId(17)]
@@ -171,7 +171,7 @@ namespace SolidEdgePart
         /// numeric depth. The two are separate dispatch members, each written on its own.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(20)]
-        global::SolidEdgePart.FeaturePropertyConstants ThreadDepthMethod
+        global::SolidEdgeConstants.FeaturePropertyConstants ThreadDepthMethod
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispId(20)]
@@ -258,7 +258,7 @@ namespace SolidEdgePart
         /// compile-time check ties the value to V-bottom dimensioning.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(26)]
-        global::SolidEdgePart.FeaturePropertyConstants VBottomDimType
+        global::SolidEdgeConstants.FeaturePropertyConstants VBottomDimType
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispId(26)]
@@ -270,7 +270,7 @@ namespace SolidEdgePart
         }
 
         [global::System.Runtime.InteropServices.DispId(27)]
-        global::SolidEdgePart.FeaturePropertyConstants TaperDimType
+        global::SolidEdgeConstants.FeaturePropertyConstants TaperDimType
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispId(27)]
@@ -282,7 +282,7 @@ namespace SolidEdgePart
         }
 
         [global::System.Runtime.InteropServices.DispId(28)]
-        global::SolidEdgePart.FeaturePropertyConstants CounterboreProfileLocationType
+        global::SolidEdgeConstants.FeaturePropertyConstants CounterboreProfileLocationType
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispId(28)]
@@ -334,7 +334,7 @@ namespace SolidEdgePart
         }
 
         [global::System.Runtime.InteropServices.DispId(32)]
-        global::SolidEdgePart.FeaturePropertyConstants ThreadSetting
+        global::SolidEdgeConstants.FeaturePropertyConstants ThreadSetting
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispId(32)]
@@ -670,7 +670,7 @@ namespace SolidEdgePart
         /// it shares its enum type with settable properties such as HoleType.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(56)]
-        global::SolidEdgePart.FeaturePropertyConstants ThreadLocation
+        global::SolidEdgeConstants.FeaturePropertyConstants ThreadLocation
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispId(56)]

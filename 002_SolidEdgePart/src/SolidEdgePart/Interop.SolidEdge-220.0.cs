@@ -158,7 +158,7 @@ namespace SolidEdgePart {
 		[System.Runtime.InteropServices.DispIdAttribute(5010)]
 		[System.Runtime.CompilerServices.SpecialNameAttribute()]
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		SolidEdgePart.FeatureStatusConstants get_Status([System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
+		SolidEdgeConstants.FeatureStatusConstants get_Status([System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
 		
 		/// <summary>
 		/// Same contract as get_Status, but exposed as a plain method under a separate DISPID, so
@@ -166,10 +166,10 @@ namespace SolidEdgePart {
 		/// </summary>
 		[System.Runtime.InteropServices.DispIdAttribute(5057)]
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		SolidEdgePart.FeatureStatusConstants GetStatusEx([System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
+		SolidEdgeConstants.FeatureStatusConstants GetStatusEx([System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
 		
 		[System.Runtime.InteropServices.DispIdAttribute(8218)]
-		SolidEdgePart.FeatureTypeConstants Type {
+		SolidEdgeConstants.FeatureTypeConstants Type {
 			[System.Runtime.InteropServices.DispIdAttribute(8218)]
 			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 			get;

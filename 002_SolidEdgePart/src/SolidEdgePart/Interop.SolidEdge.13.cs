@@ -1,5 +1,6 @@
 namespace SolidEdgePart
 {
+    using SolidEdgeConstants;
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("A422E507-1BB8-4EF6-965F-8EF58496C2DA")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
@@ -499,10 +500,10 @@ namespace SolidEdgePart
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        FilletWeld Item([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object Index);
+        _IFilletWeldAuto Item([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object Index);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        FilletWeld Add([System.Runtime.InteropServices.InAttribute()] int NumberOfBaseFaces, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)] ref System.Array BaseFaces, [System.Runtime.InteropServices.InAttribute()] int NumberOfTargetFaces, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)] ref System.Array TargetFaces, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] LabelWeldData LabelWeldDataObject, [System.Runtime.InteropServices.InAttribute()] FilletWeldSetbackConstants FilletSetbackMethod, [System.Runtime.InteropServices.InAttribute()] double FilletBaseWidthOrThickness, [System.Runtime.InteropServices.InAttribute()] double FilletTargetWidth);
+        _IFilletWeldAuto Add([System.Runtime.InteropServices.InAttribute()] int NumberOfBaseFaces, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)] ref System.Array BaseFaces, [System.Runtime.InteropServices.InAttribute()] int NumberOfTargetFaces, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)] ref System.Array TargetFaces, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] LabelWeldData LabelWeldDataObject, [System.Runtime.InteropServices.InAttribute()] FilletWeldSetbackConstants FilletSetbackMethod, [System.Runtime.InteropServices.InAttribute()] double FilletBaseWidthOrThickness, [System.Runtime.InteropServices.InAttribute()] double FilletTargetWidth);
     }
 }

@@ -61,21 +61,21 @@ namespace SolidEdgePart
         void Delete();
         
         [System.Runtime.InteropServices.DispIdAttribute(8218)]
-        SolidEdgePart.FeatureTypeConstants Type { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+        SolidEdgeConstants.FeatureTypeConstants Type { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
         
         /// <summary>
         /// The Description out parameter is marshalled as a VARIANT and marked optional.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialName()]
-        SolidEdgePart.FeatureStatusConstants get_Status([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] [System.Runtime.InteropServices.Optional()] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] [System.Runtime.InteropServices.Optional()] out object Description);
         
         /// <summary>
         /// Returns the same kind of status value as get_Status, with the same optional VARIANT
         /// description.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        SolidEdgePart.FeatureStatusConstants GetStatusEx([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] [System.Runtime.InteropServices.Optional()] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants GetStatusEx([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] [System.Runtime.InteropServices.Optional()] out object Description);
         
         [System.Runtime.InteropServices.DispIdAttribute(16394)]
         bool Visible { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: System.Runtime.InteropServices.In()] set; }
@@ -160,23 +160,23 @@ namespace SolidEdgePart
         /// on, and the offset distance.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void GetFromFaceOffsetData([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] out object FromFaceOrPlane, out SolidEdgePart.OffsetSideConstants FromFaceOffsetSide, out double FromFaceOffsetDistance);
+        void GetFromFaceOffsetData([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] out object FromFaceOrPlane, out SolidEdgeConstants.OffsetSideConstants FromFaceOffsetSide, out double FromFaceOffsetDistance);
         
         /// <summary>
         /// Writes all three parts of the start bound together. Passing only some of them is not
         /// possible.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void SetFromFaceOffsetData([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object FromFaceOrPlane, [System.Runtime.InteropServices.In()] SolidEdgePart.OffsetSideConstants FromFaceOffsetSide, [System.Runtime.InteropServices.In()] double FromFaceOffsetDistance);
+        void SetFromFaceOffsetData([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object FromFaceOrPlane, [System.Runtime.InteropServices.In()] SolidEdgeConstants.OffsetSideConstants FromFaceOffsetSide, [System.Runtime.InteropServices.In()] double FromFaceOffsetDistance);
         
         /// <summary>
         /// Counterpart of GetFromFaceOffsetData for the end bound.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void GetToFaceOffsetData([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] out object ToFaceOrPlane, out SolidEdgePart.OffsetSideConstants ToFaceOffsetSide, out double ToFaceOffsetDistance);
+        void GetToFaceOffsetData([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] out object ToFaceOrPlane, out SolidEdgeConstants.OffsetSideConstants ToFaceOffsetSide, out double ToFaceOffsetDistance);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void SetToFaceOffsetData([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object ToFaceOrPlane, [System.Runtime.InteropServices.In()] SolidEdgePart.OffsetSideConstants ToFaceOffsetSide, [System.Runtime.InteropServices.In()] double ToFaceOffsetDistance);
+        void SetToFaceOffsetData([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object ToFaceOrPlane, [System.Runtime.InteropServices.In()] SolidEdgeConstants.OffsetSideConstants ToFaceOffsetSide, [System.Runtime.InteropServices.In()] double ToFaceOffsetDistance);
         
         /// <summary>
         /// Reads the direction 1 draft and crown settings in one call. The parameter order matches
@@ -209,23 +209,23 @@ namespace SolidEdgePart
         /// finite extent type.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void GetDirection1Extent(out SolidEdgePart.FeaturePropertyConstants ExtentType, out SolidEdgePart.FeaturePropertyConstants ExtentSide, out double FiniteDepth);
+        void GetDirection1Extent(out SolidEdgeConstants.FeaturePropertyConstants ExtentType, out SolidEdgeConstants.FeaturePropertyConstants ExtentSide, out double FiniteDepth);
         
         /// <summary>
         /// KeyPointFlags is passed by ref even though it is input only, so it must be a variable.
         /// KeyPointOrTangentFace is used for key point or tangent extents.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void ApplyDirection1Extent([System.Runtime.InteropServices.In()] SolidEdgePart.FeaturePropertyConstants ExtentType, [System.Runtime.InteropServices.In()] SolidEdgePart.FeaturePropertyConstants ExtentSide, [System.Runtime.InteropServices.In()] double FiniteDepth, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object KeyPointOrTangentFace, [System.Runtime.InteropServices.In()] ref SolidEdgePart.KeyPointExtentConstants KeyPointFlags);
+        void ApplyDirection1Extent([System.Runtime.InteropServices.In()] SolidEdgeConstants.FeaturePropertyConstants ExtentType, [System.Runtime.InteropServices.In()] SolidEdgeConstants.FeaturePropertyConstants ExtentSide, [System.Runtime.InteropServices.In()] double FiniteDepth, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object KeyPointOrTangentFace, [System.Runtime.InteropServices.In()] ref SolidEdgePart.KeyPointExtentConstants KeyPointFlags);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void GetDirection2Extent(out SolidEdgePart.FeaturePropertyConstants ExtentType, out SolidEdgePart.FeaturePropertyConstants ExtentSide, out double FiniteDepth);
+        void GetDirection2Extent(out SolidEdgeConstants.FeaturePropertyConstants ExtentType, out SolidEdgeConstants.FeaturePropertyConstants ExtentSide, out double FiniteDepth);
         
         /// <summary>
         /// Direction 2 version of ApplyDirection1Extent, with the same argument rules.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void ApplyDirection2Extent([System.Runtime.InteropServices.In()] SolidEdgePart.FeaturePropertyConstants ExtentType, [System.Runtime.InteropServices.In()] SolidEdgePart.FeaturePropertyConstants ExtentSide, [System.Runtime.InteropServices.In()] double FiniteDepth, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object KeyPointOrTangentFace, [System.Runtime.InteropServices.In()] ref SolidEdgePart.KeyPointExtentConstants KeyPointFlags);
+        void ApplyDirection2Extent([System.Runtime.InteropServices.In()] SolidEdgeConstants.FeaturePropertyConstants ExtentType, [System.Runtime.InteropServices.In()] SolidEdgeConstants.FeaturePropertyConstants ExtentSide, [System.Runtime.InteropServices.In()] double FiniteDepth, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object KeyPointOrTangentFace, [System.Runtime.InteropServices.In()] ref SolidEdgePart.KeyPointExtentConstants KeyPointFlags);
         
         [System.Runtime.InteropServices.DispIdAttribute(5046)]
         string DisplayName { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] get; }
@@ -291,7 +291,7 @@ namespace SolidEdgePart
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        SolidEdgePart.ExtrudedSurface AddFinite([System.Runtime.InteropServices.In()] int NumberOfProfiles, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)] [System.Runtime.InteropServices.In()] ref System.Array ProfileArray, [System.Runtime.InteropServices.In()] SolidEdgePart.FeaturePropertyConstants ProfilePlaneSide, [System.Runtime.InteropServices.In()] double Depth, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] bool WantEndCaps);
+        SolidEdgePart.ExtrudedSurface AddFinite([System.Runtime.InteropServices.In()] int NumberOfProfiles, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)] [System.Runtime.InteropServices.In()] ref System.Array ProfileArray, [System.Runtime.InteropServices.In()] SolidEdgeConstants.FeaturePropertyConstants ProfilePlaneSide, [System.Runtime.InteropServices.In()] double Depth, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] bool WantEndCaps);
         
         /// <summary>
         /// Bounds the extrusion between two faces or reference planes instead of a depth. Both
@@ -307,7 +307,7 @@ namespace SolidEdgePart
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        SolidEdgePart.ExtrudedSurface AddFiniteByKeyPoint([System.Runtime.InteropServices.In()] int NumberOfProfiles, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)] [System.Runtime.InteropServices.In()] ref System.Array ProfileArray, [System.Runtime.InteropServices.In()] SolidEdgePart.FeaturePropertyConstants ProfilePlaneSide, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object KeyPointOrTangentFace, [System.Runtime.InteropServices.In()] ref SolidEdgePart.KeyPointExtentConstants KeyPointFlags, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] bool WantEndCaps);
+        SolidEdgePart.ExtrudedSurface AddFiniteByKeyPoint([System.Runtime.InteropServices.In()] int NumberOfProfiles, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)] [System.Runtime.InteropServices.In()] ref System.Array ProfileArray, [System.Runtime.InteropServices.In()] SolidEdgeConstants.FeaturePropertyConstants ProfilePlaneSide, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object KeyPointOrTangentFace, [System.Runtime.InteropServices.In()] ref SolidEdgePart.KeyPointExtentConstants KeyPointFlags, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] bool WantEndCaps);
         
         /// <summary>
         /// Full two-direction creation. Each direction has its own extent, key point, face offset
@@ -316,6 +316,6 @@ namespace SolidEdgePart
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        SolidEdgePart.ExtrudedSurface Add([System.Runtime.InteropServices.In()] int NumberOfProfiles, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)] [System.Runtime.InteropServices.In()] ref System.Array ProfileArray, [System.Runtime.InteropServices.In()] SolidEdgePart.FeaturePropertyConstants ExtentType1, [System.Runtime.InteropServices.In()] SolidEdgePart.FeaturePropertyConstants ExtentSide1, [System.Runtime.InteropServices.In()] double FiniteDepth1, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object KeyPointOrTangentFace1, [System.Runtime.InteropServices.In()] ref SolidEdgePart.KeyPointExtentConstants KeyPointFlags1, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object FromFaceOrRefPlane, [System.Runtime.InteropServices.In()] SolidEdgePart.OffsetSideConstants FromFaceOffsetSide, [System.Runtime.InteropServices.In()] double FromFaceOffsetDistance, [System.Runtime.InteropServices.In()] SolidEdgePart.TreatmentTypeConstants TreatmentType1, [System.Runtime.InteropServices.In()] SolidEdgePart.DraftSideConstants TreatmentDraftSide1, [System.Runtime.InteropServices.In()] double TreatmentDraftAngle1, [System.Runtime.InteropServices.In()] SolidEdgePart.TreatmentCrownTypeConstants TreatmentCrownType1, [System.Runtime.InteropServices.In()] SolidEdgePart.TreatmentCrownSideConstants TreatmentCrownSide1, [System.Runtime.InteropServices.In()] SolidEdgePart.TreatmentCrownCurvatureSideConstants TreatmentCrownCurvatureSide1, [System.Runtime.InteropServices.In()] double TreatmentCrownRadiusOrOffset1, [System.Runtime.InteropServices.In()] double TreatmentCrownTakeOffAngle1, [System.Runtime.InteropServices.In()] SolidEdgePart.FeaturePropertyConstants ExtentType2, [System.Runtime.InteropServices.In()] SolidEdgePart.FeaturePropertyConstants ExtentSide2, [System.Runtime.InteropServices.In()] double FiniteDepth2, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object KeyPointOrTangentFace2, [System.Runtime.InteropServices.In()] ref SolidEdgePart.KeyPointExtentConstants KeyPointFlags2, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object ToFaceOrRefPlane, [System.Runtime.InteropServices.In()] SolidEdgePart.OffsetSideConstants ToFaceOffsetSide, [System.Runtime.InteropServices.In()] double ToFaceOffsetDistance, [System.Runtime.InteropServices.In()] SolidEdgePart.TreatmentTypeConstants TreatmentType2, [System.Runtime.InteropServices.In()] SolidEdgePart.DraftSideConstants TreatmentDraftSide2, [System.Runtime.InteropServices.In()] double TreatmentDraftAngle2, [System.Runtime.InteropServices.In()] SolidEdgePart.TreatmentCrownTypeConstants TreatmentCrownType2, [System.Runtime.InteropServices.In()] SolidEdgePart.TreatmentCrownSideConstants TreatmentCrownSide2, [System.Runtime.InteropServices.In()] SolidEdgePart.TreatmentCrownCurvatureSideConstants TreatmentCrownCurvatureSide2, [System.Runtime.InteropServices.In()] double TreatmentCrownRadiusOrOffset2, [System.Runtime.InteropServices.In()] double TreatmentCrownTakeOffAngle2, [System.Runtime.InteropServices.In()] bool WantEndCaps);
+        SolidEdgePart.ExtrudedSurface Add([System.Runtime.InteropServices.In()] int NumberOfProfiles, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)] [System.Runtime.InteropServices.In()] ref System.Array ProfileArray, [System.Runtime.InteropServices.In()] SolidEdgeConstants.FeaturePropertyConstants ExtentType1, [System.Runtime.InteropServices.In()] SolidEdgeConstants.FeaturePropertyConstants ExtentSide1, [System.Runtime.InteropServices.In()] double FiniteDepth1, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object KeyPointOrTangentFace1, [System.Runtime.InteropServices.In()] ref SolidEdgePart.KeyPointExtentConstants KeyPointFlags1, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object FromFaceOrRefPlane, [System.Runtime.InteropServices.In()] SolidEdgeConstants.OffsetSideConstants FromFaceOffsetSide, [System.Runtime.InteropServices.In()] double FromFaceOffsetDistance, [System.Runtime.InteropServices.In()] SolidEdgePart.TreatmentTypeConstants TreatmentType1, [System.Runtime.InteropServices.In()] SolidEdgePart.DraftSideConstants TreatmentDraftSide1, [System.Runtime.InteropServices.In()] double TreatmentDraftAngle1, [System.Runtime.InteropServices.In()] SolidEdgePart.TreatmentCrownTypeConstants TreatmentCrownType1, [System.Runtime.InteropServices.In()] SolidEdgePart.TreatmentCrownSideConstants TreatmentCrownSide1, [System.Runtime.InteropServices.In()] SolidEdgePart.TreatmentCrownCurvatureSideConstants TreatmentCrownCurvatureSide1, [System.Runtime.InteropServices.In()] double TreatmentCrownRadiusOrOffset1, [System.Runtime.InteropServices.In()] double TreatmentCrownTakeOffAngle1, [System.Runtime.InteropServices.In()] SolidEdgeConstants.FeaturePropertyConstants ExtentType2, [System.Runtime.InteropServices.In()] SolidEdgeConstants.FeaturePropertyConstants ExtentSide2, [System.Runtime.InteropServices.In()] double FiniteDepth2, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object KeyPointOrTangentFace2, [System.Runtime.InteropServices.In()] ref SolidEdgePart.KeyPointExtentConstants KeyPointFlags2, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object ToFaceOrRefPlane, [System.Runtime.InteropServices.In()] SolidEdgeConstants.OffsetSideConstants ToFaceOffsetSide, [System.Runtime.InteropServices.In()] double ToFaceOffsetDistance, [System.Runtime.InteropServices.In()] SolidEdgePart.TreatmentTypeConstants TreatmentType2, [System.Runtime.InteropServices.In()] SolidEdgePart.DraftSideConstants TreatmentDraftSide2, [System.Runtime.InteropServices.In()] double TreatmentDraftAngle2, [System.Runtime.InteropServices.In()] SolidEdgePart.TreatmentCrownTypeConstants TreatmentCrownType2, [System.Runtime.InteropServices.In()] SolidEdgePart.TreatmentCrownSideConstants TreatmentCrownSide2, [System.Runtime.InteropServices.In()] SolidEdgePart.TreatmentCrownCurvatureSideConstants TreatmentCrownCurvatureSide2, [System.Runtime.InteropServices.In()] double TreatmentCrownRadiusOrOffset2, [System.Runtime.InteropServices.In()] double TreatmentCrownTakeOffAngle2, [System.Runtime.InteropServices.In()] bool WantEndCaps);
     }
 }

@@ -64,7 +64,7 @@ namespace SolidEdgePart {
         [System.Runtime.InteropServices.DispIdAttribute(6)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        MountingBoss Add([System.Runtime.InteropServices.In()] int NumberOfProfiles, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object ProfilesArray, [System.Runtime.InteropServices.In()] SolidEdgePart.FeaturePropertyConstants ProfilePlaneSide, [System.Runtime.InteropServices.In()] double BossDiameter, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object MountingHoleEnabled, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object MountingHoleDiameter, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object MountingHoleDepth, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object RibsEnabled, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object NumberOfRibs, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object RibThickness, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object RibOffset, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object RibExtent, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object RibGrade, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object RibTaper, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object DraftEnabled, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object DraftAngle, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object RoundEnabled, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object RoundRadius);
+        MountingBoss Add([System.Runtime.InteropServices.In()] int NumberOfProfiles, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object ProfilesArray, [System.Runtime.InteropServices.In()] SolidEdgeConstants.FeaturePropertyConstants ProfilePlaneSide, [System.Runtime.InteropServices.In()] double BossDiameter, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object MountingHoleEnabled, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object MountingHoleDiameter, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object MountingHoleDepth, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object RibsEnabled, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object NumberOfRibs, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object RibThickness, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object RibOffset, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object RibExtent, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object RibGrade, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object RibTaper, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object DraftEnabled, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object DraftAngle, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object RoundEnabled, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object RoundRadius);
     }
     
     /// <summary>
@@ -178,7 +178,7 @@ namespace SolidEdgePart {
         void Reorder([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object TargetFeature, [System.Runtime.InteropServices.In()] bool InsertBefore);
         
         [System.Runtime.InteropServices.DispIdAttribute(4122)]
-        SolidEdgePart.FeatureTypeConstants Type {
+        SolidEdgeConstants.FeatureTypeConstants Type {
             [System.Runtime.InteropServices.DispIdAttribute(4122)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -190,7 +190,7 @@ namespace SolidEdgePart {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(4123)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        SolidEdgePart.FeatureStatusConstants get_Status([System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
         
         /// <summary>
         /// Same shape as get_Status and returns the same enum; the two are different entries
@@ -198,7 +198,7 @@ namespace SolidEdgePart {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(12019)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        SolidEdgePart.FeatureStatusConstants GetStatusEx([System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants GetStatusEx([System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
         
         /// <summary>
         /// Profile is typed as object and marshalled as IDispatch, so any dispatch object is
@@ -218,7 +218,7 @@ namespace SolidEdgePart {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(8203)]
-        SolidEdgePart.FeaturePropertyConstants ExtentSide {
+        SolidEdgeConstants.FeaturePropertyConstants ExtentSide {
             [System.Runtime.InteropServices.DispIdAttribute(8203)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -229,7 +229,7 @@ namespace SolidEdgePart {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(4129)]
-        SolidEdgePart.FeaturePropertyConstants Method {
+        SolidEdgeConstants.FeaturePropertyConstants Method {
             [System.Runtime.InteropServices.DispIdAttribute(4129)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -279,7 +279,7 @@ namespace SolidEdgePart {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(16397)]
-        SolidEdgePart.FeaturePropertyConstants ProfileSide {
+        SolidEdgeConstants.FeaturePropertyConstants ProfileSide {
             [System.Runtime.InteropServices.DispIdAttribute(16397)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -290,7 +290,7 @@ namespace SolidEdgePart {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(16398)]
-        SolidEdgePart.FeaturePropertyConstants ExtentType {
+        SolidEdgeConstants.FeaturePropertyConstants ExtentType {
             [System.Runtime.InteropServices.DispIdAttribute(16398)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -500,7 +500,7 @@ namespace SolidEdgePart {
         [System.Runtime.InteropServices.DispIdAttribute(100)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        SolidEdgePart.NormalCutout AddFiniteMulti([System.Runtime.InteropServices.In()] int NumberOfProfiles, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)] ref System.Array ProfileArray, [System.Runtime.InteropServices.In()] SolidEdgePart.FeaturePropertyConstants ProfilePlaneSide, [System.Runtime.InteropServices.In()] double Depth, [System.Runtime.InteropServices.In()] SolidEdgePart.FeaturePropertyConstants Method);
+        SolidEdgePart.NormalCutout AddFiniteMulti([System.Runtime.InteropServices.In()] int NumberOfProfiles, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)] ref System.Array ProfileArray, [System.Runtime.InteropServices.In()] SolidEdgeConstants.FeaturePropertyConstants ProfilePlaneSide, [System.Runtime.InteropServices.In()] double Depth, [System.Runtime.InteropServices.In()] SolidEdgeConstants.FeaturePropertyConstants Method);
         
         /// <summary>
         /// Creates a cutout that runs between two bounds; each may be a face or a reference plane.
@@ -509,7 +509,7 @@ namespace SolidEdgePart {
         [System.Runtime.InteropServices.DispIdAttribute(101)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        SolidEdgePart.NormalCutout AddFromToMulti([System.Runtime.InteropServices.In()] int NumberOfProfiles, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)] ref System.Array ProfileArray, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object FromFaceOrRefPlane, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object ToFaceOrRefPlane, [System.Runtime.InteropServices.In()] SolidEdgePart.FeaturePropertyConstants Method);
+        SolidEdgePart.NormalCutout AddFromToMulti([System.Runtime.InteropServices.In()] int NumberOfProfiles, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)] ref System.Array ProfileArray, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object FromFaceOrRefPlane, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object ToFaceOrRefPlane, [System.Runtime.InteropServices.In()] SolidEdgeConstants.FeaturePropertyConstants Method);
         
         /// <summary>
         /// Creates a cutout that runs through to the next face. It takes a side and a method but no
@@ -518,7 +518,7 @@ namespace SolidEdgePart {
         [System.Runtime.InteropServices.DispIdAttribute(105)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        SolidEdgePart.NormalCutout AddThroughNextMulti([System.Runtime.InteropServices.In()] int NumberOfProfiles, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)] ref System.Array ProfileArray, [System.Runtime.InteropServices.In()] SolidEdgePart.FeaturePropertyConstants ProfilePlaneSide, [System.Runtime.InteropServices.In()] SolidEdgePart.FeaturePropertyConstants Method);
+        SolidEdgePart.NormalCutout AddThroughNextMulti([System.Runtime.InteropServices.In()] int NumberOfProfiles, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)] ref System.Array ProfileArray, [System.Runtime.InteropServices.In()] SolidEdgeConstants.FeaturePropertyConstants ProfilePlaneSide, [System.Runtime.InteropServices.In()] SolidEdgeConstants.FeaturePropertyConstants Method);
         
         /// <summary>
         /// Creates a cutout through the whole part. The argument list is the same as
@@ -527,7 +527,7 @@ namespace SolidEdgePart {
         [System.Runtime.InteropServices.DispIdAttribute(102)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        SolidEdgePart.NormalCutout AddThroughAllMulti([System.Runtime.InteropServices.In()] int NumberOfProfiles, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)] ref System.Array ProfileArray, [System.Runtime.InteropServices.In()] SolidEdgePart.FeaturePropertyConstants ProfilePlaneSide, [System.Runtime.InteropServices.In()] SolidEdgePart.FeaturePropertyConstants Method);
+        SolidEdgePart.NormalCutout AddThroughAllMulti([System.Runtime.InteropServices.In()] int NumberOfProfiles, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)] ref System.Array ProfileArray, [System.Runtime.InteropServices.In()] SolidEdgeConstants.FeaturePropertyConstants ProfilePlaneSide, [System.Runtime.InteropServices.In()] SolidEdgeConstants.FeaturePropertyConstants Method);
         
         /// <summary>
         /// KeyPointFlags is passed by ref but marked In, so the value goes to the application and
@@ -537,7 +537,7 @@ namespace SolidEdgePart {
         [System.Runtime.InteropServices.DispIdAttribute(106)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        SolidEdgePart.NormalCutout AddFiniteByKeyPointMulti([System.Runtime.InteropServices.In()] int NumberOfProfiles, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)] ref System.Array ProfileArray, [System.Runtime.InteropServices.In()] SolidEdgePart.FeaturePropertyConstants ProfilePlaneSide, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object KeyPointOrTangentFace, [System.Runtime.InteropServices.In()] ref SolidEdgePart.KeyPointExtentConstants KeyPointFlags, [System.Runtime.InteropServices.In()] SolidEdgePart.FeaturePropertyConstants Method);
+        SolidEdgePart.NormalCutout AddFiniteByKeyPointMulti([System.Runtime.InteropServices.In()] int NumberOfProfiles, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)] ref System.Array ProfileArray, [System.Runtime.InteropServices.In()] SolidEdgeConstants.FeaturePropertyConstants ProfilePlaneSide, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object KeyPointOrTangentFace, [System.Runtime.InteropServices.In()] ref SolidEdgePart.KeyPointExtentConstants KeyPointFlags, [System.Runtime.InteropServices.In()] SolidEdgeConstants.FeaturePropertyConstants Method);
     }
 }
 #pragma warning restore 1591

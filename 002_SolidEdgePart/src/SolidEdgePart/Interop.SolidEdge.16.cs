@@ -1,5 +1,6 @@
 namespace SolidEdgePart
 {
+    using SolidEdgeConstants;
     
     
     /// <summary>

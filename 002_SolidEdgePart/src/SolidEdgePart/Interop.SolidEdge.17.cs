@@ -159,7 +159,7 @@ namespace SolidEdgePart
         /// Read-only property.
         /// </remarks>
         [DispId(4122)]
-        SolidEdgePart.FeatureTypeConstants Type
+        SolidEdgeConstants.FeatureTypeConstants Type
         {
             // This property is read-only, so it occupies a single vtable slot. Adding a setter
             // here would shift every later member.
@@ -175,7 +175,7 @@ namespace SolidEdgePart
         /// </remarks>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName()]
-        SolidEdgePart.FeatureStatusConstants get_Status([Optional()][MarshalAs(UnmanagedType.Struct)]  out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([Optional()][MarshalAs(UnmanagedType.Struct)]  out object Description);
 
         /// <summary>
         /// GetStatusEx([Optional] out object)
@@ -184,7 +184,7 @@ namespace SolidEdgePart
         /// Read-only function.
         /// </remarks>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        SolidEdgePart.FeatureStatusConstants GetStatusEx([Optional()][MarshalAs(UnmanagedType.Struct)]  out object Description);
+        SolidEdgeConstants.FeatureStatusConstants GetStatusEx([Optional()][MarshalAs(UnmanagedType.Struct)]  out object Description);
 
         /// <summary>
         /// Profile
@@ -209,7 +209,7 @@ namespace SolidEdgePart
         /// ExtentSide
         /// </summary>
         [DispId(8203)]
-        SolidEdgePart.FeaturePropertyConstants ExtentSide
+        SolidEdgeConstants.FeaturePropertyConstants ExtentSide
         {
             // The enum crosses the boundary as its underlying integer value. A value outside the
             // enum's defined members is not checked on the managed side.
@@ -303,7 +303,7 @@ namespace SolidEdgePart
         /// ProfileSide
         /// </summary>
         [DispId(16397)]
-        SolidEdgePart.FeaturePropertyConstants ProfileSide
+        SolidEdgeConstants.FeaturePropertyConstants ProfileSide
         {
             // The enum crosses as an integer, the same as ExtentSide.
             [MethodImpl(MethodImplOptions.InternalCall)]
@@ -318,7 +318,7 @@ namespace SolidEdgePart
         /// ExtentType
         /// </summary>
         [DispId(16398)]
-        SolidEdgePart.FeaturePropertyConstants ExtentType
+        SolidEdgeConstants.FeaturePropertyConstants ExtentType
         {
             // This is the same enum type as ExtentSide and ProfileSide, so a value meant for one
             // of those compiles here unchanged.
@@ -468,13 +468,13 @@ namespace SolidEdgePart
         /// Read-only function.
         /// </remarks>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void GetDirection1Extent(out SolidEdgePart.FeaturePropertyConstants ExtentType, out SolidEdgePart.FeaturePropertyConstants ExtentSide, out double Angle);
+        void GetDirection1Extent(out SolidEdgeConstants.FeaturePropertyConstants ExtentType, out SolidEdgeConstants.FeaturePropertyConstants ExtentSide, out double Angle);
 
         /// <summary>
         /// ApplyDirection1Extent(FeaturePropertyConstants, FeaturePropertyConstants, double, object, ref KeyPointExtentConstants)
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void ApplyDirection1Extent([In()] SolidEdgePart.FeaturePropertyConstants ExtentType, [In()] SolidEdgePart.FeaturePropertyConstants ExtentSide, [In()] double Angle, [In()]  [MarshalAs(UnmanagedType.IDispatch)] object KeyPointOrTangentFace, [In()] ref SolidEdgePart.KeyPointExtentConstants KeyPointFlags);
+        void ApplyDirection1Extent([In()] SolidEdgeConstants.FeaturePropertyConstants ExtentType, [In()] SolidEdgeConstants.FeaturePropertyConstants ExtentSide, [In()] double Angle, [In()]  [MarshalAs(UnmanagedType.IDispatch)] object KeyPointOrTangentFace, [In()] ref SolidEdgePart.KeyPointExtentConstants KeyPointFlags);
 
         /// <summary>
         /// GetDirection2Extent(out FeaturePropertyConstants, out FeaturePropertyConstants, out double)
@@ -483,13 +483,13 @@ namespace SolidEdgePart
         /// Read-only function.
         /// </remarks>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void GetDirection2Extent(out SolidEdgePart.FeaturePropertyConstants ExtentType, out SolidEdgePart.FeaturePropertyConstants ExtentSide, out double Angle);
+        void GetDirection2Extent(out SolidEdgeConstants.FeaturePropertyConstants ExtentType, out SolidEdgeConstants.FeaturePropertyConstants ExtentSide, out double Angle);
 
         /// <summary>
         /// ApplyDirection2Extent(FeaturePropertyConstants, FeaturePropertyConstants, double, object, ref KeyPointExtentConstants)
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void ApplyDirection2Extent([In()] SolidEdgePart.FeaturePropertyConstants ExtentType, [In()] SolidEdgePart.FeaturePropertyConstants ExtentSide, [In()] double Angle, [In()]  [MarshalAs(UnmanagedType.IDispatch)] object KeyPointOrTangentFace, [In()] ref SolidEdgePart.KeyPointExtentConstants KeyPointFlags);
+        void ApplyDirection2Extent([In()] SolidEdgeConstants.FeaturePropertyConstants ExtentType, [In()] SolidEdgeConstants.FeaturePropertyConstants ExtentSide, [In()] double Angle, [In()]  [MarshalAs(UnmanagedType.IDispatch)] object KeyPointOrTangentFace, [In()] ref SolidEdgePart.KeyPointExtentConstants KeyPointFlags);
 
         /// <summary>
         /// DisplayName

@@ -307,7 +307,7 @@ namespace SolidEdgePart
         /// </param>
         [System.Runtime.CompilerServices.SpecialName]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        SolidEdgePart.FeatureStatusConstants get_Status([System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
 
         /// <summary>
         /// <para>
@@ -318,7 +318,7 @@ namespace SolidEdgePart
         /// <para>[optional] The description of the warning or failure.</para>
         /// </param>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        SolidEdgePart.FeatureStatusConstants GetStatusEx([System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants GetStatusEx([System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
 
         /// <summary>
         /// <para>
@@ -346,7 +346,7 @@ namespace SolidEdgePart
         /// </para>
         /// </summary>
         [System.Runtime.InteropServices.DispId(8218)]
-        SolidEdgePart.FeatureTypeConstants Type
+        SolidEdgeConstants.FeatureTypeConstants Type
         {
             // This is read-only, and the value is cast to FeatureTypeConstants. A native value
             // outside that enum still arrives as that numeric value.

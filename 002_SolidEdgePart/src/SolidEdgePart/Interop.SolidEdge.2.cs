@@ -3,6 +3,7 @@ namespace SolidEdgePart {
     using System.Reflection;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using SolidEdgeConstants;
     
     /// <summary>
     /// Specifies the options for external boundaries.
@@ -108,7 +109,7 @@ namespace SolidEdgePart {
         [DispId(0)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        CopyConstruction Item([In()] [MarshalAs(UnmanagedType.Struct)] object Index);
+        _ICopyConstructionAuto Item([In()] [MarshalAs(UnmanagedType.Struct)] object Index);
         
         /// <summary>
         /// Creates a new external feature by loading another part file.
@@ -138,7 +139,7 @@ namespace SolidEdgePart {
         [DispId(10)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        CopyConstruction Add([In()] [MarshalAs(UnmanagedType.BStr)] string FileName, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object XScale, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object YScale, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object ZScale, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object MirrorPlane, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object FamilyOfPartsMember, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object CoordinateSystem, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object IncludeDesignBody, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object IncludeConstructionSolidBodies, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object IncludeConstructionSurfaceBodies, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object IncludeConstructionCurveBodies, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object NumberOfIncludeBodies, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object IncludeBodies, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object CopyColors);
+        _ICopyConstructionAuto Add([In()] [MarshalAs(UnmanagedType.BStr)] string FileName, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object XScale, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object YScale, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object ZScale, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object MirrorPlane, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object FamilyOfPartsMember, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object CoordinateSystem, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object IncludeDesignBody, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object IncludeConstructionSolidBodies, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object IncludeConstructionSurfaceBodies, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object IncludeConstructionCurveBodies, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object NumberOfIncludeBodies, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object IncludeBodies, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object CopyColors);
         
         /// <summary>
         /// Creates a Bspline curve by poles on the face or construction plane.
@@ -151,7 +152,7 @@ namespace SolidEdgePart {
         [DispId(1610678278)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        CopyConstruction AddBSplineCurveByPoles([In()] int numPoles, [In()] int Order, [In()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_R8)] ref System.Array Poles, [In()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_R8)] ref System.Array Knots, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object Weights);
+        _ICopyConstructionAuto AddBSplineCurveByPoles([In()] int numPoles, [In()] int Order, [In()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_R8)] ref System.Array Poles, [In()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_R8)] ref System.Array Knots, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object Weights);
         
         /// <summary>
         /// Creates a body in the part by meshed facet.
@@ -161,7 +162,7 @@ namespace SolidEdgePart {
         [DispId(11)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        CopyConstruction AddBodyByMeshFacets([In()] int NumberOfVertices, [In()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_R8)] ref System.Array VertextPostionsOfFacets);
+        _ICopyConstructionAuto AddBodyByMeshFacets([In()] int NumberOfVertices, [In()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_R8)] ref System.Array VertextPostionsOfFacets);
         
         /// <summary>
         /// Creates a new external feature by given body from another part or assembly file.
@@ -172,7 +173,7 @@ namespace SolidEdgePart {
         [DispId(12)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        CopyConstruction AddBodyByTag([In()] int nBodyTag);
+        _ICopyConstructionAuto AddBodyByTag([In()] int nBodyTag);
         
         /// <summary>
         /// Creates a new external feature by loading another part file.
@@ -205,7 +206,7 @@ namespace SolidEdgePart {
         [DispId(13)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        CopyConstruction AddEx([In()] [MarshalAs(UnmanagedType.BStr)] string FileName, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object XScale, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object YScale, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object ZScale, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object MirrorPlane, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object FamilyOfPartsMember, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object CoordinateSystem, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object IncludeDesignBody, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object IncludeConstructionSolidBodies, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object IncludeConstructionSurfaceBodies, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object IncludeConstructionCurveBodies, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object NumberOfIncludeBodies, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object IncludeBodies, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object CopyColors, [In()] [Optional()] [MarshalAs(UnmanagedType.BStr)] string ConfigName, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object DeleteVoids);
+        _ICopyConstructionAuto AddEx([In()] [MarshalAs(UnmanagedType.BStr)] string FileName, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object XScale, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object YScale, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object ZScale, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object MirrorPlane, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object FamilyOfPartsMember, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object CoordinateSystem, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object IncludeDesignBody, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object IncludeConstructionSolidBodies, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object IncludeConstructionSurfaceBodies, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object IncludeConstructionCurveBodies, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object NumberOfIncludeBodies, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object IncludeBodies, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object CopyColors, [In()] [Optional()] [MarshalAs(UnmanagedType.BStr)] string ConfigName, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object DeleteVoids);
     }
     
     /// <summary>

@@ -1,4 +1,5 @@
 namespace SolidEdgePart {
+    using SolidEdgeConstants;
     
     
     /// <summary>

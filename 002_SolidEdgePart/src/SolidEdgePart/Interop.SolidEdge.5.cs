@@ -8,6 +8,7 @@ namespace SolidEdgePart
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
     using System.Runtime.InteropServices.CustomMarshalers;
+    using SolidEdgeConstants;
 
     /// <summary>
     /// Calls on this dispinterface go through IDispatch by DispId, so each DispId must match the

@@ -264,7 +264,7 @@ namespace SolidEdgePart {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(57)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.I4)]
-        SolidEdgeFramework.DocumentStatus Status {
+        SolidEdgeConstants.DocumentStatus Status {
             [System.Runtime.InteropServices.DispIdAttribute(57)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.I4)]
@@ -314,7 +314,7 @@ namespace SolidEdgePart {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(70)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.I4)]
-        SolidEdgeFramework.DocumentTypeConstants Type {
+        SolidEdgeConstants.DocumentTypeConstants Type {
             [System.Runtime.InteropServices.DispIdAttribute(70)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.I4)]
@@ -478,7 +478,7 @@ namespace SolidEdgePart {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(92)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-        void ImportStyles2([System.Runtime.InteropServices.InAttribute()] SolidEdgeFramework.seStyleTypeConstants StyleType, [System.Runtime.InteropServices.InAttribute()] bool bReplace, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.IDispatch)] object pSrcDocument);
+        void ImportStyles2([System.Runtime.InteropServices.InAttribute()] SolidEdgeConstants.seStyleTypeConstants StyleType, [System.Runtime.InteropServices.InAttribute()] bool bReplace, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.IDispatch)] object pSrcDocument);
         
         /// <summary>
         /// Read-only flag.
@@ -651,7 +651,7 @@ namespace SolidEdgePart {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(24676)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.Interface)]
-        SolidEdgePart.ProfileSets ProfileSets {
+        SolidEdgePart._IProfileSetsAuto ProfileSets {
             [System.Runtime.InteropServices.DispIdAttribute(24676)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.Interface)]
@@ -750,7 +750,7 @@ namespace SolidEdgePart {
         
         [System.Runtime.InteropServices.DispIdAttribute(24696)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.Interface)]
-        SolidEdgePart.DividedParts DividedParts {
+        SolidEdgePart._IDividedPartsAuto DividedParts {
             [System.Runtime.InteropServices.DispIdAttribute(24696)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.Interface)]
@@ -875,7 +875,7 @@ namespace SolidEdgePart {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(24700)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-        void GetGlobalParameter([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.I4)] SolidEdgePart.PartGlobalConstants Parameter, [System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.Struct)] out object Value);
+        void GetGlobalParameter([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.I4)] SolidEdgeConstants.PartGlobalConstants Parameter, [System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.Struct)] out object Value);
         
         /// <summary>
         /// Value is sent as a VARIANT. The runtime type of the object passed decides the VARIANT
@@ -883,7 +883,7 @@ namespace SolidEdgePart {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(24701)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-        void SetGlobalParameter([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.I4)] SolidEdgePart.PartGlobalConstants Parameter, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.Struct)] object Value);
+        void SetGlobalParameter([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.I4)] SolidEdgeConstants.PartGlobalConstants Parameter, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.Struct)] object Value);
         
         /// <summary>
         /// Read-write flag.
@@ -1076,7 +1076,7 @@ namespace SolidEdgePart {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(80)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.I4)]
-        SolidEdgePart.PhysicalPropertiesStatusConstants PhysicalPropertiesStatus {
+        SolidEdgeConstants.PhysicalPropertiesStatusConstants PhysicalPropertiesStatus {
             [System.Runtime.InteropServices.DispIdAttribute(80)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.I4)]
@@ -1454,7 +1454,7 @@ namespace SolidEdgePart {
         
         [System.Runtime.InteropServices.DispIdAttribute(24734)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.Interface)]
-        SolidEdgePart.BendTable BendTable {
+        SolidEdgePart._IBendTableAuto BendTable {
             [System.Runtime.InteropServices.DispIdAttribute(24734)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.Interface)]
@@ -1592,7 +1592,7 @@ namespace SolidEdgePart {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(24788)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-        void MeasureDistance([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.IDispatch)] object Element1, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.IDispatch)] object Element2, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.I4)] SolidEdgePart.MeasureDistanceTypeConstants DistanceType, out double Distance, out double DX, out double DY, out double DZ, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_R8)] ref System.Array Point1, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_R8)] ref System.Array Point2);
+        void MeasureDistance([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.IDispatch)] object Element1, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.IDispatch)] object Element2, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.I4)] SolidEdgeConstants.MeasureDistanceTypeConstants DistanceType, out double Distance, out double DX, out double DY, out double DZ, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_R8)] ref System.Array Point1, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_R8)] ref System.Array Point2);
         
         /// <summary>
         /// All three elements are required here, unlike MeasureAngle, where the third is optional.

@@ -6,6 +6,7 @@ namespace SolidEdgePart
     using System.Reflection;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using SolidEdgeConstants;
     
     /// <summary>
     /// Dispatch-only COM interface for the collection of revolved cutouts in a part. Every member

@@ -6,6 +6,7 @@ namespace SolidEdgePart
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.CustomMarshalers;
+    using SolidEdgeConstants;
 
     /// <summary>
     /// Late-bound dispatch interface (InterfaceType 2), so every member is invoked through

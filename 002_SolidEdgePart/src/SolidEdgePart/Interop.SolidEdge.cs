@@ -3,6 +3,7 @@ namespace SolidEdgePart {
     using System.Runtime.InteropServices;
     using System.Collections;
     using SolidEdgeGeometry;
+    using SolidEdgeConstants;
 
 
     // Constants (Defined for SolidEdgePart.CloseCornerFeatureConstants)
@@ -665,8 +666,8 @@ namespace SolidEdgePart {
         /// reterieve the profile collection for the sketch
         /// </summary>
         [DispId(5)]
-        SolidEdgePart.Profiles Profiles {
-            // Profiles is returned typed as SolidEdgePart.Profiles through an interface query.
+        SolidEdgePart._IProfilesAuto Profiles {
+            // Profiles is returned typed as SolidEdgePart._IProfilesAuto through an interface query.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [DispId(5)]
             [return: MarshalAs(UnmanagedType.Interface)]
@@ -719,8 +720,8 @@ namespace SolidEdgePart {
         /// returned from a collection.
         /// </summary>
         [DispId(8)]
-        SolidEdgeFramework.ObjectType Type {
-            // Returns the framework's ObjectType, not FeatureTypeConstants. Use it to identify a
+        SolidEdgeConstants.ObjectType Type {
+            // Returns SolidEdgeConstants.ObjectType, not FeatureTypeConstants. Use it to identify a
             // sketch taken from a collection, as the summary says.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [DispId(8)]

@@ -3,6 +3,7 @@ namespace SolidEdgePart
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using SolidEdgeConstants;
 
     /// <summary>
     /// COM interop view of a part's construction body; InterfaceType 2 makes it dispatch-only, so
@@ -30,11 +31,11 @@ namespace SolidEdgePart
         [DispId(104)]
         bool IsFacetBody { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(104)] get; }
         [DispId(30)]
-        Features Features { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(30)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        _IFeaturesAuto Features { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(30)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         [DispId(31)]
         TrimSurfaces TrimSurfaces { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(31)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         [DispId(32)]
-        ExtendSurfaces ExtendSurfaces { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(32)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        _IExtendSurfacesAuto ExtendSurfaces { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(32)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         [DispId(14)]
         DeleteFaces DeleteFaces { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(14)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         [DispId(33)]
@@ -42,7 +43,7 @@ namespace SolidEdgePart
         [DispId(52)]
         object ModelRecomputeEvents { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(52)] [return: MarshalAs(UnmanagedType.IUnknown)] get; }
         [DispId(29)]
-        Rounds Rounds { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(29)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        _IRoundsAuto Rounds { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(29)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         [DispId(34)]
         PartingSplits PartingSplits { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(34)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         [DispId(35)]
@@ -50,11 +51,11 @@ namespace SolidEdgePart
         [DispId(36)]
         SplitFaces SplitFaces { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(36)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         [DispId(37)]
-        ResizeHoles ResizeHoles { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(37)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        _IResizeHolesAuto ResizeHoles { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(37)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         [DispId(38)]
         ResizeRounds ResizeRounds { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(38)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         [DispId(39)]
-        ResizeBends ResizeBends { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(39)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        _IResizeBendsAuto ResizeBends { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(39)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         [DispId(40)]
         FaceMoves FaceMoves { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(40)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         [DispId(41)]
@@ -68,13 +69,13 @@ namespace SolidEdgePart
         [DispId(101)]
         DeleteBlends DeleteBlends { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(101)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         [DispId(43)]
-        OffsetEdges OffsetEdges { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(43)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        _IOffsetEdgesAuto OffsetEdges { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(43)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         [DispId(44)]
         Unions Unions { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(44)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         [DispId(45)]
         Subtracts Subtracts { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(45)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         [DispId(46)]
-        Intersects Intersects { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(46)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        _IIntersectsAuto Intersects { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(46)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         [DispId(47)]
         Splits Splits { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(47)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(128)]

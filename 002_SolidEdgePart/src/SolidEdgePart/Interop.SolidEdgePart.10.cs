@@ -105,7 +105,7 @@ namespace SolidEdgePart
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void Delete();
         [DispId(8218)]
-        SolidEdgePart.FeatureTypeConstants Type
+        SolidEdgeConstants.FeatureTypeConstants Type
         {
             [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
             get;
@@ -117,14 +117,14 @@ namespace SolidEdgePart
         [SpecialName]
         [DispId(8219)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        SolidEdgePart.FeatureStatusConstants get_Status([Optional, MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([Optional, MarshalAs(UnmanagedType.Struct)] out object Description);
         /// <summary>
         /// Same signature and VARIANT marshalling as get_Status, but exposed as an ordinary method
         /// under its own DispId.
         /// </summary>
         [DispId(5057)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        SolidEdgePart.FeatureStatusConstants GetStatusEx([Optional, MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants GetStatusEx([Optional, MarshalAs(UnmanagedType.Struct)] out object Description);
         [DispId(16394)]
         bool Visible
         {
@@ -233,20 +233,20 @@ namespace SolidEdgePart
         /// </summary>
         [DispId(5033)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void GetFromFaceOffsetData([MarshalAs(UnmanagedType.IDispatch)] out object FromFaceOrPlane, out SolidEdgePart.OffsetSideConstants FromFaceOffsetSide, out double FromFaceOffsetDistance);
+        void GetFromFaceOffsetData([MarshalAs(UnmanagedType.IDispatch)] out object FromFaceOrPlane, out SolidEdgeConstants.OffsetSideConstants FromFaceOffsetSide, out double FromFaceOffsetDistance);
         /// <summary>
         /// The face-or-plane, side and distance are applied together in one call, so all three must
         /// be supplied even when only one changes.
         /// </summary>
         [DispId(5034)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void SetFromFaceOffsetData([In, MarshalAs(UnmanagedType.IDispatch)] object FromFaceOrPlane, [In] SolidEdgePart.OffsetSideConstants FromFaceOffsetSide, [In] double FromFaceOffsetDistance);
+        void SetFromFaceOffsetData([In, MarshalAs(UnmanagedType.IDispatch)] object FromFaceOrPlane, [In] SolidEdgeConstants.OffsetSideConstants FromFaceOffsetSide, [In] double FromFaceOffsetDistance);
         [DispId(5035)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void GetToFaceOffsetData([MarshalAs(UnmanagedType.IDispatch)] out object ToFaceOrPlane, out SolidEdgePart.OffsetSideConstants ToFaceOffsetSide, out double ToFaceOffsetDistance);
+        void GetToFaceOffsetData([MarshalAs(UnmanagedType.IDispatch)] out object ToFaceOrPlane, out SolidEdgeConstants.OffsetSideConstants ToFaceOffsetSide, out double ToFaceOffsetDistance);
         [DispId(5036)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void SetToFaceOffsetData([In, MarshalAs(UnmanagedType.IDispatch)] object ToFaceOrPlane, [In] SolidEdgePart.OffsetSideConstants ToFaceOffsetSide, [In] double ToFaceOffsetDistance);
+        void SetToFaceOffsetData([In, MarshalAs(UnmanagedType.IDispatch)] object ToFaceOrPlane, [In] SolidEdgeConstants.OffsetSideConstants ToFaceOffsetSide, [In] double ToFaceOffsetDistance);
         /// <summary>
         /// Eight out values describe the end treatment: type, draft side and angle, then crown
         /// type, side, curvature side, radius-or-offset and take-off angle, in that order.
@@ -272,27 +272,27 @@ namespace SolidEdgePart
         void ApplyDirection2Treatment([In] SolidEdgePart.TreatmentTypeConstants TreatmentType, [In] SolidEdgePart.DraftSideConstants TreatmentDraftSide, [In] double TreatmentDraftAngle, [In] SolidEdgePart.TreatmentCrownTypeConstants TreatmentCrownType, [In] SolidEdgePart.TreatmentCrownSideConstants TreatmentCrownSide, [In] SolidEdgePart.TreatmentCrownCurvatureSideConstants TreatmentCrownCurvatureSide, [In] double TreatmentCrownRadiusOrOffset, [In] double TreatmentCrownTakeOffAngle);
         [DispId(5037)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void GetDirection1Extent(out SolidEdgePart.FeaturePropertyConstants ExtentType, out SolidEdgePart.FeaturePropertyConstants ExtentSide, out double FiniteDepth);
+        void GetDirection1Extent(out SolidEdgeConstants.FeaturePropertyConstants ExtentType, out SolidEdgeConstants.FeaturePropertyConstants ExtentSide, out double FiniteDepth);
         /// <summary>
         /// KeyPointFlags is passed by ref although marked In, so callers must supply a variable
         /// rather than a constant.
         /// </summary>
         [DispId(5043)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void ApplyDirection1Extent([In] SolidEdgePart.FeaturePropertyConstants ExtentType, [In] SolidEdgePart.FeaturePropertyConstants ExtentSide, [In] double FiniteDepth, [In, MarshalAs(UnmanagedType.IDispatch)] object KeyPointOrTangentFace, [In] ref SolidEdgePart.KeyPointExtentConstants KeyPointFlags);
+        void ApplyDirection1Extent([In] SolidEdgeConstants.FeaturePropertyConstants ExtentType, [In] SolidEdgeConstants.FeaturePropertyConstants ExtentSide, [In] double FiniteDepth, [In, MarshalAs(UnmanagedType.IDispatch)] object KeyPointOrTangentFace, [In] ref SolidEdgePart.KeyPointExtentConstants KeyPointFlags);
         /// <summary>
         /// Returns only type, side and depth; the key point object and flags given to
         /// ApplyDirection2Extent are not read back here.
         /// </summary>
         [DispId(5038)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void GetDirection2Extent(out SolidEdgePart.FeaturePropertyConstants ExtentType, out SolidEdgePart.FeaturePropertyConstants ExtentSide, out double FiniteDepth);
+        void GetDirection2Extent(out SolidEdgeConstants.FeaturePropertyConstants ExtentType, out SolidEdgeConstants.FeaturePropertyConstants ExtentSide, out double FiniteDepth);
         /// <summary>
         /// Same argument order and by-ref flags as ApplyDirection1Extent, for the second direction.
         /// </summary>
         [DispId(5044)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void ApplyDirection2Extent([In] SolidEdgePart.FeaturePropertyConstants ExtentType, [In] SolidEdgePart.FeaturePropertyConstants ExtentSide, [In] double FiniteDepth, [In, MarshalAs(UnmanagedType.IDispatch)] object KeyPointOrTangentFace, [In] ref SolidEdgePart.KeyPointExtentConstants KeyPointFlags);
+        void ApplyDirection2Extent([In] SolidEdgeConstants.FeaturePropertyConstants ExtentType, [In] SolidEdgeConstants.FeaturePropertyConstants ExtentSide, [In] double FiniteDepth, [In, MarshalAs(UnmanagedType.IDispatch)] object KeyPointOrTangentFace, [In] ref SolidEdgePart.KeyPointExtentConstants KeyPointFlags);
         /// <summary>
         /// DisplayName, SystemName and EdgebarName are separate read-only BSTR properties and may
         /// differ from the writable Name.

@@ -5,6 +5,7 @@ namespace SolidEdgePart
     using System.Runtime.InteropServices;
     using System.Reflection;
     using System.Collections;
+    using SolidEdgeConstants;
     
     
     [ComImport()]

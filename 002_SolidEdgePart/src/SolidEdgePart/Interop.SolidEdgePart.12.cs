@@ -4,6 +4,7 @@ namespace SolidEdgePart
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 	using System;
+	using SolidEdgeConstants;
 	
 	
 	/// <summary>

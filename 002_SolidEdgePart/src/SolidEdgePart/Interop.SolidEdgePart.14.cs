@@ -1,5 +1,6 @@
 namespace SolidEdgePart
 {
+	using SolidEdgeConstants;
 	/// <summary>
 	/// The numeric values cross the COM boundary as plain integers, so they must keep matching the
 	/// values the modeller expects; renumbering silently changes which hole kinds are deleted.

@@ -87,9 +87,9 @@ namespace SolidEdgePart
                     [In()] [MarshalAs(UnmanagedType.Struct)] object CrossSections, 
                     [In()] [MarshalAs(UnmanagedType.Struct)] object CrossSectionTypes, 
                     [In()] [MarshalAs(UnmanagedType.Struct)] object Origins, 
-                    [In()] global::SolidEdgePart.FeaturePropertyConstants MaterialSide, 
-                    [In()] global::SolidEdgePart.FeaturePropertyConstants StartTangentType, 
-                    [In()] global::SolidEdgePart.FeaturePropertyConstants EndTangentType, 
+                    [In()] global::SolidEdgeConstants.FeaturePropertyConstants MaterialSide, 
+                    [In()] global::SolidEdgeConstants.FeaturePropertyConstants StartTangentType, 
+                    [In()] global::SolidEdgeConstants.FeaturePropertyConstants EndTangentType, 
                     [Optional()] [In()] [MarshalAs(UnmanagedType.Struct)] object NumGuideCurves, 
                     [Optional()] [In()] [MarshalAs(UnmanagedType.Struct)] object GuideCurves);
         
@@ -107,16 +107,16 @@ namespace SolidEdgePart
                     [In()] [MarshalAs(UnmanagedType.Struct)] object CrossSectionTypes, 
                     [In()] [MarshalAs(UnmanagedType.Struct)] object Origins, 
                     [In()] [MarshalAs(UnmanagedType.Struct)] object SegmentMaps, 
-                    [In()] global::SolidEdgePart.FeaturePropertyConstants MaterialSide, 
-                    [In()] global::SolidEdgePart.FeaturePropertyConstants StartExtentType, 
+                    [In()] global::SolidEdgeConstants.FeaturePropertyConstants MaterialSide, 
+                    [In()] global::SolidEdgeConstants.FeaturePropertyConstants StartExtentType, 
                     [In()] double StartExtentDistance, 
                     [In()] [MarshalAs(UnmanagedType.IDispatch)] object StartSurfaceOrRefPlane, 
-                    [In()] global::SolidEdgePart.FeaturePropertyConstants EndExtentType, 
+                    [In()] global::SolidEdgeConstants.FeaturePropertyConstants EndExtentType, 
                     [In()] double EndExtentDistance, 
                     [In()] [MarshalAs(UnmanagedType.IDispatch)] object EndSurfaceOrRefPlane, 
-                    [In()] global::SolidEdgePart.FeaturePropertyConstants StartTangentType, 
+                    [In()] global::SolidEdgeConstants.FeaturePropertyConstants StartTangentType, 
                     [In()] double StartTangentMagnitude, 
-                    [In()] global::SolidEdgePart.FeaturePropertyConstants EndTangentType, 
+                    [In()] global::SolidEdgeConstants.FeaturePropertyConstants EndTangentType, 
                     [In()] double EndTangentMagnitude, 
                     [Optional()] [In()] [MarshalAs(UnmanagedType.Struct)] object NumGuideCurves, 
                     [Optional()] [In()] [MarshalAs(UnmanagedType.Struct)] object GuideCurves);
@@ -245,7 +245,7 @@ namespace SolidEdgePart
         void Delete();
         
         [DispId(14)]
-        global::SolidEdgePart.FeatureTypeConstants Type
+        global::SolidEdgeConstants.FeatureTypeConstants Type
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [DispId(14)]
@@ -258,7 +258,7 @@ namespace SolidEdgePart
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(12)]
-        global::SolidEdgePart.FeatureStatusConstants get_Status([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
+        global::SolidEdgeConstants.FeatureStatusConstants get_Status([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
         
         /// <summary>
         /// Shares the out-parameter shape of get_Status but uses its own DispId, so the server
@@ -266,7 +266,7 @@ namespace SolidEdgePart
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(5057)]
-        global::SolidEdgePart.FeatureStatusConstants GetStatusEx([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
+        global::SolidEdgeConstants.FeatureStatusConstants GetStatusEx([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
         
         /// <summary>
         /// TypeLibFunc 64 marks this property hidden in the type library. It is still callable, but
@@ -450,7 +450,7 @@ namespace SolidEdgePart
                     [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] [In()] ref Array Origins);
         
         [DispId(17)]
-        global::SolidEdgePart.FeaturePropertyConstants OutputSurfaceType
+        global::SolidEdgeConstants.FeaturePropertyConstants OutputSurfaceType
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [DispId(17)]

@@ -4,6 +4,7 @@ namespace SolidEdgePart
     using System.Runtime.InteropServices;
     using System.Reflection;
     using SolidEdgeFramework;
+    using SolidEdgeConstants;
     
     
     /// <summary>

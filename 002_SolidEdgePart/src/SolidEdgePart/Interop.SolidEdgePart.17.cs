@@ -128,7 +128,7 @@ namespace SolidEdgePart
 		/// </summary>
 		[System.Runtime.InteropServices.DispIdAttribute(5010)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		SolidEdgePart.FeatureStatusConstants get_Status([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.Optional()] out object Description);
+		SolidEdgeConstants.FeatureStatusConstants get_Status([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.Optional()] out object Description);
 
 		/// <summary>
 		/// Same shape as get_Status under a separate dispatch id, so both can be called through
@@ -136,7 +136,7 @@ namespace SolidEdgePart
 		/// </summary>
 		[System.Runtime.InteropServices.DispIdAttribute(5057)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		SolidEdgePart.FeatureStatusConstants GetStatusEx([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.Optional()] out object Description);
+		SolidEdgeConstants.FeatureStatusConstants GetStatusEx([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.Optional()] out object Description);
 
 		[System.Runtime.InteropServices.DispIdAttribute(5011)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
@@ -170,7 +170,7 @@ namespace SolidEdgePart
 		void ExactRange(out double x1, out double y1, out double Z1, out double x2, out double y2, out double Z2);
 
 		[System.Runtime.InteropServices.DispIdAttribute(8218)]
-		SolidEdgePart.FeatureTypeConstants Type
+		SolidEdgeConstants.FeatureTypeConstants Type
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 			get;
@@ -188,7 +188,7 @@ namespace SolidEdgePart
 		}
 
 		[System.Runtime.InteropServices.DispIdAttribute(13)]
-		SolidEdgePart.FeaturePropertyConstants FaceContainment
+		SolidEdgeConstants.FeaturePropertyConstants FaceContainment
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 			get;
@@ -202,7 +202,7 @@ namespace SolidEdgePart
 		}
 
 		[System.Runtime.InteropServices.DispIdAttribute(14)]
-		SolidEdgePart.FeaturePropertyConstants LongestCurveSide
+		SolidEdgeConstants.FeaturePropertyConstants LongestCurveSide
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 			get;
@@ -329,6 +329,6 @@ namespace SolidEdgePart
 		[System.Runtime.InteropServices.DispIdAttribute(11)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		SolidEdgePart.NormalToFaceProtrusion Add([System.Runtime.InteropServices.In()] int NumberOfInputCurves, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] [System.Runtime.InteropServices.In()] object InputCurvesSetArray, [System.Runtime.InteropServices.In()] SolidEdgePart.FeaturePropertyConstants LongestCurveSide, [System.Runtime.InteropServices.In()] double offsetDistance, [System.Runtime.InteropServices.In()] SolidEdgePart.FeaturePropertyConstants FaceContainment);
+		SolidEdgePart.NormalToFaceProtrusion Add([System.Runtime.InteropServices.In()] int NumberOfInputCurves, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] [System.Runtime.InteropServices.In()] object InputCurvesSetArray, [System.Runtime.InteropServices.In()] SolidEdgeConstants.FeaturePropertyConstants LongestCurveSide, [System.Runtime.InteropServices.In()] double offsetDistance, [System.Runtime.InteropServices.In()] SolidEdgeConstants.FeaturePropertyConstants FaceContainment);
 	}
 }

@@ -1,5 +1,6 @@
 namespace SolidEdgePart
 {
+    using SolidEdgeConstants;
     /// <summary>
     /// Value 4096 flags the type as dispatchable, and interface type 2 makes it a pure
     /// dispinterface. Every call is therefore routed through IDispatch by DispId, not by vtable

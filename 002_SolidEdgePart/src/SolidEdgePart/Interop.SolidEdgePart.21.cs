@@ -98,7 +98,7 @@ namespace SolidEdgePart
         /// late-bound objects, so casts are checked at compile time.
         /// </summary>
         [System.Runtime.InteropServices.DispId(9)]
-        Holes2d Holes2d
+        _IHoles2dAuto Holes2d
         {
             [System.Runtime.InteropServices.DispId(9)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -511,7 +511,7 @@ namespace SolidEdgePart
         /// Type returns an ObjectType enum value. It is read-only.
         /// </summary>
         [System.Runtime.InteropServices.DispId(126)]
-        SolidEdgeFramework.ObjectType Type
+        SolidEdgeConstants.ObjectType Type
         {
             [System.Runtime.InteropServices.DispId(126)]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]

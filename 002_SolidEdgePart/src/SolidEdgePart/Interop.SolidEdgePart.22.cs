@@ -395,12 +395,12 @@ namespace SolidEdgePart
 		[DispId(0)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		SolidEdgePart.ProjectCurve Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
+		SolidEdgePart._IProjectCurveAuto Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
 
 		[DispId(6)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		SolidEdgePart.ProjectCurve Add([In, MarshalAs(UnmanagedType.IDispatch)] object Curve, [In, MarshalAs(UnmanagedType.IDispatch)] object Secondary, [In, MarshalAs(UnmanagedType.IDispatch)] object RefPlane, [In] SolidEdgePart.FeaturePropertyConstants ProjectDir, [In] SolidEdgePart.FeaturePropertyConstants ProjectOption);
+		SolidEdgePart._IProjectCurveAuto Add([In, MarshalAs(UnmanagedType.IDispatch)] object Curve, [In, MarshalAs(UnmanagedType.IDispatch)] object Secondary, [In, MarshalAs(UnmanagedType.IDispatch)] object RefPlane, [In] SolidEdgeConstants.FeaturePropertyConstants ProjectDir, [In] SolidEdgeConstants.FeaturePropertyConstants ProjectOption);
 
 		/// <summary>
 		/// Makes a projected point from a key point of the given edge; KeyPointFlags picks which
@@ -410,7 +410,7 @@ namespace SolidEdgePart
 		[DispId(7)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		SolidEdgePart.ProjectCurve AddPoint([In, MarshalAs(UnmanagedType.IDispatch)] object AnyEdgeToDefineOrigin, [In] SolidEdgeFramework.KeyPointType KeyPointFlags, [In, MarshalAs(UnmanagedType.IDispatch)] object Secondary, [In, MarshalAs(UnmanagedType.IDispatch)] object RefPlane, [In] SolidEdgePart.FeaturePropertyConstants ProjectDir, [In] SolidEdgePart.FeaturePropertyConstants ProjectOption, [In] double dXDim, [In] double dYDim, [In] double dZDim, [In] int nPrimary);
+		SolidEdgePart._IProjectCurveAuto AddPoint([In, MarshalAs(UnmanagedType.IDispatch)] object AnyEdgeToDefineOrigin, [In] SolidEdgeConstants.KeyPointType KeyPointFlags, [In, MarshalAs(UnmanagedType.IDispatch)] object Secondary, [In, MarshalAs(UnmanagedType.IDispatch)] object RefPlane, [In] SolidEdgeConstants.FeaturePropertyConstants ProjectDir, [In] SolidEdgeConstants.FeaturePropertyConstants ProjectOption, [In] double dXDim, [In] double dYDim, [In] double dZDim, [In] int nPrimary);
 
 		/// <summary>
 		/// Both arrays are passed by ref as SAFEARRAYs of IDispatch, so every element must be a COM
@@ -419,7 +419,7 @@ namespace SolidEdgePart
 		[DispId(8)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		SolidEdgePart.ProjectCurve AddArray([In, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)] ref Array Curves, [In, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)] ref Array Secondaries, [In, MarshalAs(UnmanagedType.IDispatch)] object RefPlane, [In] SolidEdgePart.FeaturePropertyConstants ProjectDir, [In] SolidEdgePart.FeaturePropertyConstants ProjectOption);
+		SolidEdgePart._IProjectCurveAuto AddArray([In, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)] ref Array Curves, [In, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)] ref Array Secondaries, [In, MarshalAs(UnmanagedType.IDispatch)] object RefPlane, [In] SolidEdgeConstants.FeaturePropertyConstants ProjectDir, [In] SolidEdgeConstants.FeaturePropertyConstants ProjectOption);
 	}
 
 	[ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("62638455-F2E7-43FA-ACB2-D3BF4A3533ED"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]

@@ -5,6 +5,7 @@ namespace SolidEdgePart
 	using System.Reflection;
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
+	using SolidEdgeConstants;
 	
 	/// <summary>
 	/// Late-bound (IDispatch-only) interface: every call is resolved by its DispId, not by member

@@ -4,6 +4,7 @@ namespace SolidEdgePart
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 	using System;
+	using SolidEdgeConstants;
 
 	/// <summary>
 	/// Declared as a dispatch-only interface, so every call is late-bound through IDispatch by the
@@ -69,13 +70,13 @@ namespace SolidEdgePart
 		[DispId(106), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)]
 		RefPlane AddNormalToCurveAtDistanceAlongCurve([In, MarshalAs(UnmanagedType.IDispatch)] object Curve, [In, MarshalAs(UnmanagedType.IDispatch)] object OrientationPlane, [In] double Distance, [In] double XAxisRotation, [In] ReferenceElementConstants normalOrientation, [In] ReferenceElementConstants distanceOrigin, [In, MarshalAs(UnmanagedType.Struct), Optional] object Local, [In, MarshalAs(UnmanagedType.Struct), Optional] object ParentCurve);
 		[DispId(107), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)]
-		RefPlane AddNormalToCurveAtKeyPoint([In, MarshalAs(UnmanagedType.IDispatch)] object Curve, [In, MarshalAs(UnmanagedType.IDispatch)] object OrientationPlane, [In, MarshalAs(UnmanagedType.IDispatch)] object KeyPoint, [In] SolidEdgeFramework.KeyPointType KeyPointTypeConstant, [In] double XAxisRotation, [In] ReferenceElementConstants normalOrientation, [In] ReferenceElementConstants selectedCurveEnd, [In, MarshalAs(UnmanagedType.Struct), Optional] object Local, [In, MarshalAs(UnmanagedType.Struct), Optional] object ParentCurve);
+		RefPlane AddNormalToCurveAtKeyPoint([In, MarshalAs(UnmanagedType.IDispatch)] object Curve, [In, MarshalAs(UnmanagedType.IDispatch)] object OrientationPlane, [In, MarshalAs(UnmanagedType.IDispatch)] object KeyPoint, [In] SolidEdgeConstants.KeyPointType KeyPointTypeConstant, [In] double XAxisRotation, [In] ReferenceElementConstants normalOrientation, [In] ReferenceElementConstants selectedCurveEnd, [In, MarshalAs(UnmanagedType.Struct), Optional] object Local, [In, MarshalAs(UnmanagedType.Struct), Optional] object ParentCurve);
 		[DispId(108), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)]
 		RefPlane AddTangentToCylinderOrConeAtAngle([In, MarshalAs(UnmanagedType.IDispatch)] object Face, [In, MarshalAs(UnmanagedType.IDispatch)] object ParentPlane, [In] double AngleOfRotation, [In] double XAxisAngle, [In] FeaturePropertyConstants ExtentSide, [In] ReferenceElementConstants normalOrientation, [In, MarshalAs(UnmanagedType.Struct), Optional] object Local);
 		[DispId(109), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)]
-		RefPlane AddTangentToCylinderOrConeAtKeyPoint([In, MarshalAs(UnmanagedType.IDispatch)] object Face, [In, MarshalAs(UnmanagedType.IDispatch)] object ParentPlane, [In, MarshalAs(UnmanagedType.IDispatch)] object KeyPoint, [In] SolidEdgeFramework.KeyPointType KeyPointTypeConstant, [In] double XAxisAngle, [In] FeaturePropertyConstants ExtentSide, [In] ReferenceElementConstants normalOrientation, [In, MarshalAs(UnmanagedType.Struct), Optional] object Local);
+		RefPlane AddTangentToCylinderOrConeAtKeyPoint([In, MarshalAs(UnmanagedType.IDispatch)] object Face, [In, MarshalAs(UnmanagedType.IDispatch)] object ParentPlane, [In, MarshalAs(UnmanagedType.IDispatch)] object KeyPoint, [In] SolidEdgeConstants.KeyPointType KeyPointTypeConstant, [In] double XAxisAngle, [In] FeaturePropertyConstants ExtentSide, [In] ReferenceElementConstants normalOrientation, [In, MarshalAs(UnmanagedType.Struct), Optional] object Local);
 		[DispId(110), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)]
-		RefPlane AddTangentToCurvedSurfaceAtKeyPoint([In, MarshalAs(UnmanagedType.IDispatch)] object Face, [In, MarshalAs(UnmanagedType.IDispatch)] object ParentPlane, [In, MarshalAs(UnmanagedType.IDispatch)] object KeyPoint, [In] SolidEdgeFramework.KeyPointType KeyPointTypeConstant, [In] double XAxisAngle, [In] ReferenceElementConstants normalOrientation, [In, MarshalAs(UnmanagedType.Struct), Optional] object Local);
+		RefPlane AddTangentToCurvedSurfaceAtKeyPoint([In, MarshalAs(UnmanagedType.IDispatch)] object Face, [In, MarshalAs(UnmanagedType.IDispatch)] object ParentPlane, [In, MarshalAs(UnmanagedType.IDispatch)] object KeyPoint, [In] SolidEdgeConstants.KeyPointType KeyPointTypeConstant, [In] double XAxisAngle, [In] ReferenceElementConstants normalOrientation, [In, MarshalAs(UnmanagedType.Struct), Optional] object Local);
 		#endregion
 
 		#region Properties

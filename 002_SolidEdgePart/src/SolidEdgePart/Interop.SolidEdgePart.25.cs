@@ -156,7 +156,7 @@ namespace SolidEdgePart
         /// enum and has no setter.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(4122)]
-        SolidEdgePart.FeatureTypeConstants Type
+        SolidEdgeConstants.FeatureTypeConstants Type
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [System.Runtime.InteropServices.DispIdAttribute(4122)]
@@ -171,7 +171,7 @@ namespace SolidEdgePart
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [System.Runtime.InteropServices.DispIdAttribute(4123)]
         [System.Runtime.CompilerServices.SpecialName()]
-        SolidEdgePart.FeatureStatusConstants get_Status([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct), System.Runtime.InteropServices.Optional()] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct), System.Runtime.InteropServices.Optional()] out object Description);
 
         /// <summary>
         /// This has the same signature and marshalling as get_Status but a different DispId (5057).
@@ -179,7 +179,7 @@ namespace SolidEdgePart
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [System.Runtime.InteropServices.DispIdAttribute(5057)]
-        SolidEdgePart.FeatureStatusConstants GetStatusEx([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct), System.Runtime.InteropServices.Optional()] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants GetStatusEx([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct), System.Runtime.InteropServices.Optional()] out object Description);
 
         /// <summary>
         /// Profile is read and written as an untyped IDispatch. The setter accepts any dispatch
@@ -205,7 +205,7 @@ namespace SolidEdgePart
         /// another.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(8203)]
-        SolidEdgePart.FeaturePropertyConstants ExtentSide
+        SolidEdgeConstants.FeaturePropertyConstants ExtentSide
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [System.Runtime.InteropServices.DispIdAttribute(8203)]
@@ -281,7 +281,7 @@ namespace SolidEdgePart
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(16397)]
-        SolidEdgePart.FeaturePropertyConstants ProfileSide
+        SolidEdgeConstants.FeaturePropertyConstants ProfileSide
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [System.Runtime.InteropServices.DispIdAttribute(16397)]
@@ -293,7 +293,7 @@ namespace SolidEdgePart
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(16398)]
-        SolidEdgePart.FeaturePropertyConstants ExtentType
+        SolidEdgeConstants.FeaturePropertyConstants ExtentType
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [System.Runtime.InteropServices.DispIdAttribute(16398)]
@@ -423,7 +423,7 @@ namespace SolidEdgePart
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [System.Runtime.InteropServices.DispIdAttribute(5037)]
-        void GetDirection1Extent(out SolidEdgePart.FeaturePropertyConstants ExtentType, out SolidEdgePart.FeaturePropertyConstants ExtentSide, out double Angle);
+        void GetDirection1Extent(out SolidEdgeConstants.FeaturePropertyConstants ExtentType, out SolidEdgeConstants.FeaturePropertyConstants ExtentSide, out double Angle);
 
         /// <summary>
         /// KeyPointFlags is declared In but passed by ref, so C# callers must pass a variable with
@@ -431,14 +431,14 @@ namespace SolidEdgePart
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [System.Runtime.InteropServices.DispIdAttribute(5043)]
-        void ApplyDirection1Extent([System.Runtime.InteropServices.In()] SolidEdgePart.FeaturePropertyConstants ExtentType, [System.Runtime.InteropServices.In()] SolidEdgePart.FeaturePropertyConstants ExtentSide, [System.Runtime.InteropServices.In()] double Angle, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object KeyPointOrTangentFace, [System.Runtime.InteropServices.In()] ref SolidEdgePart.KeyPointExtentConstants KeyPointFlags);
+        void ApplyDirection1Extent([System.Runtime.InteropServices.In()] SolidEdgeConstants.FeaturePropertyConstants ExtentType, [System.Runtime.InteropServices.In()] SolidEdgeConstants.FeaturePropertyConstants ExtentSide, [System.Runtime.InteropServices.In()] double Angle, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object KeyPointOrTangentFace, [System.Runtime.InteropServices.In()] ref SolidEdgePart.KeyPointExtentConstants KeyPointFlags);
 
         /// <summary>
         /// This mirrors GetDirection1Extent for the second direction, under its own DispId.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [System.Runtime.InteropServices.DispIdAttribute(5038)]
-        void GetDirection2Extent(out SolidEdgePart.FeaturePropertyConstants ExtentType, out SolidEdgePart.FeaturePropertyConstants ExtentSide, out double Angle);
+        void GetDirection2Extent(out SolidEdgeConstants.FeaturePropertyConstants ExtentType, out SolidEdgeConstants.FeaturePropertyConstants ExtentSide, out double Angle);
 
         /// <summary>
         /// This mirrors ApplyDirection1Extent for the second direction. The same by-ref rule
@@ -446,7 +446,7 @@ namespace SolidEdgePart
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [System.Runtime.InteropServices.DispIdAttribute(5044)]
-        void ApplyDirection2Extent([System.Runtime.InteropServices.In()] SolidEdgePart.FeaturePropertyConstants ExtentType, [System.Runtime.InteropServices.In()] SolidEdgePart.FeaturePropertyConstants ExtentSide, [System.Runtime.InteropServices.In()] double Angle, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object KeyPointOrTangentFace, [System.Runtime.InteropServices.In()] ref SolidEdgePart.KeyPointExtentConstants KeyPointFlags);
+        void ApplyDirection2Extent([System.Runtime.InteropServices.In()] SolidEdgeConstants.FeaturePropertyConstants ExtentType, [System.Runtime.InteropServices.In()] SolidEdgeConstants.FeaturePropertyConstants ExtentSide, [System.Runtime.InteropServices.In()] double Angle, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object KeyPointOrTangentFace, [System.Runtime.InteropServices.In()] ref SolidEdgePart.KeyPointExtentConstants KeyPointFlags);
 
         /// <summary>
         /// DisplayName, SystemName and EdgebarName are three distinct read-only BSTR properties.

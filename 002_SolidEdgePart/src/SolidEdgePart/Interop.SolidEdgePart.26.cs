@@ -163,7 +163,7 @@ namespace SolidEdgePart
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.I4)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        SolidEdgeFramework.FeatureStatusConstants get_Status([System.Runtime.InteropServices.OptionalAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([System.Runtime.InteropServices.OptionalAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
         
         /// <summary>
         /// Uses the same shape as get_Status, including the optional out VARIANT Description, but
@@ -172,10 +172,10 @@ namespace SolidEdgePart
         [System.Runtime.InteropServices.DispIdAttribute(5057)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.I4)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-        SolidEdgeFramework.FeatureStatusConstants GetStatusEx([System.Runtime.InteropServices.OptionalAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants GetStatusEx([System.Runtime.InteropServices.OptionalAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
         
         [System.Runtime.InteropServices.DispIdAttribute(8218)]
-        SolidEdgeFramework.FeatureTypeConstants Type
+        SolidEdgeConstants.FeatureTypeConstants Type
         {
             [System.Runtime.InteropServices.DispIdAttribute(8218)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.I4)]
@@ -196,7 +196,7 @@ namespace SolidEdgePart
         void RollToFeature();
         
         [System.Runtime.InteropServices.DispIdAttribute(5045)]
-        SolidEdgeFramework.SuppressVariable SuppressVariable
+        SolidEdgePart.SuppressVariable SuppressVariable
         {
             [System.Runtime.InteropServices.DispIdAttribute(5045)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -205,7 +205,7 @@ namespace SolidEdgePart
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(5056)]
-        SolidEdgeFramework.ModelingModeConstants ModelingModeType
+        SolidEdgePart.ModelingModeConstants ModelingModeType
         {
             [System.Runtime.InteropServices.DispIdAttribute(5056)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.I4)]

@@ -169,7 +169,7 @@ namespace SolidEdgePart
         }
         
         [DispId(57)]
-        SolidEdgeFramework.DocumentStatus Status
+        SolidEdgeConstants.DocumentStatus Status
         {
             [DispId(57)]
             get;
@@ -198,7 +198,7 @@ namespace SolidEdgePart
         }
         
         [DispId(70)]
-        SolidEdgeFramework.DocumentTypeConstants Type
+        SolidEdgeConstants.DocumentTypeConstants Type
         {
             [DispId(70)]
             get;
@@ -310,7 +310,7 @@ namespace SolidEdgePart
         void SeekReadOnlyAccess(out bool ReadOnlyAccess);
         
         [DispId(92)]
-        void ImportStyles2([In()] SolidEdgeFramework.seStyleTypeConstants StyleType, [In()] bool bReplace, [In()] [MarshalAs(UnmanagedType.IDispatch)] object pSrcDocument);
+        void ImportStyles2([In()] SolidEdgeConstants.seStyleTypeConstants StyleType, [In()] bool bReplace, [In()] [MarshalAs(UnmanagedType.IDispatch)] object pSrcDocument);
         
         [DispId(93)]
         bool IsInsightFile
@@ -422,7 +422,7 @@ namespace SolidEdgePart
         object NewWindow([In, Optional, MarshalAs(UnmanagedType.Struct)] object NewWindowOptions, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Environment);
         
         [DispId(24676)]
-        SolidEdgePart.ProfileSets ProfileSets
+        SolidEdgePart._IProfileSetsAuto ProfileSets
         {
             [DispId(24676)]
             [return: MarshalAs(UnmanagedType.Interface)]
@@ -503,7 +503,7 @@ namespace SolidEdgePart
         }
         
         [DispId(24696)]
-        SolidEdgePart.DividedParts DividedParts
+        SolidEdgePart._IDividedPartsAuto DividedParts
         {
             [DispId(24696)]
             [return: MarshalAs(UnmanagedType.Interface)]
@@ -757,7 +757,7 @@ namespace SolidEdgePart
         }
         
         [DispId(80)]
-        SolidEdgePart.PhysicalPropertiesStatusConstants PhysicalPropertiesStatus
+        SolidEdgeConstants.PhysicalPropertiesStatusConstants PhysicalPropertiesStatus
         {
             [DispId(80)]
             get;
@@ -871,7 +871,7 @@ namespace SolidEdgePart
         }
         
         [DispId(24734)]
-        SolidEdgePart.BendTable BendTable
+        SolidEdgePart._IBendTableAuto BendTable
         {
             [DispId(24734)]
             [return: MarshalAs(UnmanagedType.Interface)]
@@ -1114,7 +1114,7 @@ namespace SolidEdgePart
         }
         
         [DispId(24788)]
-        void MeasureDistance([In()] [MarshalAs(UnmanagedType.IDispatch)] object Element1, [In()] [MarshalAs(UnmanagedType.IDispatch)] object Element2, [In()] SolidEdgePart.MeasureDistanceTypeConstants DistanceType, out double Distance, out double DX, out double DY, out double DZ, [In(), Out()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_R8)] ref System.Array Point1, [In(), Out()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_R8)] ref System.Array Point2);
+        void MeasureDistance([In()] [MarshalAs(UnmanagedType.IDispatch)] object Element1, [In()] [MarshalAs(UnmanagedType.IDispatch)] object Element2, [In()] SolidEdgeConstants.MeasureDistanceTypeConstants DistanceType, out double Distance, out double DX, out double DY, out double DZ, [In(), Out()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_R8)] ref System.Array Point1, [In(), Out()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_R8)] ref System.Array Point2);
         
         [DispId(24789)]
         void MeasureAngleEx([In()] [MarshalAs(UnmanagedType.IDispatch)] object Element1, [In()] [MarshalAs(UnmanagedType.IDispatch)] object Element2, [In()] [MarshalAs(UnmanagedType.IDispatch)] object Element3, out double Angle1, out double Angle2, out double Angle3, out double Angle4);

@@ -5,6 +5,7 @@ namespace SolidEdgePart
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using SolidEdgeConstants;
     
     
     /// <summary>

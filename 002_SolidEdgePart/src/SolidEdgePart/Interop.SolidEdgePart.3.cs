@@ -126,7 +126,7 @@ namespace SolidEdgePart
         /// 
         /// </summary>
         [DispIdAttribute(16410)]
-        SolidEdgePart.FeatureTypeConstants Type
+        SolidEdgeConstants.FeatureTypeConstants Type
         {
             [DispIdAttribute(16410)]
             [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -338,7 +338,7 @@ namespace SolidEdgePart
         [DispIdAttribute(14)]
         [return: MarshalAsAttribute(UnmanagedType.Interface)]
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        SolidEdgePart.Blend AddSurfaceBlend([InAttribute()] [MarshalAsAttribute(UnmanagedType.IDispatch)] object LeftWallFace, [InAttribute()] SolidEdgePart.FeaturePropertyConstants LeftFaceSide, [InAttribute()] [MarshalAsAttribute(UnmanagedType.IDispatch)] object RightWallFace, [InAttribute()] SolidEdgePart.FeaturePropertyConstants RightFaceSide, [InAttribute()] double Radius, [InAttribute()] bool TrimInput, [InAttribute()] bool TrimOutput, [InAttribute()] [MarshalAsAttribute(UnmanagedType.Struct)] [OptionalAttribute()] object RollOnSet, [InAttribute()] [MarshalAsAttribute(UnmanagedType.Struct)] [OptionalAttribute()] object TangentHoldLine, [InAttribute()] [MarshalAsAttribute(UnmanagedType.Struct)] [OptionalAttribute()] object UseFullRadius, [InAttribute()] [MarshalAsAttribute(UnmanagedType.Struct)] [OptionalAttribute()] object BlendShapeType, [InAttribute()] [MarshalAsAttribute(UnmanagedType.Struct)] [OptionalAttribute()] object BlendShapeValue);
+        SolidEdgePart.Blend AddSurfaceBlend([InAttribute()] [MarshalAsAttribute(UnmanagedType.IDispatch)] object LeftWallFace, [InAttribute()] SolidEdgeConstants.FeaturePropertyConstants LeftFaceSide, [InAttribute()] [MarshalAsAttribute(UnmanagedType.IDispatch)] object RightWallFace, [InAttribute()] SolidEdgeConstants.FeaturePropertyConstants RightFaceSide, [InAttribute()] double Radius, [InAttribute()] bool TrimInput, [InAttribute()] bool TrimOutput, [InAttribute()] [MarshalAsAttribute(UnmanagedType.Struct)] [OptionalAttribute()] object RollOnSet, [InAttribute()] [MarshalAsAttribute(UnmanagedType.Struct)] [OptionalAttribute()] object TangentHoldLine, [InAttribute()] [MarshalAsAttribute(UnmanagedType.Struct)] [OptionalAttribute()] object UseFullRadius, [InAttribute()] [MarshalAsAttribute(UnmanagedType.Struct)] [OptionalAttribute()] object BlendShapeType, [InAttribute()] [MarshalAsAttribute(UnmanagedType.Struct)] [OptionalAttribute()] object BlendShapeValue);
     }
     
     /// <summary>

@@ -3,6 +3,7 @@ namespace SolidEdgePart
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using SolidEdgeConstants;
 
     /// <summary>
     /// Late-bound dispinterface. Every call is dispatched through IDispatch by the DispId on each

@@ -149,7 +149,7 @@ namespace SolidEdgePart
         void Delete();
         
         [DispIdAttribute(15)]
-        SolidEdgePart.FeatureTypeConstants Type
+        SolidEdgeConstants.FeatureTypeConstants Type
         {
             [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [DispIdAttribute(15)]
@@ -163,11 +163,11 @@ namespace SolidEdgePart
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispIdAttribute(13)]
         [SpecialNameAttribute()]
-        SolidEdgePart.FeatureStatusConstants get_Status([OptionalAttribute()] [MarshalAsAttribute(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([OptionalAttribute()] [MarshalAsAttribute(UnmanagedType.Struct)] out object Description);
         
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispIdAttribute(5057)]
-        SolidEdgePart.FeatureStatusConstants GetStatusEx([OptionalAttribute()] [MarshalAsAttribute(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants GetStatusEx([OptionalAttribute()] [MarshalAsAttribute(UnmanagedType.Struct)] out object Description);
         
         [DispIdAttribute(8)]
         object Profile
@@ -395,7 +395,7 @@ namespace SolidEdgePart
         }
         
         [DispIdAttribute(8506)]
-        SolidEdgePart.FeaturePropertyConstants SectionAlignment
+        SolidEdgeConstants.FeaturePropertyConstants SectionAlignment
         {
             [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [DispIdAttribute(8506)]
@@ -407,7 +407,7 @@ namespace SolidEdgePart
         }
         
         [DispIdAttribute(8507)]
-        SolidEdgePart.FeaturePropertyConstants FaceMerge
+        SolidEdgeConstants.FeaturePropertyConstants FaceMerge
         {
             [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [DispIdAttribute(8507)]
@@ -419,7 +419,7 @@ namespace SolidEdgePart
         }
         
         [DispIdAttribute(8508)]
-        SolidEdgePart.FeaturePropertyConstants FaceContinuity
+        SolidEdgeConstants.FeaturePropertyConstants FaceContinuity
         {
             [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [DispIdAttribute(8508)]
@@ -506,21 +506,21 @@ namespace SolidEdgePart
                         [InAttribute()]
                         [MarshalAsAttribute(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] ref System.Array TraceCurves, 
                         [InAttribute()]
-                        SolidEdgePart.FeaturePropertyConstants TraceCurveTypes, 
+                        SolidEdgeConstants.FeaturePropertyConstants TraceCurveTypes, 
                         [InAttribute()]
                         int NumSections, 
                         [InAttribute()]
                         [MarshalAsAttribute(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] ref System.Array CrossSections, 
                         [InAttribute()]
-                        SolidEdgePart.FeaturePropertyConstants CrossSectionTypes, 
+                        SolidEdgeConstants.FeaturePropertyConstants CrossSectionTypes, 
                         [InAttribute()]
                         [MarshalAsAttribute(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] ref System.Array Origins, 
                         [InAttribute()]
                         ref int OriginRefs, 
                         [InAttribute()]
-                        SolidEdgePart.FeaturePropertyConstants StartExtentType, 
+                        SolidEdgeConstants.FeaturePropertyConstants StartExtentType, 
                         [InAttribute()]
-                        SolidEdgePart.FeaturePropertyConstants EndExtentType, 
+                        SolidEdgeConstants.FeaturePropertyConstants EndExtentType, 
                         [OptionalAttribute()]
                         [InAttribute()]
                         bool WantEndCaps);
@@ -539,21 +539,21 @@ namespace SolidEdgePart
                         [InAttribute()]
                         [MarshalAsAttribute(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] ref System.Array TraceCurves, 
                         [InAttribute()]
-                        SolidEdgePart.FeaturePropertyConstants TraceCurveTypes, 
+                        SolidEdgeConstants.FeaturePropertyConstants TraceCurveTypes, 
                         [InAttribute()]
                         int NumSections, 
                         [InAttribute()]
                         [MarshalAsAttribute(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] ref System.Array CrossSections, 
                         [InAttribute()]
-                        SolidEdgePart.FeaturePropertyConstants CrossSectionTypes, 
+                        SolidEdgeConstants.FeaturePropertyConstants CrossSectionTypes, 
                         [InAttribute()]
                         [MarshalAsAttribute(UnmanagedType.Struct)] object Origins, 
                         [InAttribute()]
                         ref int OriginRefs, 
                         [InAttribute()]
-                        SolidEdgePart.FeaturePropertyConstants StartExtentType, 
+                        SolidEdgeConstants.FeaturePropertyConstants StartExtentType, 
                         [InAttribute()]
-                        SolidEdgePart.FeaturePropertyConstants EndExtentType, 
+                        SolidEdgeConstants.FeaturePropertyConstants EndExtentType, 
                         [OptionalAttribute()]
                         [InAttribute()]
                         bool WantEndCaps);

@@ -1,3 +1,4 @@
+using SolidEdgeConstants;
 namespace SolidEdgePart
 {
     using System;

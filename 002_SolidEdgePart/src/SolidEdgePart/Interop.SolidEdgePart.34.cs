@@ -30,7 +30,7 @@ namespace SolidEdgePart
         /// GetStatusEx
         /// </summary>
         [DispId(5057)]
-        SolidEdgePart.FeatureStatusConstants GetStatusEx([Out, Optional, MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants GetStatusEx([Out, Optional, MarshalAs(UnmanagedType.Struct)] out object Description);
         
         /// <summary>
         /// GetStyle
@@ -156,7 +156,7 @@ namespace SolidEdgePart
         /// Type
         /// </summary>
         [DispId(16410)]
-        SolidEdgePart.FeatureTypeConstants Type
+        SolidEdgeConstants.FeatureTypeConstants Type
         {
             // Type is read-only; there is no setter, so a feature's kind cannot be changed through
             // this interface.
@@ -168,7 +168,7 @@ namespace SolidEdgePart
         /// Status
         /// </summary>
         [DispId(16411)]
-        SolidEdgePart.FeatureStatusConstants get_Status([Out, Optional, MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([Out, Optional, MarshalAs(UnmanagedType.Struct)] out object Description);
         
         /// <summary>
         /// AttributeSets

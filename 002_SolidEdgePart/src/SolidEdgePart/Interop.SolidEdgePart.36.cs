@@ -140,7 +140,7 @@ namespace SolidEdgePart
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(5010)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-		SolidEdgePart.FeatureStatusConstants get_Status([System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
+		SolidEdgeConstants.FeatureStatusConstants get_Status([System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
 		
 		/// <summary>
 		/// Has the same shape as get_Status but is dispatched under its own id, 5057, so the two
@@ -148,7 +148,7 @@ namespace SolidEdgePart
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(5057)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-		SolidEdgePart.FeatureStatusConstants GetStatusEx([System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
+		SolidEdgeConstants.FeatureStatusConstants GetStatusEx([System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
 		
 		[System.Runtime.InteropServices.DispId(5019)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
@@ -163,7 +163,7 @@ namespace SolidEdgePart
 		/// Returns a constant indicating the type of current feature.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(8218)]
-		SolidEdgePart.FeatureTypeConstants Type
+		SolidEdgeConstants.FeatureTypeConstants Type
 		{
 			[System.Runtime.InteropServices.DispId(8218)]
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
@@ -228,7 +228,7 @@ namespace SolidEdgePart
 		/// Determines the feature extent state (single or double sided).
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(5006)]
-		SolidEdgePart.FeaturePropertyConstants ExtentSide
+		SolidEdgeConstants.FeaturePropertyConstants ExtentSide
 		{
 			[System.Runtime.InteropServices.DispId(5006)]
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
@@ -259,7 +259,7 @@ namespace SolidEdgePart
 		/// Returns the value indicating whether this extrusion is infinite or finite.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(12)]
-		SolidEdgePart.FeaturePropertyConstants ExtentType
+		SolidEdgeConstants.FeaturePropertyConstants ExtentType
 		{
 			[System.Runtime.InteropServices.DispId(12)]
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
@@ -399,7 +399,7 @@ namespace SolidEdgePart
 		[System.Runtime.InteropServices.DispId(10)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-		SolidEdgePart.WeldBeadByExtrudedProtrusion AddFinite([System.Runtime.InteropServices.In()] int NumberOfProfiles, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)] ref System.Array ProfileArray, [System.Runtime.InteropServices.In()] SolidEdgePart.FeaturePropertyConstants ProfilePlaneSide, [System.Runtime.InteropServices.In()] double Depth);
+		SolidEdgePart.WeldBeadByExtrudedProtrusion AddFinite([System.Runtime.InteropServices.In()] int NumberOfProfiles, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)] ref System.Array ProfileArray, [System.Runtime.InteropServices.In()] SolidEdgeConstants.FeaturePropertyConstants ProfilePlaneSide, [System.Runtime.InteropServices.In()] double Depth);
 		
 		/// <summary>
 		/// Creates a finite protrusion  by extruding from the first referenced
@@ -418,6 +418,6 @@ namespace SolidEdgePart
 		[System.Runtime.InteropServices.DispId(14)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-		SolidEdgePart.WeldBeadByExtrudedProtrusion AddFiniteByKeyPoint([System.Runtime.InteropServices.In()] int NumberOfProfiles, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)] ref System.Array ProfileArray, [System.Runtime.InteropServices.In()] SolidEdgePart.FeaturePropertyConstants ProfilePlaneSide, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object KeyPointOrTangentFace, [System.Runtime.InteropServices.In()] ref SolidEdgePart.KeyPointExtentConstants KeyPointFlags);
+		SolidEdgePart.WeldBeadByExtrudedProtrusion AddFiniteByKeyPoint([System.Runtime.InteropServices.In()] int NumberOfProfiles, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)] ref System.Array ProfileArray, [System.Runtime.InteropServices.In()] SolidEdgeConstants.FeaturePropertyConstants ProfilePlaneSide, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object KeyPointOrTangentFace, [System.Runtime.InteropServices.In()] ref SolidEdgePart.KeyPointExtentConstants KeyPointFlags);
 	}
 }

@@ -119,7 +119,7 @@ namespace SolidEdgePart
         void Reorder([In(), MarshalAs(UnmanagedType.IDispatch)] object TargetFeature, [In()] bool InsertBefore);
 
         [DispId(4122)]
-        SolidEdgePart.FeatureTypeConstants Type
+        SolidEdgeConstants.FeatureTypeConstants Type
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -130,7 +130,7 @@ namespace SolidEdgePart
         /// object. It is marked Optional, so callers may omit it where the language allows.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        SolidEdgePart.FeatureStatusConstants get_Status([Optional(), MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([Optional(), MarshalAs(UnmanagedType.Struct)] out object Description);
 
         /// <summary>
         /// Both accessors marshal the profile as IDispatch, so any COM object exposing IDispatch
@@ -149,7 +149,7 @@ namespace SolidEdgePart
         }
 
         [DispId(8203)]
-        SolidEdgePart.FeaturePropertyConstants ExtentSide
+        SolidEdgeConstants.FeaturePropertyConstants ExtentSide
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -193,7 +193,7 @@ namespace SolidEdgePart
         }
 
         [DispId(16397)]
-        SolidEdgePart.FeaturePropertyConstants ProfileSide
+        SolidEdgeConstants.FeaturePropertyConstants ProfileSide
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -203,7 +203,7 @@ namespace SolidEdgePart
         }
 
         [DispId(16398)]
-        SolidEdgePart.FeaturePropertyConstants ExtentType
+        SolidEdgeConstants.FeaturePropertyConstants ExtentType
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -328,27 +328,27 @@ namespace SolidEdgePart
         /// plane arrives as an IDispatch object.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void GetFromFaceOffsetData([MarshalAs(UnmanagedType.IDispatch)] out object FromFaceOrPlane, out SolidEdgePart.OffsetSideConstants FromFaceOffsetSide, out System.Double FromFaceOffsetDistance);
+        void GetFromFaceOffsetData([MarshalAs(UnmanagedType.IDispatch)] out object FromFaceOrPlane, out SolidEdgeConstants.OffsetSideConstants FromFaceOffsetSide, out System.Double FromFaceOffsetDistance);
 
         /// <summary>
         /// The face or plane, side and distance are set together in one call. The face or plane is
         /// marshalled as IDispatch.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void SetFromFaceOffsetData([In(), MarshalAs(UnmanagedType.IDispatch)] object FromFaceOrPlane, [In()] SolidEdgePart.OffsetSideConstants FromFaceOffsetSide, [In()] double FromFaceOffsetDistance);
+        void SetFromFaceOffsetData([In(), MarshalAs(UnmanagedType.IDispatch)] object FromFaceOrPlane, [In()] SolidEdgeConstants.OffsetSideConstants FromFaceOffsetSide, [In()] double FromFaceOffsetDistance);
 
         /// <summary>
         /// Returns the face or plane, the offset side and the distance together, mirroring
         /// GetFromFaceOffsetData.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void GetToFaceOffsetData([MarshalAs(UnmanagedType.IDispatch)] out object ToFaceOrPlane, out SolidEdgePart.OffsetSideConstants ToFaceOffsetSide, out System.Double ToFaceOffsetDistance);
+        void GetToFaceOffsetData([MarshalAs(UnmanagedType.IDispatch)] out object ToFaceOrPlane, out SolidEdgeConstants.OffsetSideConstants ToFaceOffsetSide, out System.Double ToFaceOffsetDistance);
 
         /// <summary>
         /// Sets the face or plane, side and distance together, mirroring SetFromFaceOffsetData.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void SetToFaceOffsetData([In(), MarshalAs(UnmanagedType.IDispatch)] object ToFaceOrPlane, [In()] SolidEdgePart.OffsetSideConstants ToFaceOffsetSide, [In()] double ToFaceOffsetDistance);
+        void SetToFaceOffsetData([In(), MarshalAs(UnmanagedType.IDispatch)] object ToFaceOrPlane, [In()] SolidEdgeConstants.OffsetSideConstants ToFaceOffsetSide, [In()] double ToFaceOffsetDistance);
 
         /// <summary>
         /// The eight out values come back in the same order that ApplyDirection1Treatment takes
@@ -380,7 +380,7 @@ namespace SolidEdgePart
         /// ApplyDirection1Extent takes its first three arguments.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void GetDirection1Extent(out SolidEdgePart.FeaturePropertyConstants ExtentType, out SolidEdgePart.FeaturePropertyConstants ExtentSide, out System.Double FiniteDepth);
+        void GetDirection1Extent(out SolidEdgeConstants.FeaturePropertyConstants ExtentType, out SolidEdgeConstants.FeaturePropertyConstants ExtentSide, out System.Double FiniteDepth);
 
         /// <summary>
         /// KeyPointFlags is passed by reference even though it is marked In, so callers must pass a
@@ -388,17 +388,17 @@ namespace SolidEdgePart
         /// passed together with the extent type and side in a single call.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void ApplyDirection1Extent([In()] SolidEdgePart.FeaturePropertyConstants ExtentType, [In()] SolidEdgePart.FeaturePropertyConstants ExtentSide, [In()] double FiniteDepth, [In(), MarshalAs(UnmanagedType.IDispatch)] object KeyPointOrTangentFace, [In()] ref SolidEdgePart.KeyPointExtentConstants KeyPointFlags);
+        void ApplyDirection1Extent([In()] SolidEdgeConstants.FeaturePropertyConstants ExtentType, [In()] SolidEdgeConstants.FeaturePropertyConstants ExtentSide, [In()] double FiniteDepth, [In(), MarshalAs(UnmanagedType.IDispatch)] object KeyPointOrTangentFace, [In()] ref SolidEdgePart.KeyPointExtentConstants KeyPointFlags);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void GetDirection2Extent(out SolidEdgePart.FeaturePropertyConstants ExtentType, out SolidEdgePart.FeaturePropertyConstants ExtentSide, out System.Double FiniteDepth);
+        void GetDirection2Extent(out SolidEdgeConstants.FeaturePropertyConstants ExtentType, out SolidEdgeConstants.FeaturePropertyConstants ExtentSide, out System.Double FiniteDepth);
 
         /// <summary>
         /// Same signature and by-reference KeyPointFlags rule as ApplyDirection1Extent, applied to
         /// the second direction.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void ApplyDirection2Extent([In()] SolidEdgePart.FeaturePropertyConstants ExtentType, [In()] SolidEdgePart.FeaturePropertyConstants ExtentSide, [In()] double FiniteDepth, [In(), MarshalAs(UnmanagedType.IDispatch)] object KeyPointOrTangentFace, [In()] ref SolidEdgePart.KeyPointExtentConstants KeyPointFlags);
+        void ApplyDirection2Extent([In()] SolidEdgeConstants.FeaturePropertyConstants ExtentType, [In()] SolidEdgeConstants.FeaturePropertyConstants ExtentSide, [In()] double FiniteDepth, [In(), MarshalAs(UnmanagedType.IDispatch)] object KeyPointOrTangentFace, [In()] ref SolidEdgePart.KeyPointExtentConstants KeyPointFlags);
 
         [DispId(5046)]
         string DisplayName

@@ -126,7 +126,7 @@ namespace SolidEdgePart
         void Delete();
 
         [System.Runtime.InteropServices.DispIdAttribute(15)]
-        SolidEdgePart.FeatureTypeConstants Type
+        SolidEdgeConstants.FeatureTypeConstants Type
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -138,14 +138,14 @@ namespace SolidEdgePart
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialName]
-        SolidEdgePart.FeatureStatusConstants get_Status([System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
 
         /// <summary>
         /// GetStatusEx has the same shape as get_Status but sits in its own slot, so the two must
         /// not be merged.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        SolidEdgePart.FeatureStatusConstants GetStatusEx([System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants GetStatusEx([System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
 
         [System.Runtime.InteropServices.DispIdAttribute(65529)]
         object AttributeSets
@@ -170,7 +170,7 @@ namespace SolidEdgePart
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void InsertPoint(
             [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object EdgeToInsert, 
-            [System.Runtime.InteropServices.In()] SolidEdgeFramework.KeyPointType KeypointConstant, 
+            [System.Runtime.InteropServices.In()] SolidEdgeConstants.KeyPointType KeypointConstant, 
             [System.Runtime.InteropServices.In()] int KeypointIndexToInsertBefore);
 
         /// <summary>
@@ -298,7 +298,7 @@ namespace SolidEdgePart
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetFixedLength(
             [System.Runtime.InteropServices.In()] double dCurveLength, 
-            [System.Runtime.InteropServices.In()] SolidEdgePart.SEFixedLengthConstraintDirection FixedLengthConstraintDirection, 
+            [System.Runtime.InteropServices.In()] SolidEdgeConstants.SEFixedLengthConstraintDirection FixedLengthConstraintDirection, 
             [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object ConstraintGeometry);
 
         /// <summary>
@@ -307,7 +307,7 @@ namespace SolidEdgePart
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void GetFixedLength(
             out double pdCurveLength, 
-            out SolidEdgePart.SEFixedLengthConstraintDirection pFixedLengthConstraintDirection, 
+            out SolidEdgeConstants.SEFixedLengthConstraintDirection pFixedLengthConstraintDirection, 
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] out object pConstraintGeometry);
 
         [System.Runtime.InteropServices.DispIdAttribute(16394)]

@@ -5,6 +5,7 @@ namespace SolidEdgePart
     using System.Runtime.InteropServices;
     using SolidEdgeFramework;
     using SolidEdgeFrameworkSupport;
+    using SolidEdgeConstants;
 
     #region _IPartDocumentAuto
 
@@ -196,7 +197,7 @@ namespace SolidEdgePart
         }
 
         [DispId(57)]
-        SolidEdgeFramework.DocumentStatus Status
+        SolidEdgeConstants.DocumentStatus Status
         {
             [MethodImplAttribute(MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
@@ -225,7 +226,7 @@ namespace SolidEdgePart
         }
 
         [DispId(70)]
-        SolidEdgeFramework.DocumentTypeConstants Type
+        SolidEdgeConstants.DocumentTypeConstants Type
         {
             [MethodImplAttribute(MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
@@ -457,7 +458,7 @@ namespace SolidEdgePart
         object NewWindow([In, Optional, MarshalAs(UnmanagedType.Struct)] object NewWindowOptions, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Environment);
 
         [DispId(24676)]
-        ProfileSets ProfileSets
+        _IProfileSetsAuto ProfileSets
         {
             [MethodImplAttribute(MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.Interface)]
@@ -541,7 +542,7 @@ namespace SolidEdgePart
         }
 
         [DispId(24696)]
-        DividedParts DividedParts
+        _IDividedPartsAuto DividedParts
         {
             [MethodImplAttribute(MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.Interface)]
@@ -1099,7 +1100,7 @@ namespace SolidEdgePart
         }
 
         [DispId(24734)]
-        BendTable BendTable
+        _IBendTableAuto BendTable
         {
             [MethodImplAttribute(MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.Interface)]

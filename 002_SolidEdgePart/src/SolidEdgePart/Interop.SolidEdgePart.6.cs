@@ -4,6 +4,7 @@ namespace SolidEdgePart
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System;
+    using SolidEdgeConstants;
     
     /// <summary>
     /// Dispatch-only COM interface (InterfaceType 2), so every call goes through IDispatch by

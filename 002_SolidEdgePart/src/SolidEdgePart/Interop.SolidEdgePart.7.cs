@@ -5,6 +5,7 @@ namespace SolidEdgePart
     using System.Reflection;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using SolidEdgeConstants;
 
     /// <summary>
     /// Dispatch-only interface (InterfaceType 2), so every member is called late-bound by its

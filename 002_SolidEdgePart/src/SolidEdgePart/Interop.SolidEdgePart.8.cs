@@ -1,5 +1,6 @@
 namespace SolidEdgePart
 {
+	using SolidEdgeConstants;
 	#pragma warning disable 1591
 
 	/// <summary>

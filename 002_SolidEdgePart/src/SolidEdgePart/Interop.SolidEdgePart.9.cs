@@ -4,6 +4,7 @@ namespace SolidEdgePart
 	using System.Reflection;
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
+	using SolidEdgeConstants;
 
 	/// <summary>
 	/// Dispatch-only wrapper for a single emboss feature. Calls go through IDispatch by DispId, so
@@ -236,7 +237,7 @@ namespace SolidEdgePart
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		FeatureStatusConstants GetStatusEx([Optional, MarshalAs(UnmanagedType.Struct)] out object Description);
 		/// <summary>
-		/// [Parameter info: NET parameter type: SolidEdgePart.FeatureTypeConstants Enum base
+		/// [Parameter info: NET parameter type: SolidEdgeConstants.FeatureTypeConstants Enum base
 		/// type: Int32]
 		/// </summary>
 		[DispId(8218)]
@@ -373,7 +374,7 @@ namespace SolidEdgePart
 		}
 
 		/// <summary>
-		/// [Parameter info: NET parameter type: SolidEdgePart.FeaturePropertyConstants Enum
+		/// [Parameter info: NET parameter type: SolidEdgeConstants.FeaturePropertyConstants Enum
 		/// base type: Int32]
 		/// </summary>
 		[DispId(24)]
@@ -389,7 +390,7 @@ namespace SolidEdgePart
 		}
 
 		/// <summary>
-		/// [Parameter info: NET parameter type: SolidEdgePart.FeaturePropertyConstants Enum
+		/// [Parameter info: NET parameter type: SolidEdgeConstants.FeaturePropertyConstants Enum
 		/// base type: Int32]
 		/// </summary>
 		[DispId(25)]
@@ -477,8 +478,8 @@ namespace SolidEdgePart
 		/// <summary>
 		/// [Parameter info: NET parameter type: System.__ComObject; System.Int32; ref System.Array;
 		/// System.Boolean; System.Boolean; System.Double; System.Double;
-		/// SolidEdgePart.FeaturePropertyConstants Enum base type: Int32;
-		/// SolidEdgePart.FeaturePropertyConstants Enum base type: Int32;
+		/// SolidEdgeConstants.FeaturePropertyConstants Enum base type: Int32;
+		/// SolidEdgeConstants.FeaturePropertyConstants Enum base type: Int32;
 		/// System.Double; System.Double]
 		/// </summary>
 		/// <param name="TargetBody">
@@ -503,11 +504,11 @@ namespace SolidEdgePart
 		/// [Parameter info: NET parameter type: System.Double]
 		/// </param>
 		/// <param name="DieRoundOption">
-		/// [Parameter info: NET parameter type: SolidEdgePart.FeaturePropertyConstants Enum
+		/// [Parameter info: NET parameter type: SolidEdgeConstants.FeaturePropertyConstants Enum
 		/// base type: Int32]
 		/// </param>
 		/// <param name="PunchCornerRoundOption">
-		/// [Parameter info: NET parameter type: SolidEdgePart.FeaturePropertyConstants Enum
+		/// [Parameter info: NET parameter type: SolidEdgeConstants.FeaturePropertyConstants Enum
 		/// base type: Int32]
 		/// </param>
 		/// <param name="dDieSideRadius">
@@ -585,8 +586,8 @@ namespace SolidEdgePart
 		/// <summary>
 		/// [Parameter info: NET parameter type: System.__ComObject; System.Int32; ref System.Array;
 		/// System.Boolean; System.Boolean; System.Double; System.Double;
-		/// SolidEdgePart.FeaturePropertyConstants Enum base type: Int32;
-		/// SolidEdgePart.FeaturePropertyConstants Enum base type: Int32;
+		/// SolidEdgeConstants.FeaturePropertyConstants Enum base type: Int32;
+		/// SolidEdgeConstants.FeaturePropertyConstants Enum base type: Int32;
 		/// System.Double; System.Double]
 		/// </summary>
 		/// <param name="pTargetBody">
@@ -611,11 +612,11 @@ namespace SolidEdgePart
 		/// [Parameter info: NET parameter type: System.Double]
 		/// </param>
 		/// <param name="DieRoundOption">
-		/// [Parameter info: NET parameter type: SolidEdgePart.FeaturePropertyConstants Enum
+		/// [Parameter info: NET parameter type: SolidEdgeConstants.FeaturePropertyConstants Enum
 		/// base type: Int32]
 		/// </param>
 		/// <param name="PunchCornerRoundOption">
-		/// [Parameter info: NET parameter type: SolidEdgePart.FeaturePropertyConstants Enum
+		/// [Parameter info: NET parameter type: SolidEdgeConstants.FeaturePropertyConstants Enum
 		/// base type: Int32]
 		/// </param>
 		/// <param name="dDieSideRadius">

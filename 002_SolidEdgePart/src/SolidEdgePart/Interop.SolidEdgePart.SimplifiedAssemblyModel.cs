@@ -79,7 +79,7 @@ namespace SolidEdgePart
         /// The ProfileSets collection contains all profile sets referenced by the assembly.
         /// </summary>
         [System.Runtime.InteropServices.DispId(24676)]
-        ProfileSets ProfileSets
+        _IProfileSetsAuto ProfileSets
         {
             // The result is marshalled as a COM interface and wrapped in a runtime callable
             // wrapper typed as ProfileSets. A mismatch with the property's DispId 24676 would

@@ -64,6 +64,6 @@ namespace SolidEdgePart
         [DispId(104)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        SolidEdgePart.Split Add([In()] int nNumTargets, [In()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] ref System.Array TargetArray, [In()] int nNumTools, [In()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] ref System.Array ToolsArray, [In()] SolidEdgePart.SETargetDesignBodyOption TargetDesignBodyOption, [In()] SolidEdgePart.SETargetConstructionBodyOption TargetConstructionBodyOption);
+        SolidEdgePart.Split Add([In()] int nNumTargets, [In()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] ref System.Array TargetArray, [In()] int nNumTools, [In()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] ref System.Array ToolsArray, [In()] SolidEdgeConstants.SETargetDesignBodyOption TargetDesignBodyOption, [In()] SolidEdgeConstants.SETargetConstructionBodyOption TargetConstructionBodyOption);
     }
 }

@@ -5,6 +5,7 @@ namespace SolidEdgePart
 	using System.Runtime.CompilerServices;
 	using System.Reflection;
 	using System.Collections;
+	using SolidEdgeConstants;
 	
 	/// <summary>
 	/// Dispatch-only interface: calls go through IDispatch by DispId, so each DispId must match the

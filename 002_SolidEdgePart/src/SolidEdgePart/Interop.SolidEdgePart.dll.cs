@@ -116,7 +116,7 @@ namespace SolidEdgePart
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		void Reorder([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs (UnmanagedType.IDispatch)] object TargetFeature, [global::System.Runtime.InteropServices.In()] bool InsertBefore);
 		[global::System.Runtime.InteropServices.DispId (8218)]
-		SolidEdgePart.FeatureTypeConstants Type
+		SolidEdgeConstants.FeatureTypeConstants Type
 		{
 			[global::System.Runtime.InteropServices.DispId (8218)]
 			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -128,14 +128,14 @@ namespace SolidEdgePart
 		/// </summary>
 		[global::System.Runtime.InteropServices.DispId (8219)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-		SolidEdgePart.FeatureStatusConstants get_Status([global::System.Runtime.InteropServices.Optional()] [global::System.Runtime.InteropServices.Out()] [global::System.Runtime.InteropServices.MarshalAs (UnmanagedType.Struct)] out object Description);
+		SolidEdgeConstants.FeatureStatusConstants get_Status([global::System.Runtime.InteropServices.Optional()] [global::System.Runtime.InteropServices.Out()] [global::System.Runtime.InteropServices.MarshalAs (UnmanagedType.Struct)] out object Description);
 		/// <summary>
 		/// Declares the same optional VARIANT Description out-parameter and return enum as
 		/// get_Status, under a different DispId.
 		/// </summary>
 		[global::System.Runtime.InteropServices.DispId (5057)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-		SolidEdgePart.FeatureStatusConstants GetStatusEx([global::System.Runtime.InteropServices.Optional()] [global::System.Runtime.InteropServices.Out()] [global::System.Runtime.InteropServices.MarshalAs (UnmanagedType.Struct)] out object Description);
+		SolidEdgeConstants.FeatureStatusConstants GetStatusEx([global::System.Runtime.InteropServices.Optional()] [global::System.Runtime.InteropServices.Out()] [global::System.Runtime.InteropServices.MarshalAs (UnmanagedType.Struct)] out object Description);
 		[global::System.Runtime.InteropServices.DispId (16394)]
 		object Profile
 		{
@@ -276,7 +276,7 @@ namespace SolidEdgePart
 			set;
 		}
 		[global::System.Runtime.InteropServices.DispId (8506)]
-		SolidEdgePart.FeaturePropertyConstants SectionAlignment
+		SolidEdgeConstants.FeaturePropertyConstants SectionAlignment
 		{
 			[global::System.Runtime.InteropServices.DispId (8506)]
 			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -287,7 +287,7 @@ namespace SolidEdgePart
 			set;
 		}
 		[global::System.Runtime.InteropServices.DispId (8507)]
-		SolidEdgePart.FeaturePropertyConstants FaceMerge
+		SolidEdgeConstants.FeaturePropertyConstants FaceMerge
 		{
 			[global::System.Runtime.InteropServices.DispId (8507)]
 			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -298,7 +298,7 @@ namespace SolidEdgePart
 			set;
 		}
 		[global::System.Runtime.InteropServices.DispId (8508)]
-		SolidEdgePart.FeaturePropertyConstants FaceContinuity
+		SolidEdgeConstants.FeaturePropertyConstants FaceContinuity
 		{
 			[global::System.Runtime.InteropServices.DispId (8508)]
 			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -381,7 +381,7 @@ namespace SolidEdgePart
 		[global::System.Runtime.InteropServices.DispId (10)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[return: global::System.Runtime.InteropServices.MarshalAs (UnmanagedType.Interface)]
-		SolidEdgePart.SweptProtrusion Add([global::System.Runtime.InteropServices.In()] int NumCurves, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs (UnmanagedType.Struct)] object TraceCurves, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs (UnmanagedType.Struct)] object TraceCurveTypes, [global::System.Runtime.InteropServices.In()] int NumSections, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs (UnmanagedType.Struct)] object CrossSections, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs (UnmanagedType.Struct)] object CrossSectionTypes, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs (UnmanagedType.Struct)] object Origins, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs (UnmanagedType.Struct)] object SegmentMaps, [global::System.Runtime.InteropServices.In()] SolidEdgePart.FeaturePropertyConstants MaterialSide, [global::System.Runtime.InteropServices.In()] SolidEdgePart.FeaturePropertyConstants StartExtentType, [global::System.Runtime.InteropServices.In()] double StartExtentDistance, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs (UnmanagedType.IDispatch)] object StartSurfaceOrRefPlane, [global::System.Runtime.InteropServices.In()] SolidEdgePart.FeaturePropertyConstants EndExtentType, [global::System.Runtime.InteropServices.In()] double EndExtentDistance, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs (UnmanagedType.IDispatch)] object EndSurfaceOrRefPlane);
+		SolidEdgePart.SweptProtrusion Add([global::System.Runtime.InteropServices.In()] int NumCurves, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs (UnmanagedType.Struct)] object TraceCurves, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs (UnmanagedType.Struct)] object TraceCurveTypes, [global::System.Runtime.InteropServices.In()] int NumSections, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs (UnmanagedType.Struct)] object CrossSections, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs (UnmanagedType.Struct)] object CrossSectionTypes, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs (UnmanagedType.Struct)] object Origins, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs (UnmanagedType.Struct)] object SegmentMaps, [global::System.Runtime.InteropServices.In()] SolidEdgeConstants.FeaturePropertyConstants MaterialSide, [global::System.Runtime.InteropServices.In()] SolidEdgeConstants.FeaturePropertyConstants StartExtentType, [global::System.Runtime.InteropServices.In()] double StartExtentDistance, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs (UnmanagedType.IDispatch)] object StartSurfaceOrRefPlane, [global::System.Runtime.InteropServices.In()] SolidEdgeConstants.FeaturePropertyConstants EndExtentType, [global::System.Runtime.InteropServices.In()] double EndExtentDistance, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs (UnmanagedType.IDispatch)] object EndSurfaceOrRefPlane);
 	}
 
 }

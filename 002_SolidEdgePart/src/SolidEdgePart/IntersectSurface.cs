@@ -5,6 +5,7 @@ namespace SolidEdgePart
     using System.Runtime.InteropServices;
     using SolidEdgeFramework;
     using SolidEdgeGeometry;
+    using SolidEdgeConstants;
     
     
     /// <summary>
@@ -99,7 +100,7 @@ namespace SolidEdgePart
         /// </summary>
         [DispId(5011)]
         [IndexerName("Edges")]
-        object this[[In()] FeatureTopologyQueryTypeConstants EdgeType]
+        object this[[In()] SolidEdgeGeometry.FeatureTopologyQueryTypeConstants EdgeType]
         {
             [DispId(5011)]
             [return: MarshalAs(UnmanagedType.IDispatch)]
@@ -114,7 +115,7 @@ namespace SolidEdgePart
         [DispId(5012)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        object get_Faces([In()] FeatureTopologyQueryTypeConstants FaceType);
+        object get_Faces([In()] SolidEdgeGeometry.FeatureTopologyQueryTypeConstants FaceType);
         
         /// <summary>
         /// Returns the faces hit by a ray given as an origin point and a direction vector, each

@@ -7,6 +7,7 @@ namespace SolidEdgePart
     using System.Runtime.InteropServices;
     using SolidEdgeFramework;
     using SolidEdgeGeometry;
+    using SolidEdgeConstants;
     
     
     /// <summary>

@@ -2,6 +2,7 @@ namespace SolidEdgePart {
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System;
+    using SolidEdgeConstants;
     
     
     /// <summary>
@@ -163,7 +164,7 @@ namespace SolidEdgePart {
         /// </summary>
         [DispId(16)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void InsertPoint([MarshalAs(UnmanagedType.IDispatch)] [In()] object EdgeToInsert, [In()] SolidEdgeFramework.KeyPointType KeypointConstant, [In()] int KeypointIndexToInsertBefore);
+        void InsertPoint([MarshalAs(UnmanagedType.IDispatch)] [In()] object EdgeToInsert, [In()] SolidEdgeConstants.KeyPointType KeypointConstant, [In()] int KeypointIndexToInsertBefore);
         
         /// <summary>
         /// Like InsertPoint, but the point is given as model-space X, Y and Z coordinates instead

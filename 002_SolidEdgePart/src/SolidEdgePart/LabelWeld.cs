@@ -1,6 +1,7 @@
 namespace SolidEdgePart {
     using System.Runtime.InteropServices;
     using System;
+    using SolidEdgeConstants;
     
     
     /// <summary>

@@ -64,7 +64,7 @@ namespace SolidEdgePart
         }
         
         [DispId(1002)]
-        SolidEdgeFrameworkSupport.DimWeldTailTypeConstants Tail
+        SolidEdgeConstants.DimWeldTailTypeConstants Tail
         {
             [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
             [DispId(1002)]
@@ -76,7 +76,7 @@ namespace SolidEdgePart
         }
         
         [DispId(1003)]
-        SolidEdgeFrameworkSupport.DimWeldDashLineTypeConstants DashLine
+        SolidEdgeConstants.DimWeldDashLineTypeConstants DashLine
         {
             [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
             [DispId(1003)]
@@ -175,7 +175,7 @@ namespace SolidEdgePart
         /// enum's defined members is not rejected here and reaches the application unchanged.
         /// </summary>
         [DispId(1010)]
-        SolidEdgeFrameworkSupport.DimWeldTreatmentTypeConstants TopTreatmentType
+        SolidEdgeConstants.DimWeldTreatmentTypeConstants TopTreatmentType
         {
             [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
             [DispId(1010)]
@@ -187,7 +187,7 @@ namespace SolidEdgePart
         }
         
         [DispId(1011)]
-        SolidEdgeFrameworkSupport.DimWeldTypeConstants TopType
+        SolidEdgeConstants.DimWeldTypeConstants TopType
         {
             [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
             [DispId(1011)]
@@ -269,7 +269,7 @@ namespace SolidEdgePart
         }
         
         [DispId(1017)]
-        SolidEdgeFrameworkSupport.DimWeldTreatmentTypeConstants BottomTreatmentType
+        SolidEdgeConstants.DimWeldTreatmentTypeConstants BottomTreatmentType
         {
             [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
             [DispId(1017)]
@@ -281,7 +281,7 @@ namespace SolidEdgePart
         }
         
         [DispId(1018)]
-        SolidEdgeFrameworkSupport.DimWeldTypeConstants BottomType
+        SolidEdgeConstants.DimWeldTypeConstants BottomType
         {
             [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
             [DispId(1018)]
@@ -326,7 +326,7 @@ namespace SolidEdgePart
         /// must be set explicitly.
         /// </summary>
         [DispId(1021)]
-        SolidEdgeFrameworkSupport.DimWeldTypeConstants TopTypeCompound
+        SolidEdgeConstants.DimWeldTypeConstants TopTypeCompound
         {
             [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
             [DispId(1021)]
@@ -338,7 +338,7 @@ namespace SolidEdgePart
         }
         
         [DispId(1022)]
-        SolidEdgeFrameworkSupport.DimWeldTypeConstants BottomTypeCompound
+        SolidEdgeConstants.DimWeldTypeConstants BottomTypeCompound
         {
             [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
             [DispId(1022)]
@@ -350,7 +350,7 @@ namespace SolidEdgePart
         }
         
         [DispId(1023)]
-        SolidEdgeFrameworkSupport.DimWeldTypeConstants CenterType
+        SolidEdgeConstants.DimWeldTypeConstants CenterType
         {
             [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
             [DispId(1023)]

@@ -86,7 +86,7 @@ namespace SolidEdgePart
         /// Read-Only Property Wrapper.
         /// </summary>
         [System.Runtime.InteropServices.DispId(8218)]
-        SolidEdgePart.FeatureTypeConstants Type
+        SolidEdgeConstants.FeatureTypeConstants Type
         {
             // Type is read-only, under DispId 8218.
             [System.Runtime.InteropServices.DispId(8218)]
@@ -99,13 +99,13 @@ namespace SolidEdgePart
         /// </summary>
         [System.Runtime.InteropServices.DispId(8219), System.Runtime.CompilerServices.SpecialName()]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        SolidEdgePart.FeatureStatusConstants get_Status([System.Runtime.InteropServices.Optional(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([System.Runtime.InteropServices.Optional(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
         /// <summary>
         /// DISPID: 5057
         /// </summary>
         [System.Runtime.InteropServices.DispId(5057)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        SolidEdgePart.FeatureStatusConstants GetStatusEx([System.Runtime.InteropServices.Optional(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants GetStatusEx([System.Runtime.InteropServices.Optional(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
         /// <summary>
         /// DISPID: 5046
         /// Read-Only Property Wrapper.

@@ -1,5 +1,6 @@
 namespace SolidEdgePart
 {
+    using SolidEdgeConstants;
     /// <summary>
     /// Marks this as a dispatch-only (IDispatch) interface, so every call is resolved by DispId at
     /// run time rather than by vtable slot. Member order here does not matter, but each DispId must

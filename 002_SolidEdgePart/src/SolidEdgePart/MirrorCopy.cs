@@ -132,7 +132,7 @@ namespace SolidEdgePart {
         /// uses DispId, so regrouping members is harmless, but the ids must travel with them.
         /// </summary>
         [DispId(8218)]
-        SolidEdgePart.FeatureTypeConstants Type {
+        SolidEdgeConstants.FeatureTypeConstants Type {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [DispId(8218)]
             get;
@@ -145,11 +145,11 @@ namespace SolidEdgePart {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [DispId(8219)]
         [System.Runtime.CompilerServices.SpecialName()]
-        SolidEdgePart.FeatureStatusConstants get_Status([Optional(), MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([Optional(), MarshalAs(UnmanagedType.Struct)] out object Description);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [DispId(5057)]
-        SolidEdgePart.FeatureStatusConstants GetStatusEx([Optional(), MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants GetStatusEx([Optional(), MarshalAs(UnmanagedType.Struct)] out object Description);
 
         [DispId(16395)]
         object PatternPlane {

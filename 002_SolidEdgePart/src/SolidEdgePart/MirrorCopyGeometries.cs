@@ -61,7 +61,7 @@ namespace SolidEdgePart {
         [DispId(0)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-        SolidEdgePart.MirrorCopyGeometry Item([In(), MarshalAs(UnmanagedType.Struct)] object Index);
+        SolidEdgePart._IMirrorCopyGeometryAuto Item([In(), MarshalAs(UnmanagedType.Struct)] object Index);
 
         /// <summary>
         /// NumberofEntities states how many elements of EntityArray to use, so keep it in step with
@@ -70,7 +70,7 @@ namespace SolidEdgePart {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [DispId(20)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        SolidEdgePart.MirrorCopyGeometry Add([In()] int NumberofEntities, [In(), MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] ref Array EntityArray, [In(), MarshalAs(UnmanagedType.IDispatch)] object MirrorPlane);
+        SolidEdgePart._IMirrorCopyGeometryAuto Add([In()] int NumberofEntities, [In(), MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] ref Array EntityArray, [In(), MarshalAs(UnmanagedType.IDispatch)] object MirrorPlane);
         #endregion
     }
 }

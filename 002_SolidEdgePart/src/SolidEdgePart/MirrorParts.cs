@@ -65,7 +65,7 @@ namespace SolidEdgePart
         [DispId(0)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        MirrorPart Item([MarshalAs(UnmanagedType.Struct)] [In()] object Index);
+        _IMirrorPartAuto Item([MarshalAs(UnmanagedType.Struct)] [In()] object Index);
         
         /// <summary>
         /// The mirror plane is passed as an IDispatch, so any object exposing IDispatch marshals;
@@ -74,7 +74,7 @@ namespace SolidEdgePart
         [DispId(25)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        MirrorPart Add(
+        _IMirrorPartAuto Add(
                     [MarshalAs(UnmanagedType.IDispatch)] [In()] object MirrorPlane);
     }
 }

@@ -1,5 +1,6 @@
 namespace SolidEdgePart
 {
+	using SolidEdgeConstants;
 	/// <summary>
 	/// Dispatch-only COM interface for a part model. The Guid must match the server's registration,
 	/// or the runtime cast from a COM object to Model fails. InterfaceType 2 (InterfaceIsIDispatch)
@@ -70,7 +71,7 @@ namespace SolidEdgePart
 		}
 
 		[System.Runtime.InteropServices.DispId(16414)]
-		CylinderFeatures CylinderFeatures
+		_ICylinderFeaturesAuto CylinderFeatures
 		{
 			[System.Runtime.InteropServices.DispId(16414)]
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -115,7 +116,7 @@ namespace SolidEdgePart
 		}
 
 		[System.Runtime.InteropServices.DispId(12)]
-		Holes Holes
+		_IHolesAuto Holes
 		{
 			[System.Runtime.InteropServices.DispId(12)]
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -142,7 +143,7 @@ namespace SolidEdgePart
 		}
 
 		[System.Runtime.InteropServices.DispId(16)]
-		Rounds Rounds
+		_IRoundsAuto Rounds
 		{
 			[System.Runtime.InteropServices.DispId(16)]
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -268,7 +269,7 @@ namespace SolidEdgePart
 		}
 
 		[System.Runtime.InteropServices.DispId(46)]
-		HelixCutouts HelixCutouts
+		_IHelixCutoutsAuto HelixCutouts
 		{
 			[System.Runtime.InteropServices.DispId(46)]
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -322,7 +323,7 @@ namespace SolidEdgePart
 		}
 
 		[System.Runtime.InteropServices.DispId(58)]
-		Bends Bends
+		_IBendsAuto Bends
 		{
 			[System.Runtime.InteropServices.DispId(58)]
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -367,7 +368,7 @@ namespace SolidEdgePart
 		}
 
 		[System.Runtime.InteropServices.DispId(91)]
-		DelSMFaces DelSMFaces
+		_IDelSMFacesAuto DelSMFaces
 		{
 			[System.Runtime.InteropServices.DispId(91)]
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -394,7 +395,7 @@ namespace SolidEdgePart
 		}
 
 		[System.Runtime.InteropServices.DispId(112)]
-		MatchFlangeFaces MatchFlangeFaces
+		_IMatchFlangeFacesAuto MatchFlangeFaces
 		{
 			[System.Runtime.InteropServices.DispId(112)]
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -483,7 +484,7 @@ namespace SolidEdgePart
 		/// per-kind collections above.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(30)]
-		Features Features
+		_IFeaturesAuto Features
 		{
 			[System.Runtime.InteropServices.DispId(30)]
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -572,7 +573,7 @@ namespace SolidEdgePart
 		}
 
 		[System.Runtime.InteropServices.DispId(55)]
-		Patterns Patterns
+		_IPatternsAuto Patterns
 		{
 			[System.Runtime.InteropServices.DispId(55)]
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -815,7 +816,7 @@ namespace SolidEdgePart
 		}
 
 		[System.Runtime.InteropServices.DispId(93)]
-		ResizeHoles ResizeHoles
+		_IResizeHolesAuto ResizeHoles
 		{
 			[System.Runtime.InteropServices.DispId(93)]
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -833,7 +834,7 @@ namespace SolidEdgePart
 		}
 
 		[System.Runtime.InteropServices.DispId(94)]
-		ResizeBends ResizeBends
+		_IResizeBendsAuto ResizeBends
 		{
 			[System.Runtime.InteropServices.DispId(94)]
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -1058,7 +1059,7 @@ namespace SolidEdgePart
 		}
 
 		[System.Runtime.InteropServices.DispId(124)]
-		OffsetEdges OffsetEdges
+		_IOffsetEdgesAuto OffsetEdges
 		{
 			[System.Runtime.InteropServices.DispId(124)]
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -1094,7 +1095,7 @@ namespace SolidEdgePart
 		}
 
 		[System.Runtime.InteropServices.DispId(134)]
-		Intersects Intersects
+		_IIntersectsAuto Intersects
 		{
 			[System.Runtime.InteropServices.DispId(134)]
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -1291,7 +1292,7 @@ namespace SolidEdgePart
 		}
 
 		[System.Runtime.InteropServices.DispId(151)]
-		PartFilletWelds PartFilletWelds
+		_IPartFilletWeldsAuto PartFilletWelds
 		{
 			[System.Runtime.InteropServices.DispId(151)]
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -1382,7 +1383,7 @@ namespace SolidEdgePart
 		}
 
 		[System.Runtime.InteropServices.DispId(163)]
-		SolidSweptCutouts SolidSweptCutouts
+		_ISolidSweptCutoutsAuto SolidSweptCutouts
 		{
 			[System.Runtime.InteropServices.DispId(163)]
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -1391,7 +1392,7 @@ namespace SolidEdgePart
 		}
 
 		[System.Runtime.InteropServices.DispId(164)]
-		SolidSweptProtrusions SolidSweptProtrusions
+		_ISolidSweptProtrusionsAuto SolidSweptProtrusions
 		{
 			[System.Runtime.InteropServices.DispId(164)]
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

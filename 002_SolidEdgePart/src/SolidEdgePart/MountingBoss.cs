@@ -5,6 +5,7 @@ namespace SolidEdgePart
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using SolidEdgeConstants;
 
     /// <summary>
     /// The MountingBoss object is a PowerFeature definition for the Boss command.

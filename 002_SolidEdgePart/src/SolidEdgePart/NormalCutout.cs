@@ -70,29 +70,29 @@ namespace SolidEdgePart
         void Reorder([In()] [MarshalAs(UnmanagedType.IDispatch)] object TargetFeature, [In()] bool InsertBefore);
         
         [DispId(4122)]
-        SolidEdgePart.FeatureTypeConstants Type { [DispId(4122)] get; }
+        SolidEdgeConstants.FeatureTypeConstants Type { [DispId(4122)] get; }
         
         /// <summary>
         /// Description is optional and marshalled as a VARIANT, so callers get it back as object
         /// and must inspect its type before use.
         /// </summary>
         [DispId(4123)]
-        SolidEdgePart.FeatureStatusConstants get_Status([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
         
         /// <summary>
         /// Same optional VARIANT Description contract as get_Status.
         /// </summary>
         [DispId(5057)]
-        SolidEdgePart.FeatureStatusConstants GetStatusEx([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants GetStatusEx([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
         
         [DispId(8202)]
         object Profile { [DispId(8202)] [return: MarshalAs(UnmanagedType.IDispatch)] get; [DispId(8202)] [param: In()] [param: MarshalAs(UnmanagedType.IDispatch)] set; }
         
         [DispId(8203)]
-        SolidEdgePart.FeaturePropertyConstants ExtentSide { [DispId(8203)] get; [DispId(8203)] [param: In()] set; }
+        SolidEdgeConstants.FeaturePropertyConstants ExtentSide { [DispId(8203)] get; [DispId(8203)] [param: In()] set; }
         
         [DispId(4129)]
-        SolidEdgePart.FeaturePropertyConstants Method { [DispId(4129)] get; [DispId(4129)] [param: In()] set; }
+        SolidEdgeConstants.FeaturePropertyConstants Method { [DispId(4129)] get; [DispId(4129)] [param: In()] set; }
         
         [DispId(12299)]
         double Depth { [DispId(12299)] get; [DispId(12299)] [param: In()] set; }
@@ -107,10 +107,10 @@ namespace SolidEdgePart
         object SideFaces { [DispId(16396)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
         
         [DispId(16397)]
-        SolidEdgePart.FeaturePropertyConstants ProfileSide { [DispId(16397)] get; [DispId(16397)] [param: In()] set; }
+        SolidEdgeConstants.FeaturePropertyConstants ProfileSide { [DispId(16397)] get; [DispId(16397)] [param: In()] set; }
         
         [DispId(16398)]
-        SolidEdgePart.FeaturePropertyConstants ExtentType { [DispId(16398)] get; [DispId(16398)] [param: In()] set; }
+        SolidEdgeConstants.FeaturePropertyConstants ExtentType { [DispId(16398)] get; [DispId(16398)] [param: In()] set; }
         
         [DispId(16399)]
         object FromPlane { [DispId(16399)] [return: MarshalAs(UnmanagedType.IDispatch)] get; [DispId(16399)] [param: In()] [param: MarshalAs(UnmanagedType.IDispatch)] set; }

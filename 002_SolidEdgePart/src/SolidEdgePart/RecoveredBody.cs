@@ -171,7 +171,7 @@ namespace SolidEdgePart
         [DispId(5010)]
         [SpecialName]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        FeatureStatusConstants get_Status([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
         
         /// <summary>
         /// Same signature and marshaling as get_Status, but called as an ordinary method under its
@@ -179,10 +179,10 @@ namespace SolidEdgePart
         /// </summary>
         [DispId(5057)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        FeatureStatusConstants GetStatusEx([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants GetStatusEx([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
         
         [DispId(8218)]
-        FeatureTypeConstants Type
+        SolidEdgeConstants.FeatureTypeConstants Type
         {
             [DispId(8218)]
             [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

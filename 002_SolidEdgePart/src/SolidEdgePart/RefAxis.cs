@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using SolidEdgeConstants;
 
 namespace SolidEdgePart
 {
@@ -90,7 +91,7 @@ namespace SolidEdgePart
 			get;
 		}
 		[DispId(13)]
-		SolidEdgeFramework.ObjectType Type
+		SolidEdgeConstants.ObjectType Type
 		{
 			[DispId(13), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 			get;

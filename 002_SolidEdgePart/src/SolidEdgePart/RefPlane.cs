@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using SolidEdgeConstants;
 
 namespace SolidEdgePart
 {
@@ -64,7 +65,7 @@ namespace SolidEdgePart
 			set;
 		}
 		[DispId(10)]
-		SolidEdgeFramework.ObjectType Type
+		SolidEdgeConstants.ObjectType Type
 		{
 			[DispId(10), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 			get;

@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
+using SolidEdgeConstants;
 
 namespace SolidEdgePart
 {

@@ -3,6 +3,7 @@ namespace SolidEdgePart
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using SolidEdgeConstants;
 
     /// <summary>
     /// Late-bound view of the cut: every member is dispatched through IDispatch by its DispId, so
@@ -71,7 +72,7 @@ namespace SolidEdgePart
         [DispId(0x1016)]
         void Reorder([In, MarshalAs(UnmanagedType.IDispatch)] object TargetFeature, [In] bool InsertBefore);
         [DispId(0x101a)]
-        SolidEdgePart.FeatureTypeConstants Type { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [DispId(0x101a)] get; }
+        SolidEdgeConstants.FeatureTypeConstants Type { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [DispId(0x101a)] get; }
 
         /// <summary>
         /// Description is an optional out VARIANT; its contents come from the application and may
@@ -91,7 +92,7 @@ namespace SolidEdgePart
         [DispId(0x200a)]
         object Profile { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [DispId(0x200a)] [return: MarshalAs(UnmanagedType.IDispatch)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [DispId(0x200a)] [param: In, MarshalAs(UnmanagedType.IDispatch)] set; }
         [DispId(0x200b)]
-        SolidEdgePart.FeaturePropertyConstants ExtentSide { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [DispId(0x200b)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [DispId(0x200b)] [param: In] set; }
+        SolidEdgeConstants.FeaturePropertyConstants ExtentSide { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [DispId(0x200b)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [DispId(0x200b)] [param: In] set; }
         [DispId(0x300a)]
         object Axis { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [DispId(0x300a)] [return: MarshalAs(UnmanagedType.IDispatch)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [DispId(0x300a)] [param: In, MarshalAs(UnmanagedType.IDispatch)] set; }
         [DispId(0x300b)]
@@ -103,9 +104,9 @@ namespace SolidEdgePart
         [DispId(0x400c)]
         object SideFaces { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [DispId(0x400c)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
         [DispId(0x400d)]
-        SolidEdgePart.FeaturePropertyConstants ProfileSide { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [DispId(0x400d)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [DispId(0x400d)] [param: In] set; }
+        SolidEdgeConstants.FeaturePropertyConstants ProfileSide { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [DispId(0x400d)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [DispId(0x400d)] [param: In] set; }
         [DispId(0x400e)]
-        SolidEdgePart.FeaturePropertyConstants ExtentType { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [DispId(0x400e)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [DispId(0x400e)] [param: In] set; }
+        SolidEdgeConstants.FeaturePropertyConstants ExtentType { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [DispId(0x400e)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [DispId(0x400e)] [param: In] set; }
         /// <summary>
         /// Plural cap collections alongside TopCap and BottomCap, each returned as a dispatch
         /// object.
@@ -168,7 +169,7 @@ namespace SolidEdgePart
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(0x13ad)]
-        void GetDirection1Extent(out SolidEdgePart.FeaturePropertyConstants ExtentType, out SolidEdgePart.FeaturePropertyConstants ExtentSide, out double Angle);
+        void GetDirection1Extent(out SolidEdgeConstants.FeaturePropertyConstants ExtentType, out SolidEdgeConstants.FeaturePropertyConstants ExtentSide, out double Angle);
         /// <summary>
         /// Angle, KeyPointOrTangentFace and KeyPointFlags are passed together with ExtentType and
         /// ExtentSide; KeyPointFlags is passed by reference as the interface requires, so supply a
@@ -176,16 +177,16 @@ namespace SolidEdgePart
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(0x13b3)]
-        void ApplyDirection1Extent([In] SolidEdgePart.FeaturePropertyConstants ExtentType, [In] SolidEdgePart.FeaturePropertyConstants ExtentSide, [In] double Angle, [In, MarshalAs(UnmanagedType.IDispatch)] object KeyPointOrTangentFace, [In] ref KeyPointExtentConstants KeyPointFlags);
+        void ApplyDirection1Extent([In] SolidEdgeConstants.FeaturePropertyConstants ExtentType, [In] SolidEdgeConstants.FeaturePropertyConstants ExtentSide, [In] double Angle, [In, MarshalAs(UnmanagedType.IDispatch)] object KeyPointOrTangentFace, [In] ref KeyPointExtentConstants KeyPointFlags);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(0x13ae)]
-        void GetDirection2Extent(out SolidEdgePart.FeaturePropertyConstants ExtentType, out SolidEdgePart.FeaturePropertyConstants ExtentSide, out double Angle);
+        void GetDirection2Extent(out SolidEdgeConstants.FeaturePropertyConstants ExtentType, out SolidEdgeConstants.FeaturePropertyConstants ExtentSide, out double Angle);
         /// <summary>
         /// Second-direction counterpart of ApplyDirection1Extent, with the same argument rules.
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(0x13b4)]
-        void ApplyDirection2Extent([In] SolidEdgePart.FeaturePropertyConstants ExtentType, [In] SolidEdgePart.FeaturePropertyConstants ExtentSide, [In] double Angle, [In, MarshalAs(UnmanagedType.IDispatch)] object KeyPointOrTangentFace, [In] ref KeyPointExtentConstants KeyPointFlags);
+        void ApplyDirection2Extent([In] SolidEdgeConstants.FeaturePropertyConstants ExtentType, [In] SolidEdgeConstants.FeaturePropertyConstants ExtentSide, [In] double Angle, [In, MarshalAs(UnmanagedType.IDispatch)] object KeyPointOrTangentFace, [In] ref KeyPointExtentConstants KeyPointFlags);
         [DispId(0x13b6)]
         string DisplayName { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [DispId(0x13b6)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         [DispId(0x13b7)]

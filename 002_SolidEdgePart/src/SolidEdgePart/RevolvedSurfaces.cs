@@ -6,6 +6,7 @@ namespace SolidEdgePart
     using System.Runtime.InteropServices.CustomMarshalers;
     using System.Collections;
     using System.Reflection;
+    using SolidEdgeConstants;
     
     
     /// <summary>

@@ -49,7 +49,7 @@ namespace SolidEdgePart
         /// ReadOnlyProperty
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(5)]
-        Profiles Profiles
+        _IProfilesAuto Profiles
         {
             // Returned as a typed Profiles interface pointer rather than IDispatch, so early-bound
             // access works without casting.
@@ -141,9 +141,9 @@ namespace SolidEdgePart
         /// ReadOnlyProperty
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(8)]
-        SolidEdgeFramework.ObjectType Type
+        SolidEdgeConstants.ObjectType Type
         {
-            // The value is a SolidEdgeFramework enum; compare it with that enum's members rather
+            // The value is a SolidEdgeConstants enum; compare it with that enum's members rather
             // than with raw integers.
             [System.Runtime.InteropServices.DispIdAttribute(8)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig|System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -254,7 +254,7 @@ namespace SolidEdgePart
         [System.Runtime.InteropServices.DispIdAttribute(5010)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig|System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        SolidEdgePart.FeatureStatusConstants get_Status(
+        SolidEdgeConstants.FeatureStatusConstants get_Status(
                         [System.Runtime.InteropServices.OptionalAttribute()]
                         [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
                         out object Description);
@@ -266,7 +266,7 @@ namespace SolidEdgePart
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(5057)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig|System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        SolidEdgePart.FeatureStatusConstants GetStatusEx(
+        SolidEdgeConstants.FeatureStatusConstants GetStatusEx(
                         [System.Runtime.InteropServices.OptionalAttribute()]
                         [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
                         out object Description);

@@ -4,6 +4,7 @@ namespace SolidEdgePart
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
+    using SolidEdgeConstants;
     
     
     /// <summary>
@@ -108,7 +109,7 @@ namespace SolidEdgePart
         }
         
         [DispId(8218)]
-        SolidEdgeFramework.ObjectType Type
+        SolidEdgeConstants.ObjectType Type
         {
             [DispId(8218)]
             [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

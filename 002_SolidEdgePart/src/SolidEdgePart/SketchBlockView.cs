@@ -245,7 +245,7 @@ namespace SolidEdgePart
         }
         
         [DispId(128)]
-        SolidEdgeFrameworkSupport.DatumFrames DatumFrames
+        SolidEdgeFrameworkSupport._IDatumFramesAuto DatumFrames
         {
             [return: MarshalAsAttribute(UnmanagedType.Interface)]
             [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -290,7 +290,7 @@ namespace SolidEdgePart
         }
         
         [DispId(133)]
-        SolidEdgeFrameworkSupport.CenterLines CenterLines
+        SolidEdgeFrameworkSupport._ICenterLinesAuto CenterLines
         {
             [return: MarshalAsAttribute(UnmanagedType.Interface)]
             [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -363,7 +363,7 @@ namespace SolidEdgePart
         }
         
         [DispId(139)]
-        SolidEdgeFrameworkSupport.Connectors Connectors
+        SolidEdgeFrameworkSupport._IConnectorsAuto Connectors
         {
             [return: MarshalAsAttribute(UnmanagedType.Interface)]
             [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -6,6 +6,7 @@ namespace SolidEdgePart
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.CustomMarshalers;
+    using SolidEdgeConstants;
 
     /// <summary>
     /// COM dispatch interface for a synchronous slot group; late-bound calls go through IDispatch

@@ -6,6 +6,7 @@ namespace SolidEdgePart
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.CustomMarshalers;
+    using SolidEdgeConstants;
 
     /// <summary>
     /// COM dispatch collection of slot features; it also holds the factory methods that create

@@ -1,5 +1,6 @@
 namespace SolidEdgePart
 {
+    using SolidEdgeConstants;
     #pragma warning disable 108, 114, 1591
 
     /// <summary>

@@ -200,13 +200,13 @@ namespace SolidEdgePart
         /// Specifies the feature type.
         /// </summary>
         [DispId(12)]
-        SolidEdgePart.FeatureTypeConstants Type { [DispId(12)] get;}
+        SolidEdgeConstants.FeatureTypeConstants Type { [DispId(12)] get;}
 
         /// <summary>
         /// Returns information about the state of a feature.
         /// </summary>
         [DispId(13)]
-        SolidEdgePart.FeatureStatusConstants get_Status([Optional][MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([Optional][MarshalAs(UnmanagedType.Struct)] out object Description);
 
         /// <summary>
         /// This method returns detailed status of the state of a feature. For example, use this method to get a detailed failure
@@ -214,7 +214,7 @@ namespace SolidEdgePart
         /// to perform analysis on the topology of base features.
         /// </summary>
         [DispId(5057)]
-        SolidEdgePart.FeatureStatusConstants GetStatusEx([Optional][MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants GetStatusEx([Optional][MarshalAs(UnmanagedType.Struct)] out object Description);
 
         /// <summary>
         /// Returns a reference to an Attributes object that contains a collection of AttributeSet objects.

@@ -4,6 +4,7 @@ namespace SolidEdgePart
 	using System.Reflection;
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
+	using SolidEdgeConstants;
 
 	/// <summary>
 	/// Declared IUnknown-based, so calls go through the vtable in declaration order, not by DispId.
@@ -20,7 +21,7 @@ namespace SolidEdgePart
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		CopyConstruction Item([In, MarshalAs(UnmanagedType.Struct)]object Index);
+		_ICopyConstructionAuto Item([In, MarshalAs(UnmanagedType.Struct)]object Index);
 
 		/// <summary>
 		/// The custom marshaler turns the returned IEnumVARIANT into a .NET IEnumerator, which is
@@ -63,7 +64,7 @@ namespace SolidEdgePart
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		CopyConstruction Add([In, MarshalAs(UnmanagedType.BStr)] string FileName, [In, Optional, MarshalAs(UnmanagedType.Struct)] object XScale, [In, Optional, MarshalAs(UnmanagedType.Struct)] object YScale, [In, Optional, MarshalAs(UnmanagedType.Struct)] object ZScale, [In, Optional, MarshalAs(UnmanagedType.Struct)] object MirrorPlane, [In, Optional, MarshalAs(UnmanagedType.Struct)] object FamilyOfPartsMember, [In, Optional, MarshalAs(UnmanagedType.Struct)] object CoordinateSystem, [In, Optional, MarshalAs(UnmanagedType.Struct)] object IncludeDesignBody, [In, Optional, MarshalAs(UnmanagedType.Struct)] object IncludeConstructionSolidBodies, [In, Optional, MarshalAs(UnmanagedType.Struct)] object IncludeConstructionSurfaceBodies, [In, Optional, MarshalAs(UnmanagedType.Struct)] object IncludeConstructionCurveBodies, [In, Optional, MarshalAs(UnmanagedType.Struct)] object NumberOfIncludeBodies, [In, Optional, MarshalAs(UnmanagedType.Struct)] object IncludeBodies, [In, Optional, MarshalAs(UnmanagedType.Struct)] object CopyColors);
+		_ICopyConstructionAuto Add([In, MarshalAs(UnmanagedType.BStr)] string FileName, [In, Optional, MarshalAs(UnmanagedType.Struct)] object XScale, [In, Optional, MarshalAs(UnmanagedType.Struct)] object YScale, [In, Optional, MarshalAs(UnmanagedType.Struct)] object ZScale, [In, Optional, MarshalAs(UnmanagedType.Struct)] object MirrorPlane, [In, Optional, MarshalAs(UnmanagedType.Struct)] object FamilyOfPartsMember, [In, Optional, MarshalAs(UnmanagedType.Struct)] object CoordinateSystem, [In, Optional, MarshalAs(UnmanagedType.Struct)] object IncludeDesignBody, [In, Optional, MarshalAs(UnmanagedType.Struct)] object IncludeConstructionSolidBodies, [In, Optional, MarshalAs(UnmanagedType.Struct)] object IncludeConstructionSurfaceBodies, [In, Optional, MarshalAs(UnmanagedType.Struct)] object IncludeConstructionCurveBodies, [In, Optional, MarshalAs(UnmanagedType.Struct)] object NumberOfIncludeBodies, [In, Optional, MarshalAs(UnmanagedType.Struct)] object IncludeBodies, [In, Optional, MarshalAs(UnmanagedType.Struct)] object CopyColors);
 
 		/// <summary>
 		/// Poles and Knots travel as SAFEARRAYs of doubles (VT_R8). numPoles and Order must
@@ -72,7 +73,7 @@ namespace SolidEdgePart
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		CopyConstruction AddBSplineCurveByPoles([In] int numPoles, [In] int Order, [In, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_R8)] ref Array Poles, [In, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_R8)] ref Array Knots, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Weights);
+		_ICopyConstructionAuto AddBSplineCurveByPoles([In] int numPoles, [In] int Order, [In, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_R8)] ref Array Poles, [In, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_R8)] ref Array Knots, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Weights);
 
 		/// <summary>
 		/// NumberOfVertices goes in beside the flat double array of vertex positions, so the count
@@ -80,11 +81,11 @@ namespace SolidEdgePart
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		CopyConstruction AddBodyByMeshFacets([In] int NumberOfVertices, [In, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_R8)] ref Array VertextPostionsOfFacets);
+		_ICopyConstructionAuto AddBodyByMeshFacets([In] int NumberOfVertices, [In, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_R8)] ref Array VertextPostionsOfFacets);
 
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		CopyConstruction AddBodyByTag([In] int nBodyTag);
+		_ICopyConstructionAuto AddBodyByTag([In] int nBodyTag);
 
 		/// <summary>
 		/// AddEx takes all of Add's arguments in the same order, then adds ConfigName and
@@ -92,7 +93,7 @@ namespace SolidEdgePart
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		CopyConstruction AddEx([In, MarshalAs(UnmanagedType.BStr)] string FileName, [In, Optional, MarshalAs(UnmanagedType.Struct)] object XScale, [In, Optional, MarshalAs(UnmanagedType.Struct)] object YScale, [In, Optional, MarshalAs(UnmanagedType.Struct)] object ZScale, [In, Optional, MarshalAs(UnmanagedType.Struct)] object MirrorPlane, [In, Optional, MarshalAs(UnmanagedType.Struct)] object FamilyOfPartsMember, [In, Optional, MarshalAs(UnmanagedType.Struct)] object CoordinateSystem, [In, Optional, MarshalAs(UnmanagedType.Struct)] object IncludeDesignBody, [In, Optional, MarshalAs(UnmanagedType.Struct)] object IncludeConstructionSolidBodies, [In, Optional, MarshalAs(UnmanagedType.Struct)] object IncludeConstructionSurfaceBodies, [In, Optional, MarshalAs(UnmanagedType.Struct)] object IncludeConstructionCurveBodies, [In, Optional, MarshalAs(UnmanagedType.Struct)] object NumberOfIncludeBodies, [In, Optional, MarshalAs(UnmanagedType.Struct)] object IncludeBodies, [In, Optional, MarshalAs(UnmanagedType.Struct)] object CopyColors, [In, Optional, MarshalAs(UnmanagedType.BStr)] string ConfigName, [In, Optional, MarshalAs(UnmanagedType.Struct)] object DeleteVoids);
+		_ICopyConstructionAuto AddEx([In, MarshalAs(UnmanagedType.BStr)] string FileName, [In, Optional, MarshalAs(UnmanagedType.Struct)] object XScale, [In, Optional, MarshalAs(UnmanagedType.Struct)] object YScale, [In, Optional, MarshalAs(UnmanagedType.Struct)] object ZScale, [In, Optional, MarshalAs(UnmanagedType.Struct)] object MirrorPlane, [In, Optional, MarshalAs(UnmanagedType.Struct)] object FamilyOfPartsMember, [In, Optional, MarshalAs(UnmanagedType.Struct)] object CoordinateSystem, [In, Optional, MarshalAs(UnmanagedType.Struct)] object IncludeDesignBody, [In, Optional, MarshalAs(UnmanagedType.Struct)] object IncludeConstructionSolidBodies, [In, Optional, MarshalAs(UnmanagedType.Struct)] object IncludeConstructionSurfaceBodies, [In, Optional, MarshalAs(UnmanagedType.Struct)] object IncludeConstructionCurveBodies, [In, Optional, MarshalAs(UnmanagedType.Struct)] object NumberOfIncludeBodies, [In, Optional, MarshalAs(UnmanagedType.Struct)] object IncludeBodies, [In, Optional, MarshalAs(UnmanagedType.Struct)] object CopyColors, [In, Optional, MarshalAs(UnmanagedType.BStr)] string ConfigName, [In, Optional, MarshalAs(UnmanagedType.Struct)] object DeleteVoids);
 		#endregion
 
 

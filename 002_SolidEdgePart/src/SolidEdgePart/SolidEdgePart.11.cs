@@ -9,6 +9,7 @@ namespace SolidEdgePart
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
     using System.Runtime.Versioning;
+    using SolidEdgeConstants;
 
 
     /// <summary>
@@ -488,7 +489,7 @@ namespace SolidEdgePart
         /// the native side, so take it from KeyPointCount and do not assume where it starts.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void GetKeyPoint([In()] int Index, out double x, out double y, out double z, out SolidEdgeFramework.KeyPointType KeypointType, out int HandleType);
+        void GetKeyPoint([In()] int Index, out double x, out double y, out double z, out SolidEdgeConstants.KeyPointType KeypointType, out int HandleType);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         void SetKeyPoint([In()] int Index, [In()] double x, [In()] double y, [In()] double z);

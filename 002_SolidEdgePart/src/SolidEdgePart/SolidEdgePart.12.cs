@@ -203,19 +203,19 @@ namespace SolidEdgePart
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName()]
-        SolidEdgePart.FeatureStatusConstants get_Status([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
 
         /// <summary>
         /// This method returns the current status of the feature or sub-feature.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        SolidEdgePart.FeatureStatusConstants GetStatusEx([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants GetStatusEx([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
 
         /// <summary>
         /// This property returns the type of feature.
         /// </summary>
         [DispId(8218)]
-        SolidEdgePart.FeatureTypeConstants Type
+        SolidEdgeConstants.FeatureTypeConstants Type
         {
             // Read-only. The enum is returned by value, not as an interface, so no release is
             // needed.
@@ -319,13 +319,13 @@ namespace SolidEdgePart
         /// This method edits the feature's targets, tools and body options.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void Edit([In()] int nNumTargets, [In()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] ref System.Array TargetArray, [In()] int nNumTools, [In()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] ref System.Array ToolsArray, [In()] SolidEdgePart.SETargetDesignBodyOption TargetDesignBodyOption, [In()] SolidEdgePart.SETargetConstructionBodyOption TargetConstructionBodyOption);
+        void Edit([In()] int nNumTargets, [In()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] ref System.Array TargetArray, [In()] int nNumTools, [In()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] ref System.Array ToolsArray, [In()] SolidEdgeConstants.SETargetDesignBodyOption TargetDesignBodyOption, [In()] SolidEdgeConstants.SETargetConstructionBodyOption TargetConstructionBodyOption);
         
         /// <summary>
         /// This property determines whether new current target features are fed back to the design body (Remain) or transferred from the design body to a construction body (Save).
         /// </summary>
         [DispId(102)]
-        SolidEdgePart.SETargetDesignBodyOption TargetDesignBodyOption
+        SolidEdgeConstants.SETargetDesignBodyOption TargetDesignBodyOption
         {
             // This DispId and the one on the Edit argument of the same name must refer to the same
             // option. Edit sets targets, tools and both body options in one call, while this
@@ -345,7 +345,7 @@ namespace SolidEdgePart
         /// This property determines whether new current target features are kept on the construction body (Keep) or transferred to the design body (FallBack).
         /// </summary>
         [DispId(103)]
-        SolidEdgePart.SETargetConstructionBodyOption TargetConstructionBodyOption
+        SolidEdgeConstants.SETargetConstructionBodyOption TargetConstructionBodyOption
         {
             // This option pairs with TargetDesignBodyOption. Setting the two one after another is
             // separate calls into the application rather than one combined edit like Edit.
@@ -575,19 +575,19 @@ namespace SolidEdgePart
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName()]
-        SolidEdgePart.FeatureStatusConstants get_Status([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
 
         /// <summary>
         /// This method returns the current status of the feature or sub-feature.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        SolidEdgePart.FeatureStatusConstants GetStatusEx([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants GetStatusEx([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
 
         /// <summary>
         /// This property returns the type of feature.
         /// </summary>
         [DispId(8218)]
-        SolidEdgePart.FeatureTypeConstants Type
+        SolidEdgeConstants.FeatureTypeConstants Type
         {
             // Read-only enum with the same DispId 8218 as the solid interface.
             [DispId(8218)]
@@ -718,12 +718,12 @@ namespace SolidEdgePart
         /// This method gets the Extend Surface Extent type.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        SolidEdgePart.ExtendSurfaceExtentTypeConstants GetExtendType();
+        SolidEdgeConstants.ExtendSurfaceExtentTypeConstants GetExtendType();
 
         /// <summary>
         /// This method sets the Extend Surface Extent type.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void PutExtendType([In()] SolidEdgePart.ExtendSurfaceExtentTypeConstants ExtendType);
+        void PutExtendType([In()] SolidEdgeConstants.ExtendSurfaceExtentTypeConstants ExtendType);
     }
 }

@@ -3,6 +3,7 @@ namespace SolidEdgePart
     using System;
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
+    using SolidEdgeConstants;
 
     /// <summary>
     /// Vtable order is the binary contract for this IUnknown-based interface: calls bind by slot
@@ -72,7 +73,7 @@ namespace SolidEdgePart
         }
 
         [DispId(10)]
-        SolidEdgeFramework.ObjectType Type
+        SolidEdgeConstants.ObjectType Type
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
@@ -261,7 +262,7 @@ namespace SolidEdgePart
         /// both.
         /// </summary>
         [DispId(13)]
-        SolidEdgeFramework.ObjectType Type
+        SolidEdgeConstants.ObjectType Type
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;

@@ -3,6 +3,7 @@ using System.Runtime.InteropServices;
 using System.Collections;
 using System.Reflection;
 using System.Runtime.CompilerServices;
+using SolidEdgeConstants;
 
 namespace SolidEdgePart
 {

@@ -2,6 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using EdgeType = SolidEdgeGeometry.FeatureTopologyQueryTypeConstants;
 using FaceType = SolidEdgeGeometry.FeatureTopologyQueryTypeConstants;
+using SolidEdgeConstants;
 
 namespace SolidEdgePart
 {

@@ -6,6 +6,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 using SolidEdgePart;
+using SolidEdgeConstants;
 
 #pragma warning disable 0108
 #pragma warning disable 1591

@@ -1,5 +1,6 @@
 namespace SolidEdgePart
 {
+	using SolidEdgeConstants;
 	#region Imported type SolidEdgePart.DrawnCutout
 
 	/// <summary>

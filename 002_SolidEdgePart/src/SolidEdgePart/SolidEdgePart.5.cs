@@ -165,7 +165,7 @@ namespace SolidEdgePart
         ///Get_Property igLip.Type (FeatureTypeConstants)
         ///</summary>
         [DispId(15)]
-        FeatureTypeConstants Type
+        SolidEdgeConstants.FeatureTypeConstants Type
         {
             // Type is read-only; there is no setter, so assigning it does not compile.
             [DispId(15)]
@@ -179,14 +179,14 @@ namespace SolidEdgePart
         [DispId(13)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [SpecialName()]
-        FeatureStatusConstants get_Status([Optional()][MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([Optional()][MarshalAs(UnmanagedType.Struct)] out object Description);
         
         /// <summary>
         ///Method igLip.GetStatusEx
         ///</summary>
         [DispId(5057)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        FeatureStatusConstants GetStatusEx([Optional()][MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants GetStatusEx([Optional()][MarshalAs(UnmanagedType.Struct)] out object Description);
         
         /// <summary>
         ///Get_Property igLip.AttributeSets

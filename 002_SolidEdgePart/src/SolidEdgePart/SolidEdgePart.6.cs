@@ -115,7 +115,7 @@ namespace SolidEdgePart
 		/// </summary>
 		[DispId(52)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-		void GetKeyPoint([In] int Index, out double x, out double y, out double z, out SolidEdgeFramework.KeyPointType KeypointType, out int HandleType);
+		void GetKeyPoint([In] int Index, out double x, out double y, out double z, out SolidEdgeConstants.KeyPointType KeypointType, out int HandleType);
 
 		[DispId(63)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -221,7 +221,7 @@ namespace SolidEdgePart
 		[DispId(20)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		MountingBoss Add([In] int NumberOfProfiles, [In, MarshalAs(UnmanagedType.Struct)] object ProfilesArray, [In] SolidEdgePart.FeaturePropertyConstants ProfilePlaneSide, [In] double BossDiameter, [Optional, In, MarshalAs(UnmanagedType.Struct)] object MountingHoleEnabled, [Optional, In, MarshalAs(UnmanagedType.Struct)] object MountingHoleDiameter, [Optional, In, MarshalAs(UnmanagedType.Struct)] object MountingHoleDepth, [Optional, In, MarshalAs(UnmanagedType.Struct)] object RibsEnabled, [Optional, In, MarshalAs(UnmanagedType.Struct)] object NumberOfRibs, [Optional, In, MarshalAs(UnmanagedType.Struct)] object RibThickness, [Optional, In, MarshalAs(UnmanagedType.Struct)] object RibOffset, [Optional, In, MarshalAs(UnmanagedType.Struct)] object RibExtent, [Optional, In, MarshalAs(UnmanagedType.Struct)] object RibGrade, [Optional, In, MarshalAs(UnmanagedType.Struct)] object RibTaper, [Optional, In, MarshalAs(UnmanagedType.Struct)] object DraftEnabled, [Optional, In, MarshalAs(UnmanagedType.Struct)] object DraftAngle, [Optional, In, MarshalAs(UnmanagedType.Struct)] object RoundEnabled, [Optional, In, MarshalAs(UnmanagedType.Struct)] object RoundRadius);
+		MountingBoss Add([In] int NumberOfProfiles, [In, MarshalAs(UnmanagedType.Struct)] object ProfilesArray, [In] SolidEdgeConstants.FeaturePropertyConstants ProfilePlaneSide, [In] double BossDiameter, [Optional, In, MarshalAs(UnmanagedType.Struct)] object MountingHoleEnabled, [Optional, In, MarshalAs(UnmanagedType.Struct)] object MountingHoleDiameter, [Optional, In, MarshalAs(UnmanagedType.Struct)] object MountingHoleDepth, [Optional, In, MarshalAs(UnmanagedType.Struct)] object RibsEnabled, [Optional, In, MarshalAs(UnmanagedType.Struct)] object NumberOfRibs, [Optional, In, MarshalAs(UnmanagedType.Struct)] object RibThickness, [Optional, In, MarshalAs(UnmanagedType.Struct)] object RibOffset, [Optional, In, MarshalAs(UnmanagedType.Struct)] object RibExtent, [Optional, In, MarshalAs(UnmanagedType.Struct)] object RibGrade, [Optional, In, MarshalAs(UnmanagedType.Struct)] object RibTaper, [Optional, In, MarshalAs(UnmanagedType.Struct)] object DraftEnabled, [Optional, In, MarshalAs(UnmanagedType.Struct)] object DraftAngle, [Optional, In, MarshalAs(UnmanagedType.Struct)] object RoundEnabled, [Optional, In, MarshalAs(UnmanagedType.Struct)] object RoundRadius);
 	}
 
 	public enum MoveConnectedFaceTypes

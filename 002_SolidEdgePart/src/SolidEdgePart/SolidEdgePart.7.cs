@@ -112,7 +112,7 @@ namespace SolidEdgePart {
 		void Delete();
 		
 		[DispId(8218)]
-		SolidEdgePart.FeatureTypeConstants Type {
+		SolidEdgeConstants.FeatureTypeConstants Type {
 			[DispId(8218)]
 			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 			get;
@@ -124,7 +124,7 @@ namespace SolidEdgePart {
 		/// </summary>
 		[DispId(8219)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		SolidEdgePart.FeatureStatusConstants get_Status([Optional(), MarshalAs(UnmanagedType.Struct)] out object Description);
+		SolidEdgeConstants.FeatureStatusConstants get_Status([Optional(), MarshalAs(UnmanagedType.Struct)] out object Description);
 		
 		/// <summary>
 		/// Has the same shape as get_Status with a different DispId, so each name reaches its own
@@ -132,7 +132,7 @@ namespace SolidEdgePart {
 		/// </summary>
 		[DispId(5057)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		SolidEdgePart.FeatureStatusConstants GetStatusEx([Optional(), MarshalAs(UnmanagedType.Struct)] out object Description);
+		SolidEdgeConstants.FeatureStatusConstants GetStatusEx([Optional(), MarshalAs(UnmanagedType.Struct)] out object Description);
 		
 		[DispId(16394)]
 		bool Visible {
@@ -232,7 +232,7 @@ namespace SolidEdgePart {
 		}
 		
 		[DispId(100)]
-		SolidEdgePart.FeaturePropertyConstants OffsetSide {
+		SolidEdgeConstants.FeaturePropertyConstants OffsetSide {
 			[DispId(100)]
 			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 			get;
@@ -244,7 +244,7 @@ namespace SolidEdgePart {
 		}
 		
 		[DispId(101)]
-		SolidEdgePart.FeaturePropertyConstants OffsetBoundary {
+		SolidEdgeConstants.FeaturePropertyConstants OffsetBoundary {
 			[DispId(101)]
 			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 			get;
@@ -355,7 +355,7 @@ namespace SolidEdgePart {
 		[DispId(10)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		SolidEdgePart.OffsetSurface Add([In()] SolidEdgePart.FeaturePropertyConstants Side, [In()] double offsetDistance, [In()] [MarshalAs(UnmanagedType.IDispatch)] object FaceSet, [In()] [Optional(), MarshalAs(UnmanagedType.Struct)] object Boundary);
+		SolidEdgePart.OffsetSurface Add([In()] SolidEdgeConstants.FeaturePropertyConstants Side, [In()] double offsetDistance, [In()] [MarshalAs(UnmanagedType.IDispatch)] object FaceSet, [In()] [Optional(), MarshalAs(UnmanagedType.Struct)] object Boundary);
 	}
 	
 	/// <summary>

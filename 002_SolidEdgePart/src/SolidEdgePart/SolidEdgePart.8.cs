@@ -6,6 +6,7 @@ namespace SolidEdgePart
     using System.Reflection;
     using System.Collections;
     using System.ComponentModel;
+    using SolidEdgeConstants;
 
     /// <summary>
     ///    Interface for the Solid Edge StitchSurface object. </summary>

@@ -3,6 +3,7 @@ namespace SolidEdgePart {
     using System.Reflection;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using SolidEdgeConstants;
 
     /// <summary>
     /// Late-bound dispatch interface for a single weld chamfer feature; every member is called

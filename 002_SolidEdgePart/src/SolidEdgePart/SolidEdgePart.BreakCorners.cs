@@ -4,6 +4,7 @@ namespace SolidEdgePart
     using System.Reflection;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using SolidEdgeConstants;
 
     /// <summary>
     /// Late-bound collection of corner breaks. It follows the same Application, Parent, Count,

@@ -77,13 +77,13 @@ namespace SolidEdgePart
         /// object.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        FeatureStatusConstants get_Status([Optional, MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([Optional, MarshalAs(UnmanagedType.Struct)] out object Description);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        FeatureStatusConstants GetStatusEx([Optional, MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants GetStatusEx([Optional, MarshalAs(UnmanagedType.Struct)] out object Description);
 
         [DispId(8218)]
-        FeatureTypeConstants Type { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        SolidEdgeConstants.FeatureTypeConstants Type { [MethodImpl(MethodImplOptions.InternalCall)] get; }
 
         [DispId(16394)]
         bool Visible { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }

@@ -4,6 +4,7 @@ namespace SolidEdgePart
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using SolidEdgeFramework;
+    using SolidEdgeConstants;
 
     /// <summary>
     /// COM interop declaration for a sheet-metal cross-brake feature; this is a dual interface, so

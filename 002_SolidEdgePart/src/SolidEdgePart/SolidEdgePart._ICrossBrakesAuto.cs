@@ -6,6 +6,7 @@ namespace SolidEdgePart
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using SolidEdgeFramework;
+    using SolidEdgeConstants;
 
     /// <summary>
     /// Collection of cross-brake features; Item is the default member for late-bound indexing.

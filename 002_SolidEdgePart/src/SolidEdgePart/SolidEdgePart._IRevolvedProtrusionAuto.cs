@@ -120,7 +120,7 @@ namespace SolidEdgePart
         void Reorder([In()] [MarshalAsAttribute(UnmanagedType.IDispatch)] object TargetFeature, [In()] bool InsertBefore);
         
         [DispIdAttribute(4122)]
-        SolidEdgePart.FeatureTypeConstants Type
+        SolidEdgeConstants.FeatureTypeConstants Type
         {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             get;
@@ -132,14 +132,14 @@ namespace SolidEdgePart
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [SpecialNameAttribute()]
-        SolidEdgePart.FeatureStatusConstants get_Status([Optional()] [MarshalAsAttribute(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([Optional()] [MarshalAsAttribute(UnmanagedType.Struct)] out object Description);
         
         /// <summary>
         /// Same signature as get_Status but a normal method, so it is callable without property
         /// syntax.
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        SolidEdgePart.FeatureStatusConstants GetStatusEx([Optional()] [MarshalAsAttribute(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants GetStatusEx([Optional()] [MarshalAsAttribute(UnmanagedType.Struct)] out object Description);
         
         /// <summary>
         /// Profile and Axis are passed as IDispatch, so any COM object can be assigned here and
@@ -158,7 +158,7 @@ namespace SolidEdgePart
         }
         
         [DispIdAttribute(8203)]
-        SolidEdgePart.FeaturePropertyConstants ExtentSide
+        SolidEdgeConstants.FeaturePropertyConstants ExtentSide
         {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             get;
@@ -218,7 +218,7 @@ namespace SolidEdgePart
         }
         
         [DispIdAttribute(16397)]
-        SolidEdgePart.FeaturePropertyConstants ProfileSide
+        SolidEdgeConstants.FeaturePropertyConstants ProfileSide
         {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             get;
@@ -228,7 +228,7 @@ namespace SolidEdgePart
         }
         
         [DispIdAttribute(16398)]
-        SolidEdgePart.FeaturePropertyConstants ExtentType
+        SolidEdgeConstants.FeaturePropertyConstants ExtentType
         {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             get;
@@ -322,7 +322,7 @@ namespace SolidEdgePart
         void GetDimensions(out int NumDimensions, [In()] [Out()] [MarshalAsAttribute(UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)] ref System.Array Dimensions);
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        void GetDirection1Extent(out SolidEdgePart.FeaturePropertyConstants ExtentType, out SolidEdgePart.FeaturePropertyConstants ExtentSide, out double Angle);
+        void GetDirection1Extent(out SolidEdgeConstants.FeaturePropertyConstants ExtentType, out SolidEdgeConstants.FeaturePropertyConstants ExtentSide, out double Angle);
         
         /// <summary>
         /// KeyPointFlags is passed by ref as an enum, so the caller must hold it in a variable;
@@ -330,17 +330,17 @@ namespace SolidEdgePart
         /// type needs.
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        void ApplyDirection1Extent([In()] SolidEdgePart.FeaturePropertyConstants ExtentType, [In()] SolidEdgePart.FeaturePropertyConstants ExtentSide, [In()] double Angle, [In()] [MarshalAsAttribute(UnmanagedType.IDispatch)] object KeyPointOrTangentFace, [In()] ref SolidEdgePart.KeyPointExtentConstants KeyPointFlags);
+        void ApplyDirection1Extent([In()] SolidEdgeConstants.FeaturePropertyConstants ExtentType, [In()] SolidEdgeConstants.FeaturePropertyConstants ExtentSide, [In()] double Angle, [In()] [MarshalAsAttribute(UnmanagedType.IDispatch)] object KeyPointOrTangentFace, [In()] ref SolidEdgePart.KeyPointExtentConstants KeyPointFlags);
         
         /// <summary>
         /// Second direction mirrors the first; each direction carries its own extent type, side and
         /// angle.
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        void GetDirection2Extent(out SolidEdgePart.FeaturePropertyConstants ExtentType, out SolidEdgePart.FeaturePropertyConstants ExtentSide, out double Angle);
+        void GetDirection2Extent(out SolidEdgeConstants.FeaturePropertyConstants ExtentType, out SolidEdgeConstants.FeaturePropertyConstants ExtentSide, out double Angle);
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        void ApplyDirection2Extent([In()] SolidEdgePart.FeaturePropertyConstants ExtentType, [In()] SolidEdgePart.FeaturePropertyConstants ExtentSide, [In()] double Angle, [In()] [MarshalAsAttribute(UnmanagedType.IDispatch)] object KeyPointOrTangentFace, [In()] ref SolidEdgePart.KeyPointExtentConstants KeyPointFlags);
+        void ApplyDirection2Extent([In()] SolidEdgeConstants.FeaturePropertyConstants ExtentType, [In()] SolidEdgeConstants.FeaturePropertyConstants ExtentSide, [In()] double Angle, [In()] [MarshalAsAttribute(UnmanagedType.IDispatch)] object KeyPointOrTangentFace, [In()] ref SolidEdgePart.KeyPointExtentConstants KeyPointFlags);
         
         [DispIdAttribute(5046)]
         string DisplayName

@@ -100,7 +100,7 @@ namespace SolidEdgePart
         void Delete();
 
         [System.Runtime.InteropServices.DispIdAttribute(15)]
-        SolidEdgePart.FeatureTypeConstants Type
+        SolidEdgeConstants.FeatureTypeConstants Type
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -112,13 +112,13 @@ namespace SolidEdgePart
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        SolidEdgePart.FeatureStatusConstants get_Status([System.Runtime.InteropServices.OptionalAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([System.Runtime.InteropServices.OptionalAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
 
         /// <summary>
         /// Has the same signature as get_Status, with Description again an optional out VARIANT.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        SolidEdgePart.FeatureStatusConstants GetStatusEx([System.Runtime.InteropServices.OptionalAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants GetStatusEx([System.Runtime.InteropServices.OptionalAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
 
         /// <summary>
         /// Both accessors are hidden from the type library, though they remain callable through
@@ -294,7 +294,7 @@ namespace SolidEdgePart
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(8506)]
-        SolidEdgePart.FeaturePropertyConstants SectionAlignment
+        SolidEdgeConstants.FeaturePropertyConstants SectionAlignment
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -304,7 +304,7 @@ namespace SolidEdgePart
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(8507)]
-        SolidEdgePart.FeaturePropertyConstants FaceMerge
+        SolidEdgeConstants.FeaturePropertyConstants FaceMerge
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -314,7 +314,7 @@ namespace SolidEdgePart
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(8508)]
-        SolidEdgePart.FeaturePropertyConstants FaceContinuity
+        SolidEdgeConstants.FeaturePropertyConstants FaceContinuity
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;

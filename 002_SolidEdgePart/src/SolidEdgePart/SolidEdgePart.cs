@@ -102,17 +102,17 @@ namespace SolidEdgePart
                             [System.Runtime.InteropServices.InAttribute()] 
                             [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
                             ref System.Array Origins, 
-                            [System.Runtime.InteropServices.InAttribute()] SolidEdgePart.FeaturePropertyConstants SectionStartTangentType, 
+                            [System.Runtime.InteropServices.InAttribute()] SolidEdgeConstants.FeaturePropertyConstants SectionStartTangentType, 
                             [System.Runtime.InteropServices.InAttribute()] double SectionStartTangentMagnitude, 
-                            [System.Runtime.InteropServices.InAttribute()] SolidEdgePart.FeaturePropertyConstants SectionEndTangentType, 
+                            [System.Runtime.InteropServices.InAttribute()] SolidEdgeConstants.FeaturePropertyConstants SectionEndTangentType, 
                             [System.Runtime.InteropServices.InAttribute()] double SectionEndTangentMagnitude, 
                             [System.Runtime.InteropServices.InAttribute()] int NumGuideCurves, 
                             [System.Runtime.InteropServices.InAttribute()] 
                             [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
                             ref System.Array GuideCurves, 
-                            [System.Runtime.InteropServices.InAttribute()] SolidEdgePart.FeaturePropertyConstants GuideStartTangentType, 
+                            [System.Runtime.InteropServices.InAttribute()] SolidEdgeConstants.FeaturePropertyConstants GuideStartTangentType, 
                             [System.Runtime.InteropServices.InAttribute()] double GuideStartTangentMagnitude, 
-                            [System.Runtime.InteropServices.InAttribute()] SolidEdgePart.FeaturePropertyConstants GuideEndTangentType, 
+                            [System.Runtime.InteropServices.InAttribute()] SolidEdgeConstants.FeaturePropertyConstants GuideEndTangentType, 
                             [System.Runtime.InteropServices.InAttribute()] double GuideEndTangentMagnitude, 
                             [System.Runtime.InteropServices.InAttribute()] bool WantEndCaps, 
                             [System.Runtime.InteropServices.InAttribute()] bool Periodic);
@@ -241,7 +241,7 @@ namespace SolidEdgePart
         void Delete();
         
         [System.Runtime.InteropServices.DispIdAttribute(8218)]
-        SolidEdgePart.FeatureTypeConstants Type
+        SolidEdgeConstants.FeatureTypeConstants Type
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.DispIdAttribute(8218)]
@@ -255,12 +255,12 @@ namespace SolidEdgePart
         [System.Runtime.InteropServices.DispIdAttribute(8219)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        SolidEdgePart.FeatureStatusConstants get_Status([System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        SolidEdgeConstants.FeatureStatusConstants get_Status([System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
                             out object Description);
         
         [System.Runtime.InteropServices.DispIdAttribute(5057)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        SolidEdgePart.FeatureStatusConstants GetStatusEx([System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        SolidEdgeConstants.FeatureStatusConstants GetStatusEx([System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
                             out object Description);
 
         [System.Runtime.InteropServices.DispIdAttribute(65529)]

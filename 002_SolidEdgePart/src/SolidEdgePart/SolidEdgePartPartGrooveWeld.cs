@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
+using SolidEdgeConstants;
 
 namespace SolidEdgePart
 {
@@ -147,7 +148,7 @@ namespace SolidEdgePart
         [System.Runtime.InteropServices.DispId(5010)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialName]
-        SolidEdgePart.FeatureStatusConstants get_Status(
+        SolidEdgeConstants.FeatureStatusConstants get_Status(
             [System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
         /// <summary>
         /// Same out-VARIANT contract as get_Status, but under its own DispId, so the two calls are
@@ -155,7 +156,7 @@ namespace SolidEdgePart
         /// </summary>
         [System.Runtime.InteropServices.DispId(5057)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        SolidEdgePart.FeatureStatusConstants GetStatusEx(
+        SolidEdgeConstants.FeatureStatusConstants GetStatusEx(
             [System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
         /// <summary>
         /// Style is marshaled as an interface pointer, so it must be a FaceStyle COM object
@@ -170,7 +171,7 @@ namespace SolidEdgePart
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         SolidEdgeFramework.FaceStyle GetStyle();
         [System.Runtime.InteropServices.DispId(8218)]
-        SolidEdgePart.FeatureTypeConstants Type
+        SolidEdgeConstants.FeatureTypeConstants Type
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.DispIdAttribute(8218)]

@@ -118,7 +118,7 @@ namespace SolidEdgePart
             set;
         }
         [DispId(30)]
-        Features Features
+        _IFeaturesAuto Features
         {
             [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
             [DispId(30)]

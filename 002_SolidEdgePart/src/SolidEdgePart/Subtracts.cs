@@ -4,6 +4,7 @@ using System.Runtime.CompilerServices;
 using System.Reflection;
 using System.CodeDom.Compiler;
 using System.Security;
+using SolidEdgeConstants;
 
 namespace SolidEdgePart
 {

@@ -85,7 +85,7 @@ namespace SolidEdgePart
         void GetValue([MarshalAs(UnmanagedType.BStr), Out] out string Value);
 
         [DispId(103)]
-        SolidEdgeFramework.ObjectType Type { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)][DispId(103)] get; }
+        SolidEdgeConstants.ObjectType Type { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)][DispId(103)] get; }
 
         [DispId(113)]
         string VariableTableName { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)][DispId(113)][return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)][DispId(113)][param: In][param: MarshalAs(UnmanagedType.BStr)] set; }

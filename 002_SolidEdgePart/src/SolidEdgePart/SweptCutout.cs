@@ -3,6 +3,7 @@ namespace SolidEdgePart
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using SolidEdgeConstants;
 
     /// <summary>
     /// Bound to the host's COM class by this GUID through IDispatch only, so every member call goes

@@ -5,6 +5,7 @@ namespace SolidEdgePart
     using System.Reflection;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using SolidEdgeConstants;
 
     /// <summary>
     /// DefaultMember Item lets VB-style clients index the collection directly; the GUID and

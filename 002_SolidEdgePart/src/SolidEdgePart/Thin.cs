@@ -132,7 +132,7 @@ namespace SolidEdgePart
         void Reorder([In()] [MarshalAs(UnmanagedType.IDispatch)] object TargetFeature, [In()] bool InsertBefore);
         
         [DispId(15)]
-        SolidEdgePart.FeatureTypeConstants Type
+        SolidEdgeConstants.FeatureTypeConstants Type
         {
             [DispId(15)]
             [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -145,14 +145,14 @@ namespace SolidEdgePart
         /// </summary>
         [DispId(13)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        SolidEdgePart.FeatureStatusConstants get_Status([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
         
         /// <summary>
         /// Same out-parameter shape as get_Status, but it is reached through a separate DispId.
         /// </summary>
         [DispId(5057)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        SolidEdgePart.FeatureStatusConstants GetStatusEx([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants GetStatusEx([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
         
         /// <summary>
         /// DispIds 65529 and 65532 sit apart from the feature's own members.
@@ -188,7 +188,7 @@ namespace SolidEdgePart
         void RollToFeature();
         
         [DispId(5045)]
-        SolidEdgeFramework.SuppressVariable SuppressVariable
+        SolidEdgePart.SuppressVariable SuppressVariable
         {
             [DispId(5045)]
             [return: MarshalAs(UnmanagedType.Interface)]
@@ -197,7 +197,7 @@ namespace SolidEdgePart
         }
         
         [DispId(5056)]
-        SolidEdgeFramework.ModelingModeConstants ModelingModeType
+        SolidEdgePart.ModelingModeConstants ModelingModeType
         {
             [DispId(5056)]
             [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

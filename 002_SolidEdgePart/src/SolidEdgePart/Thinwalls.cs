@@ -5,6 +5,7 @@ namespace SolidEdgePart
     using System.Runtime.InteropServices;
     using System.Collections;
     using System.Reflection;
+    using SolidEdgeConstants;
     
     
     /// <summary>

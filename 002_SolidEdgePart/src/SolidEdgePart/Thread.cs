@@ -149,7 +149,7 @@ namespace SolidEdgePart
         void Reorder([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object TargetFeature, [System.Runtime.InteropServices.In()] bool InsertBefore);
         
         [System.Runtime.InteropServices.DispId(16410)]
-        SolidEdgePart.FeatureTypeConstants Type
+        SolidEdgeConstants.FeatureTypeConstants Type
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [System.Runtime.InteropServices.DispId(16410)]
@@ -163,7 +163,7 @@ namespace SolidEdgePart
         [System.Runtime.InteropServices.DispId(16411)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [System.Runtime.CompilerServices.SpecialName()]
-        SolidEdgePart.FeatureStatusConstants get_Status([System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
         
         /// <summary>
         /// Has the same signature as get_Status but a different DispId (5057). The two are separate
@@ -171,7 +171,7 @@ namespace SolidEdgePart
         /// </summary>
         [System.Runtime.InteropServices.DispId(5057)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-        SolidEdgePart.FeatureStatusConstants GetStatusEx([System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants GetStatusEx([System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
         
         [System.Runtime.InteropServices.DispId(65529)]
         object AttributeSets
@@ -274,7 +274,7 @@ namespace SolidEdgePart
         /// </summary>
         [System.Runtime.InteropServices.DispId(16415)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-        void CreatePhysicalThreadAndReturnStatus([System.Runtime.InteropServices.In()] bool CreatePhysicalThread, out SolidEdgePart.PhysicalThreadErrorCode enumPhysicalThreadErrorCode);
+        void CreatePhysicalThreadAndReturnStatus([System.Runtime.InteropServices.In()] bool CreatePhysicalThread, out SolidEdgeConstants.PhysicalThreadErrorCode enumPhysicalThreadErrorCode);
         
         [System.Runtime.InteropServices.DispId(5046)]
         string DisplayName

@@ -94,14 +94,14 @@ namespace SolidEdgePart
         System.Runtime.InteropServices.DispId(5010), 
         System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall), 
         System.Runtime.CompilerServices.SpecialName]
-        SolidEdgePart.FeatureStatusConstants get_Status([System.Runtime.InteropServices.Optional(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([System.Runtime.InteropServices.Optional(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
         /// <summary>
         /// Shares DispId 5057 with Thread.GetStatusEx. The shared 5045, 5046, 5047, 5049 and 5056
         /// ids line up with Thread in the same way.
         /// </summary>
         [System.Runtime.InteropServices.DispId(5057), 
         System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        SolidEdgePart.FeatureStatusConstants GetStatusEx([System.Runtime.InteropServices.Optional(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants GetStatusEx([System.Runtime.InteropServices.Optional(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
         /// <summary>
         /// Reorder uses DispId 5009 here, whereas Thread uses 16406. InsertBefore places this
         /// feature before or after the target.

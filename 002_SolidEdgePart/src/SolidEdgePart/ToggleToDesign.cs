@@ -2,6 +2,7 @@ namespace SolidEdgePart
 {
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using SolidEdgeConstants;
 
     /// <summary>
     /// Dispatch-only wrapper for one toggle-to-design feature; member DispIds follow the shared

@@ -5,6 +5,7 @@ namespace SolidEdgePart
     using System;
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
+    using SolidEdgeConstants;
 
     /// <summary>
     /// Dispatch interface for one tube feature; the Guid identifies it to COM, so changing it

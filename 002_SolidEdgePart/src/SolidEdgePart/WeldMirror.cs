@@ -2,6 +2,7 @@ namespace SolidEdgePart
 {
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using SolidEdgeConstants;
     
     
     /// <summary>

@@ -133,14 +133,14 @@ namespace SolidEdgePart
         /// </summary>
         [DispId(0x1392)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        FeatureStatusConstants get_Status([Out, MarshalAs(UnmanagedType.Struct), Optional] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([Out, MarshalAs(UnmanagedType.Struct), Optional] out object Description);
         /// <summary>
         /// Takes the same out Description as get_Status but under its own DispId, so the two are
         /// separate calls.
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(0x13c1)]
-        FeatureStatusConstants GetStatusEx([Out, Optional, MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants GetStatusEx([Out, Optional, MarshalAs(UnmanagedType.Struct)] out object Description);
 
         [DispId(2)]
         Profile Profile
@@ -174,7 +174,7 @@ namespace SolidEdgePart
         FaceStyle GetStyle();
 
         [DispId(0x201a)]
-        FeatureTypeConstants Type
+        SolidEdgeConstants.FeatureTypeConstants Type
         {
             [DispId(0x201a)]
             [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

@@ -3,6 +3,7 @@ namespace SolidEdgePart
     using System;
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
+    using SolidEdgeConstants;
     
     
     /// <summary>

@@ -5,6 +5,7 @@ namespace SolidEdgePart
     using System.Runtime.InteropServices;
     using SolidEdgeFramework;
     using SolidEdgeGeometry;
+    using SolidEdgeConstants;
 
     #region WeldRound interface
 
@@ -227,7 +228,7 @@ namespace SolidEdgePart
         [return: MarshalAs(UnmanagedType.IDispatch)]
         object get_GetEdgesByModel(
             [MarshalAs(UnmanagedType.IDispatch)] [In] object WeldPartOrBeadModel, 
-            [In] FeatureTopologyQueryTypeConstants EdgeType);
+            [In] SolidEdgeGeometry.FeatureTopologyQueryTypeConstants EdgeType);
 
         /// <summary>
         /// GetFacesByModel property for the WeldRound...
@@ -238,7 +239,7 @@ namespace SolidEdgePart
         [return: MarshalAs(UnmanagedType.IDispatch)]
         object get_GetFacesByModel(
             [MarshalAs(UnmanagedType.IDispatch)] [In] object WeldPartOrBeadModel, 
-            [In] FeatureTopologyQueryTypeConstants FaceType);
+            [In] SolidEdgeGeometry.FeatureTopologyQueryTypeConstants FaceType);
 
         /// <summary>
         /// GetFacesByModelAndRay property for the WeldRound...

@@ -4,6 +4,7 @@ using System.Runtime.InteropServices;
 using System.Collections;
 using SolidEdgeFramework;
 using System.Reflection;
+using SolidEdgeConstants;
 
 namespace SolidEdgePart
 {

@@ -36,13 +36,13 @@ namespace SolidEdgePart
         bool Suppress { get; [param: In] set; }
         void Delete();
         [DispId(0x201a)]
-        SolidEdgePart.FeatureTypeConstants Type { get; }
+        SolidEdgeConstants.FeatureTypeConstants Type { get; }
         /// <summary>
         /// Description is Optional and marshalled as a VARIANT, so it arrives as whatever type the
         /// program puts there; check it before casting.
         /// </summary>
-        SolidEdgePart.FeatureStatusConstants get_Status([Optional, MarshalAs(UnmanagedType.Struct)] out object Description);
-        SolidEdgePart.FeatureStatusConstants GetStatusEx([Optional, MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([Optional, MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants GetStatusEx([Optional, MarshalAs(UnmanagedType.Struct)] out object Description);
         [DispId(0xfff9)]
         object AttributeSets { [return: MarshalAs(UnmanagedType.IDispatch)] get; }
         bool get_IsAttributeSetPresent([In, MarshalAs(UnmanagedType.BStr)] string Name);

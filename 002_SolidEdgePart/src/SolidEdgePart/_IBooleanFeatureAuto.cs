@@ -31,13 +31,13 @@ namespace SolidEdgePart
         void Delete();
         void Reorder([In, MarshalAs(UnmanagedType.IDispatch)] object TargetFeature, [In] bool InsertBefore);
         [DispId(14)]
-        SolidEdgePart.FeatureTypeConstants Type { get; }
+        SolidEdgeConstants.FeatureTypeConstants Type { get; }
         /// <summary>
         /// Status and extended status share one signature; both hand back the optional Description
         /// as a VARIANT.
         /// </summary>
-        SolidEdgePart.FeatureStatusConstants get_Status([Optional, MarshalAs(UnmanagedType.Struct)] out object Description);
-        SolidEdgePart.FeatureStatusConstants GetStatusEx([Optional, MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([Optional, MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants GetStatusEx([Optional, MarshalAs(UnmanagedType.Struct)] out object Description);
         [DispId(65529)]
         object AttributeSets { [return: MarshalAs(UnmanagedType.IDispatch)] get; }
         bool get_IsAttributeSetPresent([In, MarshalAs(UnmanagedType.BStr)] string Name);

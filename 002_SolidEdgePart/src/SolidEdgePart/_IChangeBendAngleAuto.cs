@@ -2,6 +2,7 @@ namespace SolidEdgePart
 {
 	using System;
 	using System.Runtime.InteropServices;
+	using SolidEdgeConstants;
 	
 	
 	/// <summary>

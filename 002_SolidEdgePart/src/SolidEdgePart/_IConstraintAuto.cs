@@ -1,7 +1,6 @@
 namespace SolidEdgePart
 {
     using SolidEdgeFramework;
-    using SolidEdgeSupport;
     using System;
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;

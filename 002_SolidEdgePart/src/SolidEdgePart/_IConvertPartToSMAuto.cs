@@ -157,15 +157,15 @@ namespace SolidEdgePart
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialName]
-        SolidEdgePart.FeatureStatusConstants get_Status([System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAs(UnmanagedType.Struct)] out System.Object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAs(UnmanagedType.Struct)] out System.Object Description);
         /// <summary>
         /// Declares the same parameter layout as get_Status, but as an ordinary method in its own
         /// slot.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        SolidEdgePart.FeatureStatusConstants GetStatusEx([System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAs(UnmanagedType.Struct)] out System.Object Description);
+        SolidEdgeConstants.FeatureStatusConstants GetStatusEx([System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAs(UnmanagedType.Struct)] out System.Object Description);
         [System.Runtime.InteropServices.DispId(8218)]
-        SolidEdgePart.FeatureTypeConstants Type
+        SolidEdgeConstants.FeatureTypeConstants Type
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -304,7 +304,7 @@ namespace SolidEdgePart
         /// relief kinds; any member of the enum can be passed.
         /// </summary>
         [System.Runtime.InteropServices.DispId(30)]
-        SolidEdgePart.FeaturePropertyConstants BendReliefType
+        SolidEdgeConstants.FeaturePropertyConstants BendReliefType
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -376,7 +376,7 @@ namespace SolidEdgePart
         /// Uses the same broad FeaturePropertyConstants enum as the other type properties.
         /// </summary>
         [System.Runtime.InteropServices.DispId(37)]
-        SolidEdgePart.FeaturePropertyConstants CornerTreatmentType
+        SolidEdgeConstants.FeaturePropertyConstants CornerTreatmentType
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -385,7 +385,7 @@ namespace SolidEdgePart
             set;
         }
         [System.Runtime.InteropServices.DispId(38)]
-        SolidEdgePart.FeaturePropertyConstants CornerClosureType
+        SolidEdgeConstants.FeaturePropertyConstants CornerClosureType
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -464,7 +464,7 @@ namespace SolidEdgePart
             set;
         }
         [System.Runtime.InteropServices.DispId(46)]
-        SolidEdgePart.FeaturePropertyConstants ThickenDirection
+        SolidEdgeConstants.FeaturePropertyConstants ThickenDirection
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -478,13 +478,13 @@ namespace SolidEdgePart
         /// wrong values.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void OverrideBendParameters([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(UnmanagedType.IDispatch)] System.Object InputBendEdge, [System.Runtime.InteropServices.InAttribute()] double InnerBendRadius, [System.Runtime.InteropServices.InAttribute()] SolidEdgePart.FeaturePropertyConstants BendReliefType, [System.Runtime.InteropServices.InAttribute()] double BendReliefDepth, [System.Runtime.InteropServices.InAttribute()] double BendReliefWidth, [System.Runtime.InteropServices.InAttribute()] double NeutralFactor);
+        void OverrideBendParameters([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(UnmanagedType.IDispatch)] System.Object InputBendEdge, [System.Runtime.InteropServices.InAttribute()] double InnerBendRadius, [System.Runtime.InteropServices.InAttribute()] SolidEdgeConstants.FeaturePropertyConstants BendReliefType, [System.Runtime.InteropServices.InAttribute()] double BendReliefDepth, [System.Runtime.InteropServices.InAttribute()] double BendReliefWidth, [System.Runtime.InteropServices.InAttribute()] double NeutralFactor);
         /// <summary>
         /// Nine arguments in native order after the vertex; Offset, Angle and Width are doubles
         /// next to each other, so an argument placed out of order compiles but is misread.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void OverrideCloseCornerParameters([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(UnmanagedType.IDispatch)] System.Object InputCloseCornerVertex, [System.Runtime.InteropServices.InAttribute()] SolidEdgePart.FeaturePropertyConstants CornerClosureType, [System.Runtime.InteropServices.InAttribute()] double OverlapRatio, [System.Runtime.InteropServices.InAttribute()] bool FlipClosureOrder, [System.Runtime.InteropServices.InAttribute()] SolidEdgePart.FeaturePropertyConstants CornerTreatmentType, [System.Runtime.InteropServices.InAttribute()] double CornerTreatmentDiameter, [System.Runtime.InteropServices.InAttribute()] double Offset, [System.Runtime.InteropServices.InAttribute()] double Angle, [System.Runtime.InteropServices.InAttribute()] double Width);
+        void OverrideCloseCornerParameters([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(UnmanagedType.IDispatch)] System.Object InputCloseCornerVertex, [System.Runtime.InteropServices.InAttribute()] SolidEdgeConstants.FeaturePropertyConstants CornerClosureType, [System.Runtime.InteropServices.InAttribute()] double OverlapRatio, [System.Runtime.InteropServices.InAttribute()] bool FlipClosureOrder, [System.Runtime.InteropServices.InAttribute()] SolidEdgeConstants.FeaturePropertyConstants CornerTreatmentType, [System.Runtime.InteropServices.InAttribute()] double CornerTreatmentDiameter, [System.Runtime.InteropServices.InAttribute()] double Offset, [System.Runtime.InteropServices.InAttribute()] double Angle, [System.Runtime.InteropServices.InAttribute()] double Width);
         /// <summary>
         /// Each result is an optional out VARIANT, so the caller must unbox or convert each one and
         /// cannot rely on a particular numeric type.

@@ -5,6 +5,7 @@ namespace SolidEdgePart
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Reflection;
+    using SolidEdgeConstants;
 
     /// <summary>
     /// Binding for a COM vtable interface over a part document's coordinate systems. Member order
@@ -53,11 +54,11 @@ namespace SolidEdgePart
         
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        CoordinateSystem AddByGeometry([In] CoordinateSystemFeatureConstants FirstAxisType, [MarshalAs(UnmanagedType.IDispatch), In] object FirstAxisEdgeOrFaceProxy, [In] FeaturePropertyConstants FirstAxisDirection, [In] CoordinateSystemFeatureConstants SecondAxisType, [MarshalAs(UnmanagedType.IDispatch), In] object SecondAxisEdgeOrFaceProxy, [In] FeaturePropertyConstants SecondAxisDirection, [In, MarshalAs(UnmanagedType.IDispatch), Optional] object AnyEdgeToDefineOrigin, [Optional, In] SolidEdgeFramework.KeyPointType KeyPointFlags, [In, MarshalAs(UnmanagedType.Struct), Optional] object XOffset, [MarshalAs(UnmanagedType.Struct), In, Optional] object YOffset, [Optional, In, MarshalAs(UnmanagedType.Struct)] object ZOffset);
+        CoordinateSystem AddByGeometry([In] CoordinateSystemFeatureConstants FirstAxisType, [MarshalAs(UnmanagedType.IDispatch), In] object FirstAxisEdgeOrFaceProxy, [In] FeaturePropertyConstants FirstAxisDirection, [In] CoordinateSystemFeatureConstants SecondAxisType, [MarshalAs(UnmanagedType.IDispatch), In] object SecondAxisEdgeOrFaceProxy, [In] FeaturePropertyConstants SecondAxisDirection, [In, MarshalAs(UnmanagedType.IDispatch), Optional] object AnyEdgeToDefineOrigin, [Optional, In] SolidEdgeConstants.KeyPointType KeyPointFlags, [In, MarshalAs(UnmanagedType.Struct), Optional] object XOffset, [MarshalAs(UnmanagedType.Struct), In, Optional] object YOffset, [Optional, In, MarshalAs(UnmanagedType.Struct)] object ZOffset);
         
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        CoordinateSystem AddRelativeToCoordinateSystem([MarshalAs(UnmanagedType.Interface), In] CoordinateSystem RelativeToCoordSystem, [In, Optional, MarshalAs(UnmanagedType.IDispatch)] object AnyEdgeToDefineOrigin, [Optional, In] SolidEdgeFramework.KeyPointType KeyPointFlags, [MarshalAs(UnmanagedType.Struct), In, Optional] object XOffset, [Optional, In, MarshalAs(UnmanagedType.Struct)] object YOffset, [In, Optional, MarshalAs(UnmanagedType.Struct)] object ZOffset, [Optional, In, MarshalAs(UnmanagedType.Struct)] object XRotation, [MarshalAs(UnmanagedType.Struct), In, Optional] object YRotation, [Optional, In, MarshalAs(UnmanagedType.Struct)] object ZRotation);
+        CoordinateSystem AddRelativeToCoordinateSystem([MarshalAs(UnmanagedType.Interface), In] CoordinateSystem RelativeToCoordSystem, [In, Optional, MarshalAs(UnmanagedType.IDispatch)] object AnyEdgeToDefineOrigin, [Optional, In] SolidEdgeConstants.KeyPointType KeyPointFlags, [MarshalAs(UnmanagedType.Struct), In, Optional] object XOffset, [Optional, In, MarshalAs(UnmanagedType.Struct)] object YOffset, [In, Optional, MarshalAs(UnmanagedType.Struct)] object ZOffset, [Optional, In, MarshalAs(UnmanagedType.Struct)] object XRotation, [MarshalAs(UnmanagedType.Struct), In, Optional] object YRotation, [Optional, In, MarshalAs(UnmanagedType.Struct)] object ZRotation);
         
         /// <summary>
         /// Matrix must hold doubles, since the SafeArray is declared VT_R8. It is passed by ref, so

@@ -84,7 +84,7 @@ namespace SolidEdgePart
         void Reorder([In, MarshalAs(UnmanagedType.IDispatch)] object TargetFeature, [In] bool InsertBefore);
 
         [DispId(12)]
-        FeatureTypeConstants Type
+        SolidEdgeConstants.FeatureTypeConstants Type
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
@@ -95,10 +95,10 @@ namespace SolidEdgePart
         /// even though their signatures are identical.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        FeatureStatusConstants get_Status([Optional, MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([Optional, MarshalAs(UnmanagedType.Struct)] out object Description);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        FeatureStatusConstants GetStatusEx([Optional, MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants GetStatusEx([Optional, MarshalAs(UnmanagedType.Struct)] out object Description);
 
         /// <summary>
         /// Reserved-range DispId 65529, the same as on the delete-face feature; it must match the

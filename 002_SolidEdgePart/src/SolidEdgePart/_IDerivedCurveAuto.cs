@@ -4,6 +4,7 @@ namespace SolidEdgePart
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.CustomMarshalers;
     using System.Runtime.CompilerServices;
+    using SolidEdgeConstants;
     
     
     /// <summary>

@@ -6,6 +6,7 @@ namespace SolidEdgePart
     using System.Runtime.InteropServices.CustomMarshalers;
     using System.Collections;
     using System.Runtime.CompilerServices;
+    using SolidEdgeConstants;
     
     
     /// <summary>
@@ -50,7 +51,7 @@ namespace SolidEdgePart
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        DerivedCurve Item([In()] [MarshalAs(UnmanagedType.Struct)] object Index);
+        _IDerivedCurveAuto Item([In()] [MarshalAs(UnmanagedType.Struct)] object Index);
         
         /// <summary>
         /// NumberOfInputEdges should equal the number of edge objects in EdgesArray, a SAFEARRAY of
@@ -59,6 +60,6 @@ namespace SolidEdgePart
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        DerivedCurve Add([In()] int NumberOfInputEdges, [In()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] ref Array EdgesArray, [In()] DerivedCurveTypeConstants CurveType);
+        _IDerivedCurveAuto Add([In()] int NumberOfInputEdges, [In()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] ref Array EdgesArray, [In()] DerivedCurveTypeConstants CurveType);
     }
 }

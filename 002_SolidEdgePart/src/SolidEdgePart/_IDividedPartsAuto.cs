@@ -46,7 +46,7 @@ namespace SolidEdgePart
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        SolidEdgePart.DividedPart Add([MarshalAs(UnmanagedType.IDispatch), In] object CuttingSurface, [In] SolidEdgePart.DividedPartCutDirectionConstants CutDirection, [MarshalAs(UnmanagedType.BStr), In] string DocumentName);
+        SolidEdgePart.DividedPart Add([MarshalAs(UnmanagedType.IDispatch), In] object CuttingSurface, [In] SolidEdgeConstants.DividedPartCutDirectionConstants CutDirection, [MarshalAs(UnmanagedType.BStr), In] string DocumentName);
 
         /// <summary>
         /// InsertBefore names an existing divided part that the new one is placed ahead of, unlike
@@ -54,6 +54,6 @@ namespace SolidEdgePart
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        SolidEdgePart.DividedPart Insert([MarshalAs(UnmanagedType.IDispatch), In] object CuttingSurface, [In] SolidEdgePart.DividedPartCutDirectionConstants CutDirection, [MarshalAs(UnmanagedType.BStr), In] string DocumentName, [MarshalAs(UnmanagedType.Interface), In] SolidEdgePart.DividedPart InsertBefore);
+        SolidEdgePart.DividedPart Insert([MarshalAs(UnmanagedType.IDispatch), In] object CuttingSurface, [In] SolidEdgeConstants.DividedPartCutDirectionConstants CutDirection, [MarshalAs(UnmanagedType.BStr), In] string DocumentName, [MarshalAs(UnmanagedType.Interface), In] SolidEdgePart.DividedPart InsertBefore);
     }
 }

@@ -5,6 +5,7 @@ namespace SolidEdgePart
     using System.Runtime.InteropServices;
     using SolidEdgeFramework;
     using SolidEdgeGeometry;
+    using SolidEdgeConstants;
 
     /// <summary>
     /// Declared IUnknown-based, so member order here must follow the COM vtable; reordering members
@@ -55,7 +56,7 @@ namespace SolidEdgePart
         /// </summary>
         [DispId(16398)]
         [IndexerName("Edges")]
-        object this[[In] FeatureTopologyQueryTypeConstants EdgeType]
+        object this[[In] SolidEdgeGeometry.FeatureTopologyQueryTypeConstants EdgeType]
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.IDispatch)]
@@ -65,7 +66,7 @@ namespace SolidEdgePart
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
         [return: MarshalAs(UnmanagedType.IDispatch)]
-        object get_Faces([In] FeatureTopologyQueryTypeConstants FaceType);
+        object get_Faces([In] SolidEdgeGeometry.FeatureTopologyQueryTypeConstants FaceType);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]

@@ -6,6 +6,7 @@ namespace SolidEdgePart
     using System.Reflection;
     using System.Collections;
     using SolidEdgeFramework;
+    using SolidEdgeConstants;
 
     /// <summary>
     /// The default member is Item, so indexing the collection from late-bound callers resolves to

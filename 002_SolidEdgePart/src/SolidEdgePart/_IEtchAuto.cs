@@ -3,6 +3,7 @@ namespace SolidEdgePart
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using SolidEdgeConstants;
     
     /// <summary>
     /// COM interop view of a single etch feature. The interface is IUnknown-based but flagged

@@ -5,6 +5,7 @@ namespace SolidEdgePart
     using System.Reflection;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using SolidEdgeConstants;
 
     /// <summary>
     /// COM interface bound by GUID; InterfaceType 1 makes it IUnknown-based, so members are called
@@ -32,14 +33,14 @@ namespace SolidEdgePart
         IEnumerator GetEnumerator();
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        ExtendSurface Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
+        _IExtendSurfaceAuto Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
         /// <summary>
         /// NumberOfInputEdges gives how many entries of EdgesArray to use; the array is marshaled
         /// as a SAFEARRAY of IDispatch, so each element must be a COM object.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        ExtendSurface Add([In, MarshalAs(UnmanagedType.IDispatch)] object FaceDispatch, [In] int NumberOfInputEdges, [In, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] ref Array EdgesArray, [In] double ExtensionDistance, [In] ExtendSurfaceExtentTypeConstants ExtensionType);
+        _IExtendSurfaceAuto Add([In, MarshalAs(UnmanagedType.IDispatch)] object FaceDispatch, [In] int NumberOfInputEdges, [In, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] ref Array EdgesArray, [In] double ExtensionDistance, [In] ExtendSurfaceExtentTypeConstants ExtensionType);
         /// <summary>
         /// Check each edge with this before passing it to Add, AddEx or Add1.
         /// </summary>
@@ -47,9 +48,9 @@ namespace SolidEdgePart
         bool ValidEdge([In, MarshalAs(UnmanagedType.IDispatch)] object EdgeDispatch);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        ExtendSurface AddEx([In] int NumberOfInputEdges, [In, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] ref Array EdgesArray, [In] double ExtensionDistance, [In] ExtendSurfaceExtentTypeConstants ExtensionType);
+        _IExtendSurfaceAuto AddEx([In] int NumberOfInputEdges, [In, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] ref Array EdgesArray, [In] double ExtensionDistance, [In] ExtendSurfaceExtentTypeConstants ExtensionType);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        ExtendSurface Add1([In] int NumberOfInputEdges, [In, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] ref Array EdgesArray, [In] double ExtensionDistance, [In] ExtendSurfaceExtentTypeConstants ExtensionType, [In, MarshalAs(UnmanagedType.IDispatch)] object TargetSurface);
+        _IExtendSurfaceAuto Add1([In] int NumberOfInputEdges, [In, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] ref Array EdgesArray, [In] double ExtensionDistance, [In] ExtendSurfaceExtentTypeConstants ExtensionType, [In, MarshalAs(UnmanagedType.IDispatch)] object TargetSurface);
     }
 }

@@ -5,6 +5,7 @@ namespace SolidEdgePart
     using System.Reflection;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using SolidEdgeConstants;
 
     /// <summary>
     /// COM interop declaration of the extruded-protrusion collection, vtable-bound through

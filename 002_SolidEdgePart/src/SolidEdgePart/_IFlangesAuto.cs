@@ -8,6 +8,7 @@ namespace SolidEdgePart
     using System.Runtime.InteropServices;
 
     using SolidEdgeFramework;
+    using SolidEdgeConstants;
 
     /// <summary>
     /// Dual COM interface to the part's flange collection; the GUID must match the type library, or

@@ -7,6 +7,7 @@ namespace SolidEdgePart
     using SolidEdgeFramework;
     
     using SolidEdgeGeometry;
+    using SolidEdgeConstants;
     
     /// <summary>
     /// Dual COM interface to the flat pattern feature; member order and DispIds must stay as
@@ -90,7 +91,7 @@ namespace SolidEdgePart
         /// </summary>
         [IndexerName("Edges")]
         [DispId(5011)]
-        object this[[In] FeatureTopologyQueryTypeConstants EdgeType]
+        object this[[In] SolidEdgeGeometry.FeatureTopologyQueryTypeConstants EdgeType]
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.IDispatch)]
@@ -104,7 +105,7 @@ namespace SolidEdgePart
         [return: MarshalAs(UnmanagedType.IDispatch)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
-        object get_Faces([In] FeatureTopologyQueryTypeConstants FaceType);
+        object get_Faces([In] SolidEdgeGeometry.FeatureTopologyQueryTypeConstants FaceType);
 
         /// <summary>
         /// Looks up faces hit by a ray from the given origin in the given direction.

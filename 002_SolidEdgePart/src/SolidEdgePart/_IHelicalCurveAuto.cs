@@ -153,18 +153,18 @@ namespace SolidEdgePart
         /// This function returns the feature status.
         /// </summary>
         [System.Runtime.CompilerServices.SpecialName]
-        SolidEdgePart.FeatureStatusConstants get_Status([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
         
         /// <summary>
         /// This function returns the feature status.
         /// </summary>
-        SolidEdgePart.FeatureStatusConstants GetStatusEx([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants GetStatusEx([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
         
         /// <summary>
         /// This function returns the type of feature.
         /// </summary>
         [DispId(8218)]
-        SolidEdgePart.FeatureTypeConstants Type
+        SolidEdgeConstants.FeatureTypeConstants Type
         {
             // Read-only feature type, useful to tell a helical curve apart when iterating mixed
             // feature collections.

@@ -110,7 +110,7 @@ namespace SolidEdgePart
         void Reorder([In()] [MarshalAs(UnmanagedType.IDispatch)] object TargetFeature, [In()] bool InsertBefore);
         
         [DispId(8218)]
-        SolidEdgePart.FeatureTypeConstants Type
+        SolidEdgeConstants.FeatureTypeConstants Type
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
@@ -122,10 +122,10 @@ namespace SolidEdgePart
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName()]
-        SolidEdgePart.FeatureStatusConstants get_Status([MarshalAs(UnmanagedType.Struct), Optional()] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([MarshalAs(UnmanagedType.Struct), Optional()] out object Description);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        SolidEdgePart.FeatureStatusConstants GetStatusEx([MarshalAs(UnmanagedType.Struct), Optional()] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants GetStatusEx([MarshalAs(UnmanagedType.Struct), Optional()] out object Description);
         
         [DispId(16394)]
         object Profile

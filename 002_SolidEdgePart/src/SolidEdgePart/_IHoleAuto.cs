@@ -1,6 +1,7 @@
 namespace SolidEdgePart
 {
     using System.Runtime.InteropServices;
+    using SolidEdgeConstants;
 
     /// <summary>
     /// COM interop declaration of the hole feature. Because it is an IUnknown interface, member

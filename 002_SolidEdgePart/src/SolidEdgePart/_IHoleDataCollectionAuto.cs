@@ -3,6 +3,7 @@ namespace SolidEdgePart
     using System.Reflection;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using SolidEdgeConstants;
 
     /// <summary>
     /// COM import of a vtable-only interface (InterfaceType 1 is IUnknown); members are called by

@@ -7,6 +7,7 @@ namespace SolidEdgePart
 	using System.Collections;
 	using System.Runtime.InteropServices.ComTypes;
 	using System.Reflection;
+	using SolidEdgeConstants;
 	
 	/// <summary>
 	/// Holes collection of a part; DefaultMember("Item") lets late-bound callers index the
@@ -38,7 +39,7 @@ namespace SolidEdgePart
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		Hole Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
+		_IHoleAuto Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
 		
 		/// <summary>
 		/// Depth is a plain double, and ProfilePlaneSide chooses which side of the profile plane
@@ -46,7 +47,7 @@ namespace SolidEdgePart
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		Hole AddFinite([In, MarshalAs(UnmanagedType.Interface)] Profile Profile, [In] FeaturePropertyConstants ProfilePlaneSide, [In] double FiniteDepth, [MarshalAs(UnmanagedType.Interface), In] HoleData Data);
+		_IHoleAuto AddFinite([In, MarshalAs(UnmanagedType.Interface)] Profile Profile, [In] FeaturePropertyConstants ProfilePlaneSide, [In] double FiniteDepth, [MarshalAs(UnmanagedType.Interface), In] HoleData Data);
 		
 		/// <summary>
 		/// The from and to bounds go across as IDispatch, so either a face or a reference plane may
@@ -54,15 +55,15 @@ namespace SolidEdgePart
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		Hole AddFromTo([In, MarshalAs(UnmanagedType.Interface)] Profile Profile, [MarshalAs(UnmanagedType.IDispatch), In] object FromFaceOrRefPlane, [MarshalAs(UnmanagedType.IDispatch), In] object ToFaceOrRefPlane, [MarshalAs(UnmanagedType.Interface), In] HoleData Data);
+		_IHoleAuto AddFromTo([In, MarshalAs(UnmanagedType.Interface)] Profile Profile, [MarshalAs(UnmanagedType.IDispatch), In] object FromFaceOrRefPlane, [MarshalAs(UnmanagedType.IDispatch), In] object ToFaceOrRefPlane, [MarshalAs(UnmanagedType.Interface), In] HoleData Data);
 		
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		Hole AddThroughNext([In, MarshalAs(UnmanagedType.Interface)] Profile Profile, [In] FeaturePropertyConstants ProfilePlaneSide, [MarshalAs(UnmanagedType.Interface), In] HoleData Data);
+		_IHoleAuto AddThroughNext([In, MarshalAs(UnmanagedType.Interface)] Profile Profile, [In] FeaturePropertyConstants ProfilePlaneSide, [MarshalAs(UnmanagedType.Interface), In] HoleData Data);
 		
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		Hole AddThroughAll([In, MarshalAs(UnmanagedType.Interface)] Profile Profile, [In] FeaturePropertyConstants ProfilePlaneSide, [MarshalAs(UnmanagedType.Interface), In] HoleData Data);
+		_IHoleAuto AddThroughAll([In, MarshalAs(UnmanagedType.Interface)] Profile Profile, [In] FeaturePropertyConstants ProfilePlaneSide, [MarshalAs(UnmanagedType.Interface), In] HoleData Data);
 		
 		/// <summary>
 		/// ProfilesArray and FiniteDepth are VARIANTs, so FiniteDepth can be left empty when
@@ -70,7 +71,7 @@ namespace SolidEdgePart
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		Hole AddSync([In] int NumberOfProfiles, [MarshalAs(UnmanagedType.Struct), In] object ProfilesArray, [In] FeaturePropertyConstants ProfilePlaneSide, [In] FeaturePropertyConstants ExtentType, [MarshalAs(UnmanagedType.Struct), In] object FiniteDepth, [MarshalAs(UnmanagedType.Interface), In] HoleData Data);
+		_IHoleAuto AddSync([In] int NumberOfProfiles, [MarshalAs(UnmanagedType.Struct), In] object ProfilesArray, [In] FeaturePropertyConstants ProfilePlaneSide, [In] FeaturePropertyConstants ExtentType, [MarshalAs(UnmanagedType.Struct), In] object FiniteDepth, [MarshalAs(UnmanagedType.Interface), In] HoleData Data);
 		
 		/// <summary>
 		/// Both arrays are SAFEARRAYs of IDispatch; Holes is passed by reference in both directions
@@ -85,11 +86,11 @@ namespace SolidEdgePart
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		Hole AddMultiBody([In, MarshalAs(UnmanagedType.Interface)] Profile Profile, [In] FeaturePropertyConstants ProfilePlaneSide, [In] FeaturePropertyConstants ExtentType, [In] double FiniteDepth, [MarshalAs(UnmanagedType.IDispatch), In] object KeyPointOrTangentFace, [In] ref KeyPointExtentConstants KeyPointFlags, [MarshalAs(UnmanagedType.IDispatch), In] object FromFaceOrRefPlane, [MarshalAs(UnmanagedType.IDispatch), In] object ToFaceOrRefPlane, [MarshalAs(UnmanagedType.Interface), In] HoleData Data, [In] int NumberOfBodies, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH), In] ref Array BodyArray);
+		_IHoleAuto AddMultiBody([In, MarshalAs(UnmanagedType.Interface)] Profile Profile, [In] FeaturePropertyConstants ProfilePlaneSide, [In] FeaturePropertyConstants ExtentType, [In] double FiniteDepth, [MarshalAs(UnmanagedType.IDispatch), In] object KeyPointOrTangentFace, [In] ref KeyPointExtentConstants KeyPointFlags, [MarshalAs(UnmanagedType.IDispatch), In] object FromFaceOrRefPlane, [MarshalAs(UnmanagedType.IDispatch), In] object ToFaceOrRefPlane, [MarshalAs(UnmanagedType.Interface), In] HoleData Data, [In] int NumberOfBodies, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH), In] ref Array BodyArray);
 		
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		Hole AddSyncMultiBody([In] int NumberOfProfiles, [MarshalAs(UnmanagedType.Struct), In] object ProfilesArray, [In] FeaturePropertyConstants ProfilePlaneSide, [In] FeaturePropertyConstants ExtentType, [MarshalAs(UnmanagedType.Struct), In] object FiniteDepth, [MarshalAs(UnmanagedType.Interface), In] HoleData Data, [In] int NumberOfBodies, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH), In] ref Array BodyArray);
+		_IHoleAuto AddSyncMultiBody([In] int NumberOfProfiles, [MarshalAs(UnmanagedType.Struct), In] object ProfilesArray, [In] FeaturePropertyConstants ProfilePlaneSide, [In] FeaturePropertyConstants ExtentType, [MarshalAs(UnmanagedType.Struct), In] object FiniteDepth, [MarshalAs(UnmanagedType.Interface), In] HoleData Data, [In] int NumberOfBodies, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH), In] ref Array BodyArray);
 		
 		/// <summary>
 		/// The Ex methods repeat their base signatures with one added bPhysicalThread flag at the
@@ -97,22 +98,22 @@ namespace SolidEdgePart
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		Hole AddFiniteEx([In, MarshalAs(UnmanagedType.Interface)] Profile Profile, [In] FeaturePropertyConstants ProfilePlaneSide, [In] double FiniteDepth, [MarshalAs(UnmanagedType.Interface), In] HoleData Data, [In] bool bPhysicalThread);
+		_IHoleAuto AddFiniteEx([In, MarshalAs(UnmanagedType.Interface)] Profile Profile, [In] FeaturePropertyConstants ProfilePlaneSide, [In] double FiniteDepth, [MarshalAs(UnmanagedType.Interface), In] HoleData Data, [In] bool bPhysicalThread);
 		
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		Hole AddFromToEx([In, MarshalAs(UnmanagedType.Interface)] Profile Profile, [MarshalAs(UnmanagedType.IDispatch), In] object FromFaceOrRefPlane, [MarshalAs(UnmanagedType.IDispatch), In] object ToFaceOrRefPlane, [MarshalAs(UnmanagedType.Interface), In] HoleData Data, [In] bool bPhysicalThread);
+		_IHoleAuto AddFromToEx([In, MarshalAs(UnmanagedType.Interface)] Profile Profile, [MarshalAs(UnmanagedType.IDispatch), In] object FromFaceOrRefPlane, [MarshalAs(UnmanagedType.IDispatch), In] object ToFaceOrRefPlane, [MarshalAs(UnmanagedType.Interface), In] HoleData Data, [In] bool bPhysicalThread);
 		
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		Hole AddThroughNextEx([In, MarshalAs(UnmanagedType.Interface)] Profile Profile, [In] FeaturePropertyConstants ProfilePlaneSide, [MarshalAs(UnmanagedType.Interface), In] HoleData Data, [In] bool bPhysicalThread);
+		_IHoleAuto AddThroughNextEx([In, MarshalAs(UnmanagedType.Interface)] Profile Profile, [In] FeaturePropertyConstants ProfilePlaneSide, [MarshalAs(UnmanagedType.Interface), In] HoleData Data, [In] bool bPhysicalThread);
 		
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		Hole AddThroughAllEx([In, MarshalAs(UnmanagedType.Interface)] Profile Profile, [In] FeaturePropertyConstants ProfilePlaneSide, [MarshalAs(UnmanagedType.Interface), In] HoleData Data, [In] bool bPhysicalThread);
+		_IHoleAuto AddThroughAllEx([In, MarshalAs(UnmanagedType.Interface)] Profile Profile, [In] FeaturePropertyConstants ProfilePlaneSide, [MarshalAs(UnmanagedType.Interface), In] HoleData Data, [In] bool bPhysicalThread);
 		
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		Hole AddSyncEx([In] int NumberOfProfiles, [MarshalAs(UnmanagedType.Struct), In] object ProfilesArray, [In] FeaturePropertyConstants ProfilePlaneSide, [In] FeaturePropertyConstants ExtentType, [MarshalAs(UnmanagedType.Struct), In] object FiniteDepth, [MarshalAs(UnmanagedType.Interface), In] HoleData Data, [In] bool bPhysicalThread);
+		_IHoleAuto AddSyncEx([In] int NumberOfProfiles, [MarshalAs(UnmanagedType.Struct), In] object ProfilesArray, [In] FeaturePropertyConstants ProfilePlaneSide, [In] FeaturePropertyConstants ExtentType, [MarshalAs(UnmanagedType.Struct), In] object FiniteDepth, [MarshalAs(UnmanagedType.Interface), In] HoleData Data, [In] bool bPhysicalThread);
 	}
 }

@@ -4,6 +4,7 @@ namespace SolidEdgePart
 	using System.Runtime.InteropServices;
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices.ComTypes;
+	using SolidEdgeConstants;
 	
 	/// <summary>
 	/// A single feature made from assembly geometry; the interface derives from IUnknown, so

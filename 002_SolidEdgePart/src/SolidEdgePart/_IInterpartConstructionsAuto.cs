@@ -33,7 +33,7 @@ namespace SolidEdgePart
 		
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		InterpartConstruction Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
+		_IInterpartConstructionAuto Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
 		
 		/// <summary>
 		/// Add takes only the assembly source, while Add2 also names the part target, matching
@@ -41,10 +41,10 @@ namespace SolidEdgePart
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		InterpartConstruction Add([MarshalAs(UnmanagedType.IDispatch), In] object AsmSource);
+		_IInterpartConstructionAuto Add([MarshalAs(UnmanagedType.IDispatch), In] object AsmSource);
 		
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		InterpartConstruction Add2([MarshalAs(UnmanagedType.IDispatch), In] object PartTarget, [MarshalAs(UnmanagedType.IDispatch), In] object AsmSource);
+		_IInterpartConstructionAuto Add2([MarshalAs(UnmanagedType.IDispatch), In] object PartTarget, [MarshalAs(UnmanagedType.IDispatch), In] object AsmSource);
 	}
 }

@@ -5,6 +5,7 @@ namespace SolidEdgePart
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Collections;
+    using SolidEdgeConstants;
 
     /// <summary>
     /// Hidden collection interface for intersect features; declaration order fixes the vtable slots
@@ -28,7 +29,7 @@ namespace SolidEdgePart
 
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        Intersect Item([MarshalAs(UnmanagedType.Struct), In] object Index);
+        _IIntersectAuto Item([MarshalAs(UnmanagedType.Struct), In] object Index);
 
         /// <summary>
         /// Each count travels beside its SAFEARRAY of IDispatch entries, so a count must not exceed
@@ -37,6 +38,6 @@ namespace SolidEdgePart
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        Intersect Add([In] int nNumTargets, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH), In] ref Array TargetArray, [In] int nNumTools, [In, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] ref Array ToolsArray, [In] SETargetDesignBodyOption TargetDesignBodyOption, [In] SETargetConstructionBodyOption TargetConstructionBodyOption);
+        _IIntersectAuto Add([In] int nNumTargets, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH), In] ref Array TargetArray, [In] int nNumTools, [In, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] ref Array ToolsArray, [In] SETargetDesignBodyOption TargetDesignBodyOption, [In] SETargetConstructionBodyOption TargetConstructionBodyOption);
     }
 }

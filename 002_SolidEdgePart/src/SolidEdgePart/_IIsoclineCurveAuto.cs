@@ -5,6 +5,7 @@ namespace SolidEdgePart
     using System.Runtime.InteropServices;
     using SolidEdgeGeometry;
     using SolidEdgeFramework;
+    using SolidEdgeConstants;
 
     /// <summary>
     /// Hidden interface for one isocline curve feature. Slots follow declaration order, so members
@@ -39,7 +40,7 @@ namespace SolidEdgePart
         /// type instead of a position.
         /// </summary>
         [IndexerName("Edges"), DispId(0x1393)]
-        object this[[In] FeatureTopologyQueryTypeConstants EdgeType] { [return: MarshalAs(UnmanagedType.IDispatch)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        object this[[In] SolidEdgeGeometry.FeatureTopologyQueryTypeConstants EdgeType] { [return: MarshalAs(UnmanagedType.IDispatch)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
 
         /// <summary>
         /// SpecialName keeps these as plain get_ methods because they take parameters, which a C#
@@ -47,7 +48,7 @@ namespace SolidEdgePart
         /// </summary>
         [return: MarshalAs(UnmanagedType.IDispatch)]
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        object get_Faces([In] FeatureTopologyQueryTypeConstants FaceType);
+        object get_Faces([In] SolidEdgeGeometry.FeatureTopologyQueryTypeConstants FaceType);
 
         /// <summary>
         /// The ray is given by an origin point and a direction vector, each passed as three

@@ -7,6 +7,7 @@ namespace SolidEdgePart
     using SolidEdgeFramework;
     using System.Collections;
     using SolidEdgeGeometry;
+    using SolidEdgeConstants;
 
     /// <summary>
     /// Hidden collection interface for isocline curves; DefaultMember exposes Item as the default
@@ -30,7 +31,7 @@ namespace SolidEdgePart
 
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        IsoclineCurve Item([MarshalAs(UnmanagedType.Struct), In] object Index);
+        _IIsoclineCurveAuto Item([MarshalAs(UnmanagedType.Struct), In] object Index);
 
         /// <summary>
         /// Unlike Item, Add returns a plain IDispatch object, so callers must cast it themselves.

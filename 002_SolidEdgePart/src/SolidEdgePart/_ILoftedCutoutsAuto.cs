@@ -5,6 +5,7 @@ namespace SolidEdgePart
     using System.Runtime.CompilerServices;
     using System.Collections;
     using System.Reflection;
+    using SolidEdgeConstants;
     
     
     /// <summary>

@@ -57,7 +57,7 @@ namespace SolidEdgePart
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        MatchFlangeFace Item([In()] [MarshalAs(UnmanagedType.Struct)] object Index);
+        _IMatchFlangeFaceAuto Item([In()] [MarshalAs(UnmanagedType.Struct)] object Index);
         
         /// <summary>
         /// OffsetSide and offsetDistance are optional VARIANTs; if they are left out, Type.Missing
@@ -65,7 +65,7 @@ namespace SolidEdgePart
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        MatchFlangeFace Add(
+        _IMatchFlangeFaceAuto Add(
                     [In()] [MarshalAs(UnmanagedType.IDispatch)] object FlangeFace, 
                     [In()] [MarshalAs(UnmanagedType.IDispatch)] object TargetPlane, 
                     [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object OffsetSide, 

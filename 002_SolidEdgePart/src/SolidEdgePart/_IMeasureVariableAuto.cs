@@ -151,7 +151,7 @@ namespace SolidEdgePart
         void GetValue([MarshalAs(UnmanagedType.BStr)] out string Value);
         
         [DispId(106)]
-        SolidEdgeFramework.ObjectType Type
+        SolidEdgeConstants.ObjectType Type
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;

@@ -3,6 +3,7 @@ namespace SolidEdgePart
     using System;
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
+    using SolidEdgeConstants;
 
     /// <summary>
     /// IUnknown-based interface, so the declaration order of members, including the property

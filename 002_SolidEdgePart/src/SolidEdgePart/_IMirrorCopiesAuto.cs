@@ -5,6 +5,7 @@ namespace SolidEdgePart
     using System.Reflection;
     using System.Collections;
     using System.Runtime.CompilerServices;
+    using SolidEdgeConstants;
 
     /// <summary>
     /// Collection of mirror copies; the vtable order of members must match the native interface.

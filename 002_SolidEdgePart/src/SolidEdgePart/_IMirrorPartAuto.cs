@@ -2,6 +2,7 @@ namespace SolidEdgePart
 {
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using SolidEdgeConstants;
 
     /// <summary>
     /// Vtable-bound COM interface (IUnknown, not late-bound): member order here must match the

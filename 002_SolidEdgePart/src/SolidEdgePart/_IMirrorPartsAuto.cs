@@ -53,7 +53,7 @@ namespace SolidEdgePart
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        MirrorPart Item([In(), MarshalAs(UnmanagedType.Struct)] object Index);
+        _IMirrorPartAuto Item([In(), MarshalAs(UnmanagedType.Struct)] object Index);
 
         /// <summary>
         /// The mirror plane is passed as IDispatch, so any plane-like COM object can be supplied;
@@ -61,6 +61,6 @@ namespace SolidEdgePart
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        MirrorPart Add([In(), MarshalAs(UnmanagedType.IDispatch)] object MirrorPlane);
+        _IMirrorPartAuto Add([In(), MarshalAs(UnmanagedType.IDispatch)] object MirrorPlane);
     }
 }

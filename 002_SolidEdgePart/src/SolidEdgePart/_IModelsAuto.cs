@@ -2,6 +2,7 @@ using System;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Collections;
+using SolidEdgeConstants;
 
 namespace SolidEdgePart
 {

@@ -137,13 +137,13 @@ namespace SolidEdgePart
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        SolidEdgePart.FeatureStatusConstants get_Status([System.Runtime.InteropServices.OptionalAttribute()] [MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([System.Runtime.InteropServices.OptionalAttribute()] [MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
         
         /// <summary>
         /// Same signature as get_Status; Description is again an optional VARIANT out value.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        SolidEdgePart.FeatureStatusConstants GetStatusEx([System.Runtime.InteropServices.OptionalAttribute()] [MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants GetStatusEx([System.Runtime.InteropServices.OptionalAttribute()] [MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
         
         /// <summary>
         /// Returns an IDispatch collection filtered by EdgeType; callers must cast or late-bind it.
@@ -182,7 +182,7 @@ namespace SolidEdgePart
         void ExactRange(out double x1, out double y1, out double Z1, out double x2, out double y2, out double Z2);
         
         [DispIdAttribute(8218)]
-        SolidEdgePart.FeatureTypeConstants Type
+        SolidEdgeConstants.FeatureTypeConstants Type
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -207,7 +207,7 @@ namespace SolidEdgePart
         /// that Add on the collection accepts.
         /// </summary>
         [DispIdAttribute(13)]
-        SolidEdgePart.FeaturePropertyConstants FaceContainment
+        SolidEdgeConstants.FeaturePropertyConstants FaceContainment
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -217,7 +217,7 @@ namespace SolidEdgePart
         }
         
         [DispIdAttribute(14)]
-        SolidEdgePart.FeaturePropertyConstants LongestCurveSide
+        SolidEdgeConstants.FeaturePropertyConstants LongestCurveSide
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;

@@ -67,6 +67,6 @@ namespace SolidEdgePart
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: MarshalAsAttribute(UnmanagedType.Interface)]
-        SolidEdgePart.NormalToFaceCutout Add([InAttribute()] int NumberOfInputCurves, [InAttribute()] [MarshalAsAttribute(UnmanagedType.Struct)] object InputCurvesSetArray, [InAttribute()] SolidEdgePart.FeaturePropertyConstants LongestCurveSide, [InAttribute()] double offsetDistance, [InAttribute()] SolidEdgePart.FeaturePropertyConstants FaceContainment);
+        SolidEdgePart.NormalToFaceCutout Add([InAttribute()] int NumberOfInputCurves, [InAttribute()] [MarshalAsAttribute(UnmanagedType.Struct)] object InputCurvesSetArray, [InAttribute()] SolidEdgeConstants.FeaturePropertyConstants LongestCurveSide, [InAttribute()] double offsetDistance, [InAttribute()] SolidEdgeConstants.FeaturePropertyConstants FaceContainment);
     }
 }

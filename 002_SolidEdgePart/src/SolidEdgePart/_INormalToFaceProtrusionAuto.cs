@@ -121,10 +121,10 @@ namespace SolidEdgePart
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        SolidEdgePart.FeatureStatusConstants get_Status([System.Runtime.InteropServices.OptionalAttribute()] [MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([System.Runtime.InteropServices.OptionalAttribute()] [MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        SolidEdgePart.FeatureStatusConstants GetStatusEx([System.Runtime.InteropServices.OptionalAttribute()] [MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants GetStatusEx([System.Runtime.InteropServices.OptionalAttribute()] [MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
@@ -154,7 +154,7 @@ namespace SolidEdgePart
         void ExactRange(out double x1, out double y1, out double Z1, out double x2, out double y2, out double Z2);
         
         [DispIdAttribute(8218)]
-        SolidEdgePart.FeatureTypeConstants Type
+        SolidEdgeConstants.FeatureTypeConstants Type
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -174,7 +174,7 @@ namespace SolidEdgePart
         }
         
         [DispIdAttribute(13)]
-        SolidEdgePart.FeaturePropertyConstants FaceContainment
+        SolidEdgeConstants.FeaturePropertyConstants FaceContainment
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -184,7 +184,7 @@ namespace SolidEdgePart
         }
         
         [DispIdAttribute(14)]
-        SolidEdgePart.FeaturePropertyConstants LongestCurveSide
+        SolidEdgeConstants.FeaturePropertyConstants LongestCurveSide
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;

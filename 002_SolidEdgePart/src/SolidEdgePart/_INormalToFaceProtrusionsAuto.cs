@@ -65,6 +65,6 @@ namespace SolidEdgePart
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: MarshalAsAttribute(UnmanagedType.Interface)]
-        SolidEdgePart.NormalToFaceProtrusion Add([InAttribute()] int NumberOfInputCurves, [InAttribute()] [MarshalAsAttribute(UnmanagedType.Struct)] object InputCurvesSetArray, [InAttribute()] SolidEdgePart.FeaturePropertyConstants LongestCurveSide, [InAttribute()] double offsetDistance, [InAttribute()] SolidEdgePart.FeaturePropertyConstants FaceContainment);
+        SolidEdgePart.NormalToFaceProtrusion Add([InAttribute()] int NumberOfInputCurves, [InAttribute()] [MarshalAsAttribute(UnmanagedType.Struct)] object InputCurvesSetArray, [InAttribute()] SolidEdgeConstants.FeaturePropertyConstants LongestCurveSide, [InAttribute()] double offsetDistance, [InAttribute()] SolidEdgeConstants.FeaturePropertyConstants FaceContainment);
     }
 }

@@ -6,6 +6,7 @@ namespace SolidEdgePart
     using System.Reflection;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using SolidEdgeConstants;
 
     /// <summary>
     /// COM collection of offset-edge features; DefaultMember makes Item the default member for
@@ -33,7 +34,7 @@ namespace SolidEdgePart
         /// </summary>
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        OffsetEdge Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
+        _IOffsetEdgeAuto Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
         /// <summary>
         /// Takes the same edge, face, distance and direction arguments as EditOffsetEdge and
         /// returns the new feature as an untyped IDispatch.

@@ -5,6 +5,7 @@ namespace SolidEdgePart
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using SolidEdgeConstants;
 
     /// <summary>
     /// COM interface for an offset-surface feature; it is called through the vtable, so members

@@ -4,6 +4,7 @@ namespace SolidEdgePart
     using System.Collections;
     using System.Reflection;
     using System.Runtime.InteropServices;
+    using SolidEdgeConstants;
     
     
     /// <summary>
@@ -79,7 +80,7 @@ namespace SolidEdgePart
         /// </summary>
         [DispId(0)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        PartFilletWeld Item([In()] [MarshalAs(UnmanagedType.Struct)] object Index);
+        _IPartFilletWeldAuto Item([In()] [MarshalAs(UnmanagedType.Struct)] object Index);
         
         /// <summary>
         /// <para>
@@ -88,6 +89,6 @@ namespace SolidEdgePart
         /// </summary>
         [DispId(9)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        PartFilletWeld Add([In()] int NumberOfBaseFaces, [In()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] ref System.Array BaseFaces, [In()] int NumberOfTargetFaces, [In()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] ref System.Array TargetFaces, [In()] [MarshalAs(UnmanagedType.Interface)] LabelWeldData LabelWeldDataObject, [In()] FilletWeldSetbackConstants FilletSetbackMethod, [In()] double FilletBaseWidthOrThickness, [In()] double FilletTargetWidth);
+        _IPartFilletWeldAuto Add([In()] int NumberOfBaseFaces, [In()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] ref System.Array BaseFaces, [In()] int NumberOfTargetFaces, [In()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] ref System.Array TargetFaces, [In()] [MarshalAs(UnmanagedType.Interface)] LabelWeldData LabelWeldDataObject, [In()] FilletWeldSetbackConstants FilletSetbackMethod, [In()] double FilletBaseWidthOrThickness, [In()] double FilletTargetWidth);
     }
 }

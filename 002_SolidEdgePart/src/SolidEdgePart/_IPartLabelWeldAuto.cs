@@ -2,6 +2,7 @@ namespace SolidEdgePart
 {
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using SolidEdgeConstants;
 
     /// <summary>
     /// COM interop view of a single label weld feature. Members are dispatched by vtable order, so

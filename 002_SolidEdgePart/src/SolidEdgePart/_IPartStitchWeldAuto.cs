@@ -2,6 +2,7 @@ namespace SolidEdgePart
 {
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using SolidEdgeConstants;
 
     /// <summary>
     /// COM interop view of a stitch weld feature. It has the same vtable-order rule as the label

@@ -146,11 +146,11 @@ namespace SolidEdgePart
         // Status (FeatureStatusConstants).
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        SolidEdgePart.FeatureStatusConstants get_Status([System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
         
         // GetStatusEx().
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        SolidEdgePart.FeatureStatusConstants GetStatusEx([System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants GetStatusEx([System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Description);
         
         // Suppress (Boolean).
         [System.Runtime.InteropServices.DispIdAttribute(14)]
@@ -169,7 +169,7 @@ namespace SolidEdgePart
         
         // Type (FeatureTypeConstants).
         [System.Runtime.InteropServices.DispIdAttribute(15)]
-        SolidEdgePart.FeatureTypeConstants Type
+        SolidEdgeConstants.FeatureTypeConstants Type
         {
             // Read-only feature type. Pattern-specific kinds are read through PatternType, not
             // through this property.
@@ -385,7 +385,7 @@ namespace SolidEdgePart
         
         // FillPatternMethod (FillPatternMethodConstants).
         [System.Runtime.InteropServices.DispIdAttribute(42)]
-        SolidEdgePart.FillPatternMethodConstants FillPatternMethod
+        SolidEdgeConstants.FillPatternMethodConstants FillPatternMethod
         {
             // Read-only. To change the method, pass it as the first argument to SetFillPatternData
             // together with the matching spacing values.
@@ -433,11 +433,11 @@ namespace SolidEdgePart
         
         // GetFillPatternData().
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void GetFillPatternData(out SolidEdgePart.FillPatternMethodConstants PatternMethod, out double XDirectionSpacing, out double YDirectionSpacingOrAngle, out double StaggerComplexLinearOffset, out double OrientVectorAngle, out bool CenterOrientOn, out double CenterOrientAngle, out double RegionOffset);
+        void GetFillPatternData(out SolidEdgeConstants.FillPatternMethodConstants PatternMethod, out double XDirectionSpacing, out double YDirectionSpacingOrAngle, out double StaggerComplexLinearOffset, out double OrientVectorAngle, out bool CenterOrientOn, out double CenterOrientAngle, out double RegionOffset);
         
         // SetFillPatternData().
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void SetFillPatternData([System.Runtime.InteropServices.InAttribute()] SolidEdgePart.FillPatternMethodConstants PatternMethod, [System.Runtime.InteropServices.InAttribute()] double XDirectionSpacing, [System.Runtime.InteropServices.InAttribute()] double YDirectionSpacingOrAngle, [System.Runtime.InteropServices.InAttribute()] double StaggerComplexLinearOffset, [System.Runtime.InteropServices.InAttribute()] double OrientVectorAngle, [System.Runtime.InteropServices.InAttribute()] bool CenterOrientOn, [System.Runtime.InteropServices.InAttribute()] double CenterOrientAngle, [System.Runtime.InteropServices.InAttribute()] double RegionOffset);
+        void SetFillPatternData([System.Runtime.InteropServices.InAttribute()] SolidEdgeConstants.FillPatternMethodConstants PatternMethod, [System.Runtime.InteropServices.InAttribute()] double XDirectionSpacing, [System.Runtime.InteropServices.InAttribute()] double YDirectionSpacingOrAngle, [System.Runtime.InteropServices.InAttribute()] double StaggerComplexLinearOffset, [System.Runtime.InteropServices.InAttribute()] double OrientVectorAngle, [System.Runtime.InteropServices.InAttribute()] bool CenterOrientOn, [System.Runtime.InteropServices.InAttribute()] double CenterOrientAngle, [System.Runtime.InteropServices.InAttribute()] double RegionOffset);
         
         // GetSuppressRegionProfiles().
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

@@ -31,7 +31,7 @@ namespace SolidEdgePart
         }
         
         [DispId(8218)]
-        SolidEdgeFramework.ObjectType Type
+        SolidEdgeConstants.ObjectType Type
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;

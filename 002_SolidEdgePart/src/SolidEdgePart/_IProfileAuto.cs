@@ -102,7 +102,7 @@ namespace SolidEdgePart
         /// The Holes2d collection contains all Hole objects in the Profile.
         /// </summary>
         [DispId(9)]
-        Holes2d Holes2d {
+        _IHoles2dAuto Holes2d {
             // This collection is returned as a typed interface from the same namespace, unlike the
             // IDispatch-typed collections further down. Callers get early-bound access with no
             // late-bound lookup.
@@ -560,8 +560,8 @@ namespace SolidEdgePart
         /// Returns the type of object in the Profile.
         /// </summary>
         [DispId(126)]
-        SolidEdgeFramework.ObjectType Type {
-            // The value is returned as the framework's object-type enum with no marshalling
+        SolidEdgeConstants.ObjectType Type {
+            // The value is returned as the SolidEdgeConstants object-type enum with no marshalling
             // attribute, so it crosses as a plain 32-bit enum value.
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;

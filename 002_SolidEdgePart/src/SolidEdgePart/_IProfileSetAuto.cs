@@ -33,7 +33,7 @@ namespace SolidEdgePart
         }
         
         [DispId(5)]
-        SolidEdgePart.Profiles Profiles
+        SolidEdgePart._IProfilesAuto Profiles
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
@@ -91,7 +91,7 @@ namespace SolidEdgePart
         void Delete();
 
         [DispId(8)]
-        SolidEdgeFramework.ObjectType Type
+        SolidEdgeConstants.ObjectType Type
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;

@@ -24,7 +24,7 @@ namespace SolidEdgePart
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        SolidEdgePart.ProfileSet Item([In()] [MarshalAs(UnmanagedType.Struct)] object Index);
+        SolidEdgePart._IProfileSetAuto Item([In()] [MarshalAs(UnmanagedType.Struct)] object Index);
         
         /// <summary>
         /// The custom marshaler wraps the server's IEnumVARIANT as an IEnumerator, so foreach
@@ -62,7 +62,7 @@ namespace SolidEdgePart
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        SolidEdgePart.ProfileSet Add();
+        SolidEdgePart._IProfileSetAuto Add();
         
         /// <summary>
         /// The sketch profile is passed as IDispatch. The result is typed as Profile, not

@@ -86,7 +86,7 @@ namespace SolidEdgePart
         /// order differs from AddPoint on the collection, where nSecondary is absent.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void EditPoint([In()] [MarshalAs(UnmanagedType.IDispatch)] object AnyEdgeToDefineOrigin, [In()] SolidEdgeFramework.KeyPointType KeyPointFlags, [In()] [MarshalAs(UnmanagedType.IDispatch)] ref object Secondary, [In()] int nSecondary, [In()] [MarshalAs(UnmanagedType.IDispatch)] object RefPlane, [In()] SolidEdgePart.FeaturePropertyConstants ProjectDir, [In()] SolidEdgePart.FeaturePropertyConstants ProjectOption, [In()] double dXDim, [In()] double dYDim, [In()] double dZDim, [In()] int nPrimary);
+        void EditPoint([In()] [MarshalAs(UnmanagedType.IDispatch)] object AnyEdgeToDefineOrigin, [In()] SolidEdgeConstants.KeyPointType KeyPointFlags, [In()] [MarshalAs(UnmanagedType.IDispatch)] ref object Secondary, [In()] int nSecondary, [In()] [MarshalAs(UnmanagedType.IDispatch)] object RefPlane, [In()] SolidEdgeConstants.FeaturePropertyConstants ProjectDir, [In()] SolidEdgeConstants.FeaturePropertyConstants ProjectOption, [In()] double dXDim, [In()] double dYDim, [In()] double dZDim, [In()] int nPrimary);
         
         /// <summary>
         /// Returns the bounding box as two corners, (x1, y1, Z1) and (x2, y2, Z2), through out
@@ -109,7 +109,7 @@ namespace SolidEdgePart
         void Delete();
 
         [DispId(8218)]
-        SolidEdgePart.FeatureTypeConstants Type
+        SolidEdgeConstants.FeatureTypeConstants Type
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
@@ -121,10 +121,10 @@ namespace SolidEdgePart
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName()]
-        SolidEdgePart.FeatureStatusConstants get_Status([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        SolidEdgePart.FeatureStatusConstants GetStatusEx([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants GetStatusEx([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
 
         [DispId(8221)]
         bool ShowCurvatureComb

@@ -50,7 +50,7 @@ namespace SolidEdgePart
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        SolidEdgePart.ProjectCurve Item([In()] [MarshalAs(UnmanagedType.Struct)] object Index);
+        SolidEdgePart._IProjectCurveAuto Item([In()] [MarshalAs(UnmanagedType.Struct)] object Index);
         
         /// <summary>
         /// Projects a single curve onto RefPlane. ProjectDir and ProjectOption both take
@@ -58,7 +58,7 @@ namespace SolidEdgePart
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        SolidEdgePart.ProjectCurve Add([In()] [MarshalAs(UnmanagedType.IDispatch)] object Curve, [In()] [MarshalAs(UnmanagedType.IDispatch)] object Secondary, [In()] [MarshalAs(UnmanagedType.IDispatch)] object RefPlane, [In()] SolidEdgePart.FeaturePropertyConstants ProjectDir, [In()] SolidEdgePart.FeaturePropertyConstants ProjectOption);
+        SolidEdgePart._IProjectCurveAuto Add([In()] [MarshalAs(UnmanagedType.IDispatch)] object Curve, [In()] [MarshalAs(UnmanagedType.IDispatch)] object Secondary, [In()] [MarshalAs(UnmanagedType.IDispatch)] object RefPlane, [In()] SolidEdgeConstants.FeaturePropertyConstants ProjectDir, [In()] SolidEdgeConstants.FeaturePropertyConstants ProjectOption);
 
         /// <summary>
         /// Same parameters as EditPoint on the curve, except that Secondary is passed by value and
@@ -66,7 +66,7 @@ namespace SolidEdgePart
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        SolidEdgePart.ProjectCurve AddPoint([In()] [MarshalAs(UnmanagedType.IDispatch)] object AnyEdgeToDefineOrigin, [In()] SolidEdgeFramework.KeyPointType KeyPointFlags, [In()] [MarshalAs(UnmanagedType.IDispatch)] object Secondary, [In()] [MarshalAs(UnmanagedType.IDispatch)] object RefPlane, [In()] SolidEdgePart.FeaturePropertyConstants ProjectDir, [In()] SolidEdgePart.FeaturePropertyConstants ProjectOption, [In()] double dXDim, [In()] double dYDim, [In()] double dZDim, [In()] int nPrimary);
+        SolidEdgePart._IProjectCurveAuto AddPoint([In()] [MarshalAs(UnmanagedType.IDispatch)] object AnyEdgeToDefineOrigin, [In()] SolidEdgeConstants.KeyPointType KeyPointFlags, [In()] [MarshalAs(UnmanagedType.IDispatch)] object Secondary, [In()] [MarshalAs(UnmanagedType.IDispatch)] object RefPlane, [In()] SolidEdgeConstants.FeaturePropertyConstants ProjectDir, [In()] SolidEdgeConstants.FeaturePropertyConstants ProjectOption, [In()] double dXDim, [In()] double dYDim, [In()] double dZDim, [In()] int nPrimary);
 
         /// <summary>
         /// Curves and Secondaries are SafeArrays of IDispatch passed by ref, and one feature is
@@ -74,6 +74,6 @@ namespace SolidEdgePart
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        SolidEdgePart.ProjectCurve AddArray([In()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] ref System.Array Curves, [In()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] ref System.Array Secondaries, [In()] [MarshalAs(UnmanagedType.IDispatch)] object RefPlane, [In()] SolidEdgePart.FeaturePropertyConstants ProjectDir, [In()] SolidEdgePart.FeaturePropertyConstants ProjectOption);
+        SolidEdgePart._IProjectCurveAuto AddArray([In()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] ref System.Array Curves, [In()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] ref System.Array Secondaries, [In()] [MarshalAs(UnmanagedType.IDispatch)] object RefPlane, [In()] SolidEdgeConstants.FeaturePropertyConstants ProjectDir, [In()] SolidEdgeConstants.FeaturePropertyConstants ProjectOption);
     }
 }

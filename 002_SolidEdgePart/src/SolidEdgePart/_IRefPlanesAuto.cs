@@ -5,6 +5,7 @@ namespace SolidEdgePart
     using System.Runtime.CompilerServices;
     using System.Reflection;
     using System.Collections;
+    using SolidEdgeConstants;
     
     
     /// <summary>
@@ -108,7 +109,7 @@ namespace SolidEdgePart
         RefPlane AddNormalToCurveAtDistanceAlongCurve([In, MarshalAs(UnmanagedType.IDispatch)] object Curve, [In, MarshalAs(UnmanagedType.IDispatch)] object OrientationPlane, [In] double Distance, [In] double XAxisRotation, [In] ReferenceElementConstants normalOrientation, [In] ReferenceElementConstants distanceOrigin, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Local, [In, Optional, MarshalAs(UnmanagedType.Struct)] object ParentCurve);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        RefPlane AddNormalToCurveAtKeyPoint([In, MarshalAs(UnmanagedType.IDispatch)] object Curve, [In, MarshalAs(UnmanagedType.IDispatch)] object OrientationPlane, [In, MarshalAs(UnmanagedType.IDispatch)] object KeyPoint, [In] SolidEdgeFramework.KeyPointType KeyPointTypeConstant, [In] double XAxisRotation, [In] ReferenceElementConstants normalOrientation, [In] ReferenceElementConstants selectedCurveEnd, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Local, [In, Optional, MarshalAs(UnmanagedType.Struct)] object ParentCurve);
+        RefPlane AddNormalToCurveAtKeyPoint([In, MarshalAs(UnmanagedType.IDispatch)] object Curve, [In, MarshalAs(UnmanagedType.IDispatch)] object OrientationPlane, [In, MarshalAs(UnmanagedType.IDispatch)] object KeyPoint, [In] SolidEdgeConstants.KeyPointType KeyPointTypeConstant, [In] double XAxisRotation, [In] ReferenceElementConstants normalOrientation, [In] ReferenceElementConstants selectedCurveEnd, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Local, [In, Optional, MarshalAs(UnmanagedType.Struct)] object ParentCurve);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         RefPlane AddTangentToCylinderOrConeAtAngle([In, MarshalAs(UnmanagedType.IDispatch)] object Face, [In, MarshalAs(UnmanagedType.IDispatch)] object ParentPlane, [In] double AngleOfRotation, [In] double XAxisAngle, [In] FeaturePropertyConstants ExtentSide, [In] ReferenceElementConstants normalOrientation, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Local);
@@ -118,10 +119,10 @@ namespace SolidEdgePart
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        RefPlane AddTangentToCylinderOrConeAtKeyPoint([In, MarshalAs(UnmanagedType.IDispatch)] object Face, [In, MarshalAs(UnmanagedType.IDispatch)] object ParentPlane, [In, MarshalAs(UnmanagedType.IDispatch)] object KeyPoint, [In] SolidEdgeFramework.KeyPointType KeyPointTypeConstant, [In] double XAxisAngle, [In] FeaturePropertyConstants ExtentSide, [In] ReferenceElementConstants normalOrientation, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Local);
+        RefPlane AddTangentToCylinderOrConeAtKeyPoint([In, MarshalAs(UnmanagedType.IDispatch)] object Face, [In, MarshalAs(UnmanagedType.IDispatch)] object ParentPlane, [In, MarshalAs(UnmanagedType.IDispatch)] object KeyPoint, [In] SolidEdgeConstants.KeyPointType KeyPointTypeConstant, [In] double XAxisAngle, [In] FeaturePropertyConstants ExtentSide, [In] ReferenceElementConstants normalOrientation, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Local);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        RefPlane AddTangentToCurvedSurfaceAtKeyPoint([In, MarshalAs(UnmanagedType.IDispatch)] object Face, [In, MarshalAs(UnmanagedType.IDispatch)] object ParentPlane, [In, MarshalAs(UnmanagedType.IDispatch)] object KeyPoint, [In] SolidEdgeFramework.KeyPointType KeyPointTypeConstant, [In] double XAxisAngle, [In] ReferenceElementConstants normalOrientation, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Local);
+        RefPlane AddTangentToCurvedSurfaceAtKeyPoint([In, MarshalAs(UnmanagedType.IDispatch)] object Face, [In, MarshalAs(UnmanagedType.IDispatch)] object ParentPlane, [In, MarshalAs(UnmanagedType.IDispatch)] object KeyPoint, [In] SolidEdgeConstants.KeyPointType KeyPointTypeConstant, [In] double XAxisAngle, [In] ReferenceElementConstants normalOrientation, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Local);
         /// <summary>
         /// The DispId differs widely from the 3 to 5 range of the other properties. Keep it as
         /// declared, because late-bound callers dispatch by this number.

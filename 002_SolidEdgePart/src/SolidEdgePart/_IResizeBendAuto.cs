@@ -66,11 +66,11 @@ namespace SolidEdgePart
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[SpecialName]
-		FeatureStatusConstants get_Status([Optional] [MarshalAs(UnmanagedType.Struct)] out object Description);
+		SolidEdgeConstants.FeatureStatusConstants get_Status([Optional] [MarshalAs(UnmanagedType.Struct)] out object Description);
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		FeatureStatusConstants GetStatusEx([Optional] [MarshalAs(UnmanagedType.Struct)] out object Description);
+		SolidEdgeConstants.FeatureStatusConstants GetStatusEx([Optional] [MarshalAs(UnmanagedType.Struct)] out object Description);
 		[DispId(8218)]
-		FeatureTypeConstants Type { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		SolidEdgeConstants.FeatureTypeConstants Type { [MethodImpl(MethodImplOptions.InternalCall)] get; }
 		[DispId(65529)]
 		object AttributeSets { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
 		[MethodImpl(MethodImplOptions.InternalCall)]

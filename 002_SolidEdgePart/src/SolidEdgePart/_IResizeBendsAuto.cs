@@ -33,13 +33,13 @@ namespace SolidEdgePart
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		ResizeBend Item([In] [MarshalAs(UnmanagedType.Struct)] object Index);
+		_IResizeBendAuto Item([In] [MarshalAs(UnmanagedType.Struct)] object Index);
 		/// <summary>
 		/// FaceArray must hold objects that marshal as IDispatch, since the SAFEARRAY subtype is
 		/// VT_DISPATCH. The face count is passed apart from the array.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		ResizeBend Add([In] int NumOfBendFaces, [In] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)] ref Array FaceArray, [In] double dRadius);
+		_IResizeBendAuto Add([In] int NumOfBendFaces, [In] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)] ref Array FaceArray, [In] double dRadius);
 	}
 }

@@ -2,6 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using SolidEdgeGeometry;
+using SolidEdgeConstants;
 
 namespace SolidEdgePart
 {
@@ -31,7 +32,7 @@ namespace SolidEdgePart
 		string EdgebarName { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
 		[DispId(5011)]
 		[IndexerName("Edges")]
-		object this[[In] FeatureTopologyQueryTypeConstants EdgeType]
+		object this[[In] SolidEdgeGeometry.FeatureTopologyQueryTypeConstants EdgeType]
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[return: MarshalAs(UnmanagedType.IDispatch)]
@@ -44,7 +45,7 @@ namespace SolidEdgePart
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[SpecialName]
 		[return: MarshalAs(UnmanagedType.IDispatch)]
-		object get_Faces([In] FeatureTopologyQueryTypeConstants FaceType);
+		object get_Faces([In] SolidEdgeGeometry.FeatureTopologyQueryTypeConstants FaceType);
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[SpecialName]
 		[return: MarshalAs(UnmanagedType.IDispatch)]

@@ -3,6 +3,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using System.Collections;
 using System.Reflection;
+using SolidEdgeConstants;
 
 namespace SolidEdgePart
 {
@@ -31,7 +32,7 @@ namespace SolidEdgePart
 		IEnumerator GetEnumerator();
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		ResizeHole Item([In] [MarshalAs(UnmanagedType.Struct)] object Index);
+		_IResizeHoleAuto Item([In] [MarshalAs(UnmanagedType.Struct)] object Index);
 		/// <summary>
 		/// FaceArray is a by-ref SAFEARRAY of IDispatch with its count passed separately.
 		/// ThreadHoleData is marshaled as a plain interface pointer, unlike the IDispatch-typed
@@ -39,6 +40,6 @@ namespace SolidEdgePart
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		ResizeHole Add([In] int NumOfHoleFaces, [In] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)] ref Array FaceArray, [In] double dDiameter, [In] FeaturePropertyConstants ExtTypeValue, [In] [MarshalAs(UnmanagedType.Interface)] HoleData ThreadHoleData);
+		_IResizeHoleAuto Add([In] int NumOfHoleFaces, [In] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)] ref Array FaceArray, [In] double dDiameter, [In] FeaturePropertyConstants ExtTypeValue, [In] [MarshalAs(UnmanagedType.Interface)] HoleData ThreadHoleData);
 	}
 }

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using SolidEdgeConstants;
 
 namespace SolidEdgePart
 {
@@ -39,7 +40,7 @@ namespace SolidEdgePart
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        RuledSurface Item([In][MarshalAs(UnmanagedType.Struct)] object Index);
+        _IRuledSurfaceAuto Item([In][MarshalAs(UnmanagedType.Struct)] object Index);
 
         /// <summary>
         /// Returns an IDispatch object rather than a typed RuledSurface, so callers cast the result

@@ -163,17 +163,17 @@ namespace SolidEdgePart
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName()]
-        SolidEdgePart.FeatureStatusConstants get_Status(
+        SolidEdgeConstants.FeatureStatusConstants get_Status(
                     [Optional()]
                     [MarshalAs(UnmanagedType.Struct)] out object Description);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        SolidEdgePart.FeatureStatusConstants GetStatusEx(
+        SolidEdgeConstants.FeatureStatusConstants GetStatusEx(
                     [Optional()]
                     [MarshalAs(UnmanagedType.Struct)] out object Description);
         
         [DispId(8218)]
-        SolidEdgePart.FeatureTypeConstants Type
+        SolidEdgeConstants.FeatureTypeConstants Type
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;

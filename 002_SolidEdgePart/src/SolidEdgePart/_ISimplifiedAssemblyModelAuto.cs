@@ -66,7 +66,7 @@ namespace SolidEdgePart
         /// fails at run time.
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(24676)]
-        ProfileSets ProfileSets { [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+        _IProfileSetsAuto ProfileSets { [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
 
         [global::System.Runtime.InteropServices.DispIdAttribute(24677)]
         RefPlanes RefPlanes { [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] get; }

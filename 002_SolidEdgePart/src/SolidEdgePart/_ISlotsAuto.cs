@@ -5,6 +5,7 @@ namespace SolidEdgePart
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using SolidEdgeFramework;
+    using SolidEdgeConstants;
     
     
     /// <summary>

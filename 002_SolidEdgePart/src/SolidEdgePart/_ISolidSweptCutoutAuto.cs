@@ -151,13 +151,13 @@ namespace SolidEdgePart
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [SpecialName()]
-        FeatureStatusConstants get_Status([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants get_Status([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        FeatureStatusConstants GetStatusEx([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
+        SolidEdgeConstants.FeatureStatusConstants GetStatusEx([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
         
         [DispId(8218)]
-        FeatureTypeConstants Type
+        SolidEdgeConstants.FeatureTypeConstants Type
         {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             get;
@@ -258,6 +258,6 @@ namespace SolidEdgePart
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        SolidSweptCutout Add([In()] [MarshalAs(UnmanagedType.IDispatch)] object pTargetBody, [In()] [MarshalAs(UnmanagedType.IDispatch)] object pToolBody, [In()] [MarshalAs(UnmanagedType.IDispatch)] object pPath, [In()] [MarshalAs(UnmanagedType.IDispatch)] object pRotationAxis, [In()] [MarshalAs(UnmanagedType.IDispatch)] object pLockDirection, [In()] bool bToolOnPath, [In()] bool bProtrusion);
+        _ISolidSweptCutoutAuto Add([In()] [MarshalAs(UnmanagedType.IDispatch)] object pTargetBody, [In()] [MarshalAs(UnmanagedType.IDispatch)] object pToolBody, [In()] [MarshalAs(UnmanagedType.IDispatch)] object pPath, [In()] [MarshalAs(UnmanagedType.IDispatch)] object pRotationAxis, [In()] [MarshalAs(UnmanagedType.IDispatch)] object pLockDirection, [In()] bool bToolOnPath, [In()] bool bProtrusion);
     }
 }

@@ -6,6 +6,7 @@ namespace SolidEdgePart
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using SolidEdgeConstants;
 
 
     /// <summary>
@@ -87,7 +88,7 @@ namespace SolidEdgePart
         /// </summary>
         [IndexerName("Edges")]
         [DispId(5011)]
-        object this[[In] FeatureTopologyQueryTypeConstants EdgeType]
+        object this[[In] SolidEdgeGeometry.FeatureTopologyQueryTypeConstants EdgeType]
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.IDispatch)]
@@ -101,7 +102,7 @@ namespace SolidEdgePart
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName()]
         [return: MarshalAs(UnmanagedType.IDispatch)]
-        object get_Faces([In()] FeatureTopologyQueryTypeConstants FaceType);
+        object get_Faces([In()] SolidEdgeGeometry.FeatureTopologyQueryTypeConstants FaceType);
 
         /// <summary>
         /// Origin and direction define a ray; only faces of this feature that the ray hits are

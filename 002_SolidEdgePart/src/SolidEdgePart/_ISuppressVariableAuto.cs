@@ -138,7 +138,7 @@ namespace SolidEdgePart
         void GetValue([MarshalAs(UnmanagedType.BStr)] out string Value);
 
         [DispId(103)]
-        SolidEdgeFramework.ObjectType Type
+        SolidEdgeConstants.ObjectType Type
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;

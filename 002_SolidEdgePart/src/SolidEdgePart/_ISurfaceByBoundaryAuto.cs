@@ -2,6 +2,7 @@ namespace SolidEdgePart
 {
     using System;
     using System.Runtime.InteropServices;
+    using SolidEdgeConstants;
     
     /// <summary>
     /// This interface has the same slot-order rule as the collection: it is IUnknown-based, so

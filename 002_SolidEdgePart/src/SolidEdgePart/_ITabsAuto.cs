@@ -4,6 +4,7 @@ namespace SolidEdgePart
     using System.Collections;
     using System.Reflection;
     using System.Runtime.InteropServices;
+    using SolidEdgeConstants;
 
     /// <summary>
     /// Collection of tab features; DefaultMember makes Item the default member, so Item(index) can

@@ -2,6 +2,7 @@ namespace SolidEdgePart
 {
 	using System.Runtime.InteropServices;
 	using System;
+	using SolidEdgeConstants;
 	
 	
 	/// <summary>

@@ -2,6 +2,7 @@ namespace SolidEdgePart
 {
 	using System.Runtime.InteropServices;
 	using System;
+	using SolidEdgeConstants;
 	
 	
 	/// <summary>
@@ -161,7 +162,7 @@ namespace SolidEdgePart
 		///             
 		/// </summary>
 		[DispId(8218)]
-		SolidEdgePart.FeatureTypeConstants Type { get; }
+		SolidEdgeConstants.FeatureTypeConstants Type { get; }
 		
 		/// <summary>
 		///  

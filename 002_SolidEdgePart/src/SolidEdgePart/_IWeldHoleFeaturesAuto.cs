@@ -69,7 +69,7 @@ namespace SolidEdgePart
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        WeldHole AddFinite([In()] int NumberOfParts, [In()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] ref System.Array PartArray, [In()] int NumberOfProfiles, [In()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] ref System.Array ProfileArray, [In()] SolidEdgePart.FeaturePropertyConstants ProfilePlaneSide, [In()] double FiniteDepth, [In()] [MarshalAs(UnmanagedType.Interface)] SolidEdgePart.HoleData Data);
+        WeldHole AddFinite([In()] int NumberOfParts, [In()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] ref System.Array PartArray, [In()] int NumberOfProfiles, [In()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] ref System.Array ProfileArray, [In()] SolidEdgeConstants.FeaturePropertyConstants ProfilePlaneSide, [In()] double FiniteDepth, [In()] [MarshalAs(UnmanagedType.Interface)] SolidEdgePart.HoleData Data);
         
         /// <summary>
         /// Same array rules as AddFinite; the extent runs between the two given faces or reference
@@ -85,7 +85,7 @@ namespace SolidEdgePart
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        WeldHole AddThroughAll([In()] int NumberOfParts, [In()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] ref System.Array PartArray, [In()] int NumberOfProfiles, [In()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] ref System.Array ProfileArray, [In()] SolidEdgePart.FeaturePropertyConstants ProfilePlaneSide, [In()] [MarshalAs(UnmanagedType.Interface)] SolidEdgePart.HoleData Data);
+        WeldHole AddThroughAll([In()] int NumberOfParts, [In()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] ref System.Array PartArray, [In()] int NumberOfProfiles, [In()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] ref System.Array ProfileArray, [In()] SolidEdgeConstants.FeaturePropertyConstants ProfilePlaneSide, [In()] [MarshalAs(UnmanagedType.Interface)] SolidEdgePart.HoleData Data);
         
         /// <summary>
         /// KeyPointFlags is passed by reference, so the callee may write a value back into the
@@ -93,6 +93,6 @@ namespace SolidEdgePart
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        WeldHole AddFiniteByKeyPoint([In()] int NumberOfParts, [In()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] ref System.Array PartArray, [In()] int NumberOfProfiles, [In()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] ref System.Array ProfileArray, [In()] SolidEdgePart.FeaturePropertyConstants ProfilePlaneSide, [In()] [MarshalAs(UnmanagedType.IDispatch)] object KeyPointOrTangentFace, [In()] ref SolidEdgePart.KeyPointExtentConstants KeyPointFlags, [In()] [MarshalAs(UnmanagedType.Interface)] SolidEdgePart.HoleData Data);
+        WeldHole AddFiniteByKeyPoint([In()] int NumberOfParts, [In()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] ref System.Array PartArray, [In()] int NumberOfProfiles, [In()] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] ref System.Array ProfileArray, [In()] SolidEdgeConstants.FeaturePropertyConstants ProfilePlaneSide, [In()] [MarshalAs(UnmanagedType.IDispatch)] object KeyPointOrTangentFace, [In()] ref SolidEdgePart.KeyPointExtentConstants KeyPointFlags, [In()] [MarshalAs(UnmanagedType.Interface)] SolidEdgePart.HoleData Data);
     }
 }

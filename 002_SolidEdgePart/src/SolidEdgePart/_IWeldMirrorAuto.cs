@@ -6,6 +6,7 @@ namespace SolidEdgePart
     using System.Runtime.InteropServices.ComTypes;
     using SolidEdgeFramework;
     using SolidEdgeGeometry;
+    using SolidEdgeConstants;
     
     
     /// <summary>
@@ -154,7 +155,7 @@ namespace SolidEdgePart
         SolidEdgeFramework.FaceStyle GetStyle();
         
         [DispId(8218)]
-        SolidEdgePart.FeatureTypeConstants Type
+        SolidEdgeConstants.FeatureTypeConstants Type
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;

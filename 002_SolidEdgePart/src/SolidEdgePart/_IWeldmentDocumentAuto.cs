@@ -3,6 +3,7 @@ namespace SolidEdgePart
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using SolidEdgeConstants;
 
     /// <summary>
     /// COM interop declaration of the weldment document's automation interface, bound by this GUID
@@ -78,7 +79,7 @@ namespace SolidEdgePart
         [DispId(0x35)]
         bool IsTemplate { [MethodImpl(MethodImplOptions.InternalCall)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall)] set; }
         [DispId(0x39)]
-        SolidEdgeFramework.DocumentStatus Status { [MethodImpl(MethodImplOptions.InternalCall)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        SolidEdgeConstants.DocumentStatus Status { [MethodImpl(MethodImplOptions.InternalCall)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall)] set; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         void EditProperties();
         [DispId(0x44)]
@@ -86,7 +87,7 @@ namespace SolidEdgePart
         [DispId(0x45)]
         object ActiveSketch { [return: MarshalAs(UnmanagedType.IDispatch)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(0x46)]
-        SolidEdgeFramework.DocumentTypeConstants Type { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        SolidEdgeConstants.DocumentTypeConstants Type { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(0x47)]
         object DocumentEvents { [return: MarshalAs(UnmanagedType.IUnknown)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(0x48)]
@@ -125,7 +126,7 @@ namespace SolidEdgePart
         [MethodImpl(MethodImplOptions.InternalCall)]
         void SeekReadOnlyAccess(out bool ReadOnlyAccess);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void ImportStyles2([In] SolidEdgeFramework.seStyleTypeConstants StyleType, [In] bool bReplace, [In, MarshalAs(UnmanagedType.IDispatch)] object pSrcDocument);
+        void ImportStyles2([In] SolidEdgeConstants.seStyleTypeConstants StyleType, [In] bool bReplace, [In, MarshalAs(UnmanagedType.IDispatch)] object pSrcDocument);
         [DispId(0x5d)]
         bool IsInsightFile { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(0x31)]
@@ -183,7 +184,7 @@ namespace SolidEdgePart
         [return: MarshalAs(UnmanagedType.Struct)]
         object NewWindow([In, Optional, MarshalAs(UnmanagedType.Struct)] object NewWindowOptions, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Environment);
         [DispId(0x6064)]
-        ProfileSets ProfileSets { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        _IProfileSetsAuto ProfileSets { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(0x6065)]
         RefPlanes RefPlanes { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(0x6066)]
