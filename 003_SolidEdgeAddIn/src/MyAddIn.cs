@@ -5,6 +5,7 @@ using System.Windows.Forms;
 
 using Microsoft.Win32;
 using SolidEdgeFramework;
+using SolidEdgeConstants;
 using SolidEdgeCommunity;
 using SolidEdgeCommunity.Extensions;
 
@@ -76,6 +77,13 @@ namespace SolidEdgeAddIn
         public static void OnUnregister(Type t)
         {
             MyAddIn.Unregister(t);
+        }
+
+        public override void OnConnection(SolidEdgeFramework.Application application, SeConnectMode ConnectMode, SolidEdgeFramework.AddIn AddInInstance)
+        {
+            app = application;
+            addin = AddInInstance;
+            ((ISEApplicationEvents_Event)app.ApplicationEvents).AfterWindowActivate += ApplicationEvents_AfterWindowActivate;
         }
 
         public override void OnConnectToEnvironment(SolidEdgeFramework.Environment environment, bool firstTime)

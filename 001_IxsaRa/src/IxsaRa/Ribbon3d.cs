@@ -63,11 +63,11 @@ namespace IxsaRa
 
                     // Starts the built-in part copy command; it runs inside Solid Edge, so control
                     // returns here before it finishes.
-                    application.StartCommand(SolidEdgeConstants.PartCommandConstants.PartCopyCommand);
+                    application.StartCommand(SolidEdgeConstants.PartCommandConstants.PartConstructionPartCopy);
                     return;
 
                 case 11: //OptimizeModel
-                    application.StartCommand(SolidEdgeConstants.PartCommandConstants.PartBodyManagementCommand);
+                    application.StartCommand(SolidEdgeConstants.PartCommandConstants.PartModelSimplify);
                     return;
 
                 default:

@@ -32,7 +32,7 @@ namespace IxsaRa
         /// </summary>
         public override void OnConnection(
             SolidEdgeFramework.Application application,
-            SolidEdgeFramework.SeConnectMode ConnectMode,
+            SolidEdgeConstants.SeConnectMode ConnectMode,
             SolidEdgeFramework.AddIn AddInInstance)
         {
             // The GUI version of Solid Edge.
@@ -69,7 +69,7 @@ namespace IxsaRa
             }
         }
 
-        public override void OnDisconnection(SolidEdgeFramework.SeDisconnectMode DisconnectMode)
+        public override void OnDisconnection(SolidEdgeConstants.SeDisconnectMode DisconnectMode)
         {
 
             // Logout runs before base disconnection, while the add-in's Solid Edge objects are
