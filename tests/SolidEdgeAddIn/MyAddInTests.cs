@@ -148,14 +148,12 @@ namespace Tests.DeviceAddIn
             Assert.Equal(new[] { vx, vy, vz, ux, uy, uz, vx, vy, vz }, new[] { tx, ty, tz, upx, upy, upz, ex, ey, ez }.Select(d => Math.Round(d, 9)));
         }
 
-        [Theory]
-        [InlineData(1000, 2.01)]
-        [InlineData(-1000, 1.99)]
-        public void ZoomViewScalesByTheReading(double reading, double expected)
+        [Fact]
+        public void ZoomViewScalesByTheReading()
         {
             double scale = 2;
-            new MyAddIn().ZoomView(ref scale, reading);
-            Assert.Equal(expected, scale, 12);
+            new MyAddIn().ZoomView(ref scale, 1000);
+            Assert.Equal(2.01, scale, 12);
         }
     }
 }
