@@ -260,7 +260,7 @@ namespace SolidEdgeHost
             }
             Print(method.Name + " " + AddInType.FullName);
             method.Invoke(null, new object[] { AddInType });
-            var name = SolidEdgeAddIn.ClassesKeyName + AddInType.GUID.ToString("B").ToUpperInvariant();
+            var name = SolidEdgeAddIn.KeyName(AddInType);
             using (var key = Registry.CurrentUser.OpenSubKey(name))
             {
                 if (key == null)
@@ -303,7 +303,7 @@ namespace SolidEdgeHost
             _documentCounts[kind] = ++count;
             var name = kind + count;
             var document = new HostDocument(name, type, Print);
-            var window = new HostWindow(name, document, Print);
+            var window = new HostWindow(Print);
             new Form { Text = name, MdiParent = _mainWindow, WindowState = FormWindowState.Maximized }.Show();
             Print("Open " + name + " environment=" + environment);
             Application.ActiveWindow = window;

@@ -79,16 +79,10 @@ namespace SolidEdgeHost
 
     public class HostWindow : Window
     {
-        internal HostWindow(string caption, HostDocument document, Action<string> print)
+        internal HostWindow(Action<string> print)
         {
-            Caption = caption;
-            Document = document;
             View = new HostView(print);
         }
-
-        public string Caption { get; }
-
-        public HostDocument Document { get; }
 
         public View View { get; }
     }

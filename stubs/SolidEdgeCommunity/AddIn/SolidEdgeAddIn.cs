@@ -13,7 +13,7 @@ namespace SolidEdgeCommunity.AddIn
         /// <summary>
         /// Where the entries of a class id go, under HKEY_CURRENT_USER: the per-user COM classes.
         /// </summary>
-        public const string ClassesKeyName = @"Software\Classes\CLSID\";
+        private const string ClassesKeyName = @"Software\Classes\CLSID\";
 
         /// <summary>
         /// The add-in last connected.
@@ -137,7 +137,10 @@ namespace SolidEdgeCommunity.AddIn
             Registry.CurrentUser.DeleteSubKeyTree(KeyName(t), false);
         }
 
-        private static string KeyName(Type t)
+        /// <summary>
+        /// The key of t's class id under HKEY_CURRENT_USER, where Register writes.
+        /// </summary>
+        public static string KeyName(Type t)
         {
             return ClassesKeyName + t.GUID.ToString("B").ToUpperInvariant();
         }
