@@ -30,6 +30,7 @@ namespace SolidEdgeHost
             { "Draft", DocumentTypeConstants.igDraftDocument },
             { "DMPart", DocumentTypeConstants.igSyncPartDocument },
             { "DMAssembly", DocumentTypeConstants.igSyncAssemblyDocument },
+            { "DMSheetMetal", DocumentTypeConstants.igSyncSheetMetalDocument },
         };
 
         private static readonly Dictionary<string, Guid> Categories = new Dictionary<string, Guid>
@@ -41,6 +42,7 @@ namespace SolidEdgeHost
             { "Draft", EnvironmentCategories.Draft },
             { "DMPart", EnvironmentCategories.DMPart },
             { "DMAssembly", EnvironmentCategories.DMAssembly },
+            { "DMSheetMetal", EnvironmentCategories.DMSheetMetal },
         };
 
         private readonly TextWriter _output;

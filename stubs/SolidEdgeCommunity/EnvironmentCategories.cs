@@ -22,5 +22,6 @@ namespace SolidEdgeSDK
         public static readonly Guid Draft = new Guid("FCF697DB-9298-4A6C-B954-CA7CEBE89DCD");
         public static readonly Guid DMPart = new Guid("2561A886-CA21-471E-AEB9-D499D9CB6452");
         public static readonly Guid DMAssembly = new Guid("EE160743-6BF3-4291-988E-FDC18A4CC95A");
+        public static readonly Guid DMSheetMetal = new Guid("9CBF2809-FF80-4DBC-98F2-B82DABF3530F");
     }
 }

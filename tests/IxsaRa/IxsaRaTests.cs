@@ -70,18 +70,17 @@ namespace Tests.IxsaRa
         [Fact]
         public void OnlyTheDocumentEnvironmentsGetTheRibbon()
         {
-            foreach (var kind in new[] { "Part", "Assembly", "Draft", "DMPart", "DMAssembly", "SheetMetal" })
+            foreach (var kind in new[] { "Part", "Assembly", "Draft", "DMPart", "DMAssembly", "SheetMetal", "DMSheetMetal" })
             {
                 _host.Open(kind);
             }
             var controller = _host.AddIn.RibbonController;
-            foreach (var category in new[] { EnvironmentCategories.Part, EnvironmentCategories.Assembly, EnvironmentCategories.Draft, EnvironmentCategories.DMPart, EnvironmentCategories.DMAssembly })
+            foreach (var category in new[] { EnvironmentCategories.Part, EnvironmentCategories.Assembly, EnvironmentCategories.Draft, EnvironmentCategories.DMPart, EnvironmentCategories.DMAssembly, EnvironmentCategories.SheetMetal, EnvironmentCategories.DMSheetMetal })
             {
                 var ribbon = Assert.IsType<Ribbon3d>(Assert.Single(controller.GetRibbons(category)));
                 Assert.Equal(new[] { 0, 1, 2, 3, 8, 11 }, ribbon.Controls.Select(c => c.CommandId));
             }
             Assert.Empty(controller.GetRibbons(EnvironmentCategories.Application));
-            Assert.Empty(controller.GetRibbons(EnvironmentCategories.SheetMetal));
         }
 
         [Fact]

@@ -63,7 +63,9 @@ namespace IxsaRa
                 environmentCategory.Equals(EnvironmentCategories.Draft) ||
                 environmentCategory.Equals(EnvironmentCategories.Part) ||
                 environmentCategory.Equals(EnvironmentCategories.DMPart) ||
-                environmentCategory.Equals(EnvironmentCategories.DMAssembly))
+                environmentCategory.Equals(EnvironmentCategories.DMAssembly) ||
+                environmentCategory.Equals(EnvironmentCategories.SheetMetal) ||
+                environmentCategory.Equals(EnvironmentCategories.DMSheetMetal))
             {
                 controller.Add<Ribbon3d>(environmentCategory, firstTime);
             }
