@@ -938,7 +938,7 @@ namespace SolidEdgeDraft
         
         [DispId(4239)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void GetSymbolFileOrigin([In] ref double pxOrigin, [In] ref double pyOrigin);
+        void GetSymbolFileOrigin(ref double pxOrigin, ref double pyOrigin);
         
         [DispId(4240)]
         BlockTables BlockTables
