@@ -81,7 +81,7 @@ namespace SolidEdgePart
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x1395)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         object get_FacesByRay([In] double xOrigin, [In] double yOrigin, [In] double Zorigin, [In] double Xdir, [In] double Ydir, [In] double Zdir);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x1396 + 0)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x1398)]
         void Range(out double x1, out double y1, out double Z1, out double x2, out double y2, out double Z2);
         /// <summary>
         /// Both range methods fill two corner points, (x1, y1, Z1) and (x2, y2, Z2), through out
