@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
 using System.Runtime.InteropServices;
@@ -33,8 +34,17 @@ namespace SolidEdgeAddIn
                 while (i < pS.Length && pDll == IntPtr.Zero)
                 {
                     // Reading MainModule on another process can throw, for example across
-                    // 32/64-bit or privilege limits; only DllNotFoundException is caught here.
-                    String exePath = Path.GetDirectoryName(pS[i].MainModule.FileName);
+                    // 32/64-bit or privilege limits, or once it has exited; such a process is skipped.
+                    String exePath;
+                    try
+                    {
+                        exePath = Path.GetDirectoryName(pS[i].MainModule.FileName);
+                    }
+                    catch (Exception ex) when (ex is Win32Exception || ex is InvalidOperationException)
+                    {
+                        i++;
+                        continue;
+                    }
                     string myPath = Path.Combine(exePath, "Calvadex.SharedMemory.dll");
                     pDll = LoadLibrary(myPath);
                     i++;
