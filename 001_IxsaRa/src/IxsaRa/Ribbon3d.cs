@@ -21,8 +21,6 @@ namespace IxsaRa
 
             // Load the ribbon XML.
             LoadXml(assembly, "IxsaRa.Ribbon.xml");
-
-            var environment = SolidEdgeAddIn.Instance.SolidEdgeVersion;
         }
 
         public override void OnControlClick(RibbonControl control)

@@ -29,11 +29,6 @@ namespace SolidEdgeCommunity.AddIn
 
         public RibbonController RibbonController { get; private set; }
 
-        /// <summary>
-        /// The host's version: that of the assembly implementing its application object.
-        /// </summary>
-        public Version SolidEdgeVersion => Application?.GetType().Assembly.GetName().Version;
-
         void ISolidEdgeAddIn.OnConnection(SolidEdgeFramework.Application application, SeConnectMode connectMode, SolidEdgeFramework.AddIn addInInstance)
         {
             Application = application;
