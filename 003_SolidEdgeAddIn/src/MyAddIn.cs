@@ -178,24 +178,24 @@ namespace SolidEdgeAddIn
                                 mrz = MemoryDllWrapper.GetRz();
 
                                 // Equivalent to mrx != 0 || mry != 0 || mrz != 0.
-                                var tempoRotation = !(mrx == 0 && mry == 0) || mrz != 0;
-                                var tempoTranslation = mtx != 0;
-                                var tempo = tempoRotation || tempoTranslation;
+                                var rotating = !(mrx == 0 && mry == 0) || mrz != 0;
+                                var translating = mtx != 0;
+                                var moving = rotating || translating;
 
                                 if (window != null)
                                 {
                                     // Camera dynamics start when motion starts and end with a view
                                     // refresh when it stops, never once per tick.
-                                    if (!m_PreviousMouse && tempo)
+                                    if (!m_PreviousMouse && moving)
                                     {
                                         window.View.BeginCameraDynamics();
                                     }
-                                    else if (m_PreviousMouse && !tempo)
+                                    else if (m_PreviousMouse && !moving)
                                     {
                                         window.View.EndCameraDynamics();
                                         window.View.Update();
                                     }
-                                    m_PreviousMouse = tempo;
+                                    m_PreviousMouse = moving;
 
 
                                     double SX, SY, SZ, SEX, SEY, SEZ, SUpX, SUpY, SUpZ, SA;
@@ -212,7 +212,7 @@ namespace SolidEdgeAddIn
                                     out SUpZ,
                                     out SP,
                                     out SA);
-                                    if (tempo)
+                                    if (moving)
                                     {
                                         // Vector from the target to the eye; it is rotated and
                                         // then used to place the target back relative to the eye.
@@ -229,18 +229,17 @@ namespace SolidEdgeAddIn
 
                                         //Rotation
                                         string envType = Convert.ToString(app.ActiveEnvironment);
-                                        string area = "LayoutInPart";
 
                                         // Draft documents and the LayoutInPart environment get no
                                         // rotation, only zoom.
                                         if (!(app.ActiveDocumentType == DocumentTypeConstants.igDraftDocument))
                                         {
-                                            if (tempoRotation)
+                                            if (rotating)
                                             {
                                                 // The sign of mrz is flipped here and flipped again
                                                 // inside RotateView, so roll turns by +mrz times
                                                 // SENSI_ROTA about the view axis.
-                                                if (envType != area) RotateView(ref vte_x, ref vte_y, ref vte_z, ref SUpX, ref SUpY, ref SUpZ, mrx, mry, -mrz, ref vce_x, ref vce_y, ref vce_z);
+                                                if (envType != "LayoutInPart") RotateView(ref vte_x, ref vte_y, ref vte_z, ref SUpX, ref SUpY, ref SUpZ, mrx, mry, -mrz, ref vce_x, ref vce_y, ref vce_z);
                                             }
                                         }
 
@@ -251,7 +250,7 @@ namespace SolidEdgeAddIn
                                         SEX = SX - vte_x; SEY = SY - vte_y; SEZ = SZ - vte_z;
 
                                         //Zoom
-                                        if (tempoTranslation) ZoomView(ref SA, mtx);
+                                        if (translating) ZoomView(ref SA, mtx);
 
                                         window.View.SetCamera(SX, SY, SZ, SEX, SEY, SEZ, SUpX, SUpY, SUpZ, SP, SA);
                                     }
