@@ -14,7 +14,7 @@ using Xunit;
 namespace Tests.IxsaRa
 {
     /// <summary>
-    /// The 001 add-in as the host stand-in connects it: one test a job, then the rules they rest on.
+    /// The 001 add-in as the host stand-in connects it.
     /// </summary>
     [Collection("Host")]
     public class IxsaRaTests : IDisposable

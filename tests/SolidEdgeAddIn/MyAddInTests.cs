@@ -15,9 +15,8 @@ namespace Tests.DeviceAddIn
 {
     /// <summary>
     /// The 003 add-in as the host stand-in connects it, with the device stand-in lcp fed readings
-    /// "tx ty tz rx ry rz foreground button": one test a job, then the rules they rest on. The
-    /// add-in keeps its timer and device state in statics, hence the one collection with the
-    /// other host tests.
+    /// "tx ty tz rx ry rz foreground button". The add-in keeps its timer and device state in
+    /// statics, hence the one collection with the other host tests.
     /// </summary>
     [Collection("Host")]
     public class MyAddInTests : IDisposable
