@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using EdgeType = SolidEdgeGeometry.FeatureTopologyQueryTypeConstants;
-using FaceType = SolidEdgeGeometry.FeatureTopologyQueryTypeConstants;
 using SolidEdgeConstants;
 
 namespace SolidEdgePart
@@ -91,7 +89,7 @@ namespace SolidEdgePart
         /// </summary>
         [System.Runtime.CompilerServices.IndexerName("Edges")]
         [System.Runtime.InteropServices.DispId(5011)]
-        object this[[System.Runtime.InteropServices.In()] EdgeType EdgeType]
+        object this[[System.Runtime.InteropServices.In()] SolidEdgeGeometry.FeatureTopologyQueryTypeConstants EdgeType]
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
@@ -106,7 +104,7 @@ namespace SolidEdgePart
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialName]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
-        object get_Faces([System.Runtime.InteropServices.In()] FaceType FaceType);
+        object get_Faces([System.Runtime.InteropServices.In()] SolidEdgeGeometry.FeatureTopologyQueryTypeConstants FaceType);
 
         /// <summary>
         /// The ray is given by an origin point (xOrigin, yOrigin, Zorigin) and a direction (Xdir,
@@ -473,7 +471,7 @@ namespace SolidEdgePart
 
         [System.Runtime.CompilerServices.IndexerName("Edges")]
         [System.Runtime.InteropServices.DispId(5011)]
-        object this[[System.Runtime.InteropServices.In()] EdgeType EdgeType]
+        object this[[System.Runtime.InteropServices.In()] SolidEdgeGeometry.FeatureTopologyQueryTypeConstants EdgeType]
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
@@ -483,7 +481,7 @@ namespace SolidEdgePart
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialName]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
-        object get_Faces([System.Runtime.InteropServices.In()] FaceType FaceType);
+        object get_Faces([System.Runtime.InteropServices.In()] SolidEdgeGeometry.FeatureTopologyQueryTypeConstants FaceType);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialName]
