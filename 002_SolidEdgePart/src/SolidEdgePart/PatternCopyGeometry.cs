@@ -632,7 +632,7 @@ namespace SolidEdgePart
             [System.Runtime.InteropServices.In()] 
             int Occurrence, 
             [System.Runtime.InteropServices.In()] 
-            bool p1);
+            bool IsSuppressed);
         
         [System.Runtime.InteropServices.DispIdAttribute(42)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

@@ -366,12 +366,12 @@ namespace SolidEdgePart
                         [In()] int Occurrence);
         
         /// <summary>
-        /// The p1 argument is the new suppressed state for the occurrence given first.
+        /// IsSuppressed is the new suppressed state for the occurrence given first.
         /// </summary>
         [DispId(41)]
         void set_Suppressed(
                         [In()] int Occurrence, 
-                        [In()] bool p1);
+                        [In()] bool IsSuppressed);
         
         [DispId(42)]
         void InsertOccurrence(

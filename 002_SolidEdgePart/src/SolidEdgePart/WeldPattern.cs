@@ -310,7 +310,7 @@ namespace SolidEdgePart
         bool get_Suppressed([In] int Occurrence);
         [DispId(0x21)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void set_Suppressed([In] int Occurrence, [In] bool p1);
+        void set_Suppressed([In] int Occurrence, [In] bool IsSuppressed);
         /// <summary>
         /// An occurrence is given both as a point object and as a distance along the curve.
         /// </summary>
