@@ -933,7 +933,7 @@ namespace SolidEdgeAssembly
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(115)]
         [SpecialName()]
-        void set_CustomPropertyValue([In()] [MarshalAs(UnmanagedType.BStr)] string CustomPropertyName, [In()] [MarshalAs(UnmanagedType.BStr)] string p1);
+        void set_CustomPropertyValue([In()] [MarshalAs(UnmanagedType.BStr)] string CustomPropertyName, [In()] [MarshalAs(UnmanagedType.BStr)] string CustomPropertyValue);
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(116)]

@@ -68,12 +68,12 @@ namespace SolidEdgeDraft
         DVShowHideEdgeOverrideType get_ShowHideEdgeOverride([In][MarshalAs(UnmanagedType.Struct)][Optional] object segmentIndex);
 
         /// <summary>
-        /// The value p1 comes last, after the index, matching the COM order for a property put with
+        /// The value overrideType comes last, after the index, matching the COM order for a property put with
         /// arguments.
         /// </summary>
         [DispId(55)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void set_ShowHideEdgeOverride([In][MarshalAs(UnmanagedType.Struct)][Optional] object segmentIndex, [In][ComAliasName("SolidEdgeConstants.DVShowHideEdgeOverrideType")] DVShowHideEdgeOverrideType p1);
+        void set_ShowHideEdgeOverride([In][MarshalAs(UnmanagedType.Struct)][Optional] object segmentIndex, [In][ComAliasName("SolidEdgeConstants.DVShowHideEdgeOverrideType")] DVShowHideEdgeOverrideType overrideType);
 
         [DispId(4201)]
         ObjectType Type { [DispId(4201), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; }

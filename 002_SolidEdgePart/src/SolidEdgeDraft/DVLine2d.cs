@@ -108,7 +108,7 @@ namespace SolidEdgeDraft
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [SpecialName()]
         [DispId(55)]
-        void set_ShowHideEdgeOverride([In()] [Optional] [MarshalAs(UnmanagedType.Struct)] object segmentIndex, [In()] [ComAliasName("SolidEdgeConstants.DVShowHideEdgeOverrideType")] DVShowHideEdgeOverrideType p1);
+        void set_ShowHideEdgeOverride([In()] [Optional] [MarshalAs(UnmanagedType.Struct)] object segmentIndex, [In()] [ComAliasName("SolidEdgeConstants.DVShowHideEdgeOverrideType")] DVShowHideEdgeOverrideType overrideType);
         
         [DispId(2153)]
         SolidEdgeConstants.ObjectType Type

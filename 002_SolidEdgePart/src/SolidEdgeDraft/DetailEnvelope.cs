@@ -227,7 +227,7 @@ namespace SolidEdgeDraft
         /// variable.
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), SpecialName, DispId(0x606a)]
-        void set_Visible([In] ref bool p0);
+        void set_Visible([In] ref bool Toggle);
 
         [DispId(0x606b)]
         int ZOrder

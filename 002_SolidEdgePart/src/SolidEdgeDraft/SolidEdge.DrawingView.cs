@@ -447,7 +447,7 @@ namespace SolidEdgeDraft
         /// </summary>
         [DispId(24682)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void set_Visible([In()] ref bool p0);
+        void set_Visible([In()] ref bool Toggle);
         
         [DispId(24683)]
         int ZOrder

@@ -107,7 +107,7 @@ namespace SolidEdgeDraft
         /// property-put signature.
         /// </summary>
         [DispId(55)]
-        void set_ShowHideEdgeOverride([Optional, In, MarshalAs(UnmanagedType.Struct)] object segmentIndex, [In, ComAliasName("SolidEdgeConstants.DVShowHideEdgeOverrideType")] DVShowHideEdgeOverrideType p1);
+        void set_ShowHideEdgeOverride([Optional, In, MarshalAs(UnmanagedType.Struct)] object segmentIndex, [In, ComAliasName("SolidEdgeConstants.DVShowHideEdgeOverrideType")] DVShowHideEdgeOverrideType overrideType);
 
         [DispId(4201)]
         SolidEdgeConstants.ObjectType Type

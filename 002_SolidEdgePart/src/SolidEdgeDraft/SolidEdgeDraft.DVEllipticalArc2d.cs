@@ -48,11 +48,11 @@ namespace SolidEdgeDraft
         [return: ComAliasName("SolidEdgeConstants.DVShowHideEdgeOverrideType")]
         SolidEdgeConstants.DVShowHideEdgeOverrideType get_ShowHideEdgeOverride([In, MarshalAs(UnmanagedType.Struct), Optional] object segmentIndex);
         /// <summary>
-        /// The new value p1 comes after segmentIndex, matching the dispatch convention that a
+        /// The new value overrideType comes after segmentIndex, matching the dispatch convention that a
         /// property put receives its value last.
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x37), SpecialName]
-        void set_ShowHideEdgeOverride([In, MarshalAs(UnmanagedType.Struct), Optional] object segmentIndex, [In, ComAliasName("SolidEdgeConstants.DVShowHideEdgeOverrideType")] SolidEdgeConstants.DVShowHideEdgeOverrideType p1);
+        void set_ShowHideEdgeOverride([In, MarshalAs(UnmanagedType.Struct), Optional] object segmentIndex, [In, ComAliasName("SolidEdgeConstants.DVShowHideEdgeOverrideType")] SolidEdgeConstants.DVShowHideEdgeOverrideType overrideType);
         [DispId(0x869)]
         SolidEdgeConstants.ObjectType Type { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x869)] get; }
         /// <summary>

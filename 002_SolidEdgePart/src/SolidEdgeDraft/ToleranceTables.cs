@@ -445,7 +445,7 @@ namespace SolidEdgeDraft
         [DispId(16490)]
         [SpecialName]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        void set_Visible([In()] ref bool p0);
+        void set_Visible([In()] ref bool Toggle);
 
         /// <include file='ViewPlane.xml' path='docs/property[@name="ZOrder"]/getter/*' />
         [DispId(16491)]
