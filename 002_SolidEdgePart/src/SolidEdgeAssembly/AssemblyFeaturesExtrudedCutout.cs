@@ -222,7 +222,7 @@ namespace SolidEdgeAssembly
         SolidEdgeConstants.FeatureStatusConstants get_Status([Optional()] [MarshalAs(UnmanagedType.Struct)] out object Description);
         
         /// <summary>
-        /// DispIds 65533 to 65537 lie above the 16-bit range, so they are taken as they stand from
+        /// DispIds 65533 to 65537 (0xFFFD-0x10001) are plain int ids, taken as they stand from
         /// the type library. Do not renumber them.
         /// </summary>
         [DispId(65533)]

@@ -147,8 +147,8 @@ namespace SolidEdgeAssembly
         global::SolidEdgeConstants.FeatureStatusConstants get_Status([Optional(), MarshalAs(UnmanagedType.Struct)] out object Description);
         
         /// <summary>
-        /// DispIds 65533 to 65537 sit above the 16-bit range; they are plain int ids and must stay
-        /// exactly as the type library declares them.
+        /// DispIds 65533 to 65537 (0xFFFD-0x10001) are plain int ids and must stay exactly as
+        /// the type library declares them.
         /// </summary>
         [DispId(65533)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

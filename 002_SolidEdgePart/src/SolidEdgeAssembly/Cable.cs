@@ -37,8 +37,8 @@ namespace SolidEdgeAssembly
             get;
         }
         /// <summary>
-        /// DispId 0xfff9 sits in the reserved negative DISPID range, which is shared across this
-        /// library's objects; it is returned as a plain IDispatch object.
+        /// DispId 0xfff9 (65529, a positive id) is shared across this library's objects; it is
+        /// returned as a plain IDispatch object.
         /// </summary>
         [DispId(0xfff9)]
         object AttributeSets

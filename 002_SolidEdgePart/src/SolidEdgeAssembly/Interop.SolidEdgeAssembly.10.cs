@@ -5,8 +5,8 @@ namespace SolidEdgeAssembly
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// COM interop declaration; member order and DispIds must match the host's type library vtable,
-    /// since InterfaceType 1 (dual) binds by slot as well as by DispId. Reordering, inserting or
+    /// COM interop declaration; member order must match the host's type library vtable, since
+    /// InterfaceType 1 (InterfaceIsIUnknown) binds by slot only. Reordering, inserting or
     /// removing a member shifts every later slot and makes calls land on the wrong host method.
     /// </summary>
     [ComImport]

@@ -177,7 +177,7 @@ namespace SolidEdgeAssembly
 		}
 
 		/// <summary>
-		/// 65529 corresponds to the signed DispId -7, kept as written so it matches the server.
+		/// 65529 is the positive DispId 0xFFF9, kept as written so it matches the server.
 		/// </summary>
 		[DispId(65529)]
 		object AttributeSets
@@ -190,8 +190,7 @@ namespace SolidEdgeAssembly
 
 		/// <summary>
 		/// The IndexerName attribute lets languages without indexers call this property as
-		/// IsAttributeSetPresent. DispId 65532 corresponds to the signed DispId -4, the same value
-		/// as the enumerator on line 63.
+		/// IsAttributeSetPresent. DispId 65532 is the positive id 0xFFFC, not the enumerator's -4.
 		/// </summary>
 		[IndexerName("IsAttributeSetPresent")]
 		[DispId(65532)]

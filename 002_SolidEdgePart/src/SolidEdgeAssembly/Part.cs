@@ -34,7 +34,7 @@ namespace SolidEdgeAssembly
         }
         
         /// <summary>
-        /// Returns the parent of the <see cref="Part" /> object. Currently, this is always the directly or indirectly referenced <see cref="Assembly" /> object that makes up the <see cref="Part" />.
+        /// Returns the parent of the <see cref="Part" /> object. Currently, this is always the directly or indirectly referenced <see cref="SolidEdgeAssembly.AssemblyDocument" /> object that makes up the <see cref="Part" />.
         /// </summary>
         [DispId(2)]
         object Parent
@@ -270,7 +270,7 @@ namespace SolidEdgeAssembly
         void Rotate([In()] double AxisX1, [In()] double AxisY1, [In()] double AxisZ1, [In()] double AxisX2, [In()] double AxisY2, [In()] double AxisZ2, [In()] double Angle);
         
         /// <summary>
-        /// Returns a <see cref="SolidEdgeSDK.Relations3d" /> object.
+        /// Returns a <see cref="SolidEdgeAssembly.Relations3d" /> object.
         /// </summary>
         [DispId(17)]
         object Relations3d

@@ -51,7 +51,7 @@ namespace SolidEdgeAssembly
         }
         
         /// <summary>
-        /// Returns the <see cref="SolidEdgeFramework.Assembly" /> object that contains this collection.
+        /// Returns the <see cref="SolidEdgeAssembly.AssemblyDocument" /> object that contains this collection.
         /// </summary>
         [DispId(2)]
         object Parent

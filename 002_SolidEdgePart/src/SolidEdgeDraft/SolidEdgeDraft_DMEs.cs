@@ -164,8 +164,8 @@ namespace SolidEdgeDraft
 
     /// <summary>
     /// This collection has the same shape as SectionSheets, but its enumerator slot comes before
-    /// Item; the declaration order here only has to follow the vtable for dispatch interfaces, so
-    /// it does not affect DispId binding.
+    /// Item; this is a dispatch-only interface (InterfaceIsIDispatch), so the declaration order
+    /// here does not affect DispId binding.
     /// </summary>
     [ComImport()]
     [Guid("5EEF1291-04A8-11CF-829F-0800366E0402")]

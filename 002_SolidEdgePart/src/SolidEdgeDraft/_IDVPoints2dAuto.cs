@@ -9,8 +9,8 @@ namespace SolidEdgeDraft
     using System.Security.Permissions;
     
     /// <summary>
-    /// COM interface for a collection of 2D points; InterfaceType 1 makes it a dual interface, so
-    /// it can be bound early or reached by late-bound IDispatch calls.
+    /// COM interface for a collection of 2D points; InterfaceType 1 (InterfaceIsIUnknown) makes it
+    /// vtable-only, so members bind by slot in declaration order.
     /// </summary>
     [ComImport()]
     [Guid("862AE00C-0048-4987-B6F4-E47DF1ABF928")]

@@ -8,8 +8,9 @@ namespace SolidEdgeDraft
     using System.Security.Permissions;
     
     /// <summary>
-    /// Dual COM interface for one detail envelope on a drawing; the DispIds are the dispatch
-    /// numbers late-bound callers use, so changing any of them breaks those callers.
+    /// IUnknown-based (vtable-only) COM interface for one detail envelope on a drawing; the DispIds
+    /// are the dispatch numbers late-bound callers use, so changing any of them breaks those
+    /// callers.
     /// </summary>
     [ComImport()]
     [Guid("A1DC4790-E799-11CE-90AF-08003601EB9A")]

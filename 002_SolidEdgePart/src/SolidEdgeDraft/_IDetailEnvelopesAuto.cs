@@ -9,8 +9,8 @@ namespace SolidEdgeDraft
     using System.Security.Permissions;
     
     /// <summary>
-    /// Dual COM collection of detail envelopes; DefaultMember makes Item the default member, so
-    /// late-bound callers can index the collection directly.
+    /// IUnknown-based (vtable-only) COM collection of detail envelopes; DefaultMember makes Item
+    /// the default member, so late-bound callers can index the collection directly.
     /// </summary>
     [ComImport()]
     [Guid("7FC045F7-BF3A-4FDB-9A8D-F3241DC2A8F2")]

@@ -13,7 +13,7 @@ namespace SolidEdgeFrameworkSupport
     [ComImport]
     [Guid("94C958B2-CEE5-11CE-A9AF-08003601B487")]
     [TypeLibType((System.Int16)(4096 | 0))]
-    [InterfaceType((System.Int16)(0x0002 /* System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual */))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [DefaultMember("Item")]
     public interface Boundaries2d : System.Collections.IEnumerable
     {

@@ -5,13 +5,13 @@ namespace SolidEdgeFrameworkSupport
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// A single filled region. Member order must match the COM vtable because the interface is
-    /// dual; reordering members would call the wrong slots through early binding.
+    /// A single filled region. The interface is dispatch-only, so members bind by DispId and each
+    /// DispId must match the type library; member order does not matter.
     /// </summary>
     [ComImport]
     [Guid("94C958B0-CEE5-11CE-A9AF-08003601B487")]
     [TypeLibType((System.Int16)(4096 | 0 | 0))]
-    [InterfaceType((System.Int16)(0x0002 /* System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual */))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface Boundary2d
     {
         
@@ -348,8 +348,8 @@ namespace SolidEdgeFrameworkSupport
     /// </summary>
     public enum Boundary2dStateConstants
     {
-        igBoundary2dUndefined = unchecked((int)0),
-        igBoundary2dUpToDate = unchecked((int)1),
-        igBoundary2dUnableToCompute = unchecked((int)2),
+        igBoundary2dUndefined = 0,
+        igBoundary2dUpToDate = 1,
+        igBoundary2dUnableToCompute = 2,
     }
 }

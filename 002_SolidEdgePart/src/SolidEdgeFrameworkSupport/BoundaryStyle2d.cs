@@ -10,7 +10,7 @@ namespace SolidEdgeFrameworkSupport
     [ComImport]
     [Guid("F8CACDE0-2420-11CF-B44E-08003601E84C")]
     [TypeLibType((System.Int16)(4096 | 0))]
-    [InterfaceType((System.Int16)(0x0002 /* System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual */))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface BoundaryStyle2d
     {
         /// <summary>

@@ -11,7 +11,7 @@ namespace SolidEdgeFrameworkSupport
     [ComImport]
     [Guid("6D967500-1AE2-11CF-B445-08003601E84C")]
     [TypeLibType((System.Int16)(4096 | 0))]
-    [InterfaceType((System.Int16)(0x0002 /* System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual */))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [DefaultMember("Item")]
     public interface BoundingObjects2d : System.Collections.IEnumerable
     {

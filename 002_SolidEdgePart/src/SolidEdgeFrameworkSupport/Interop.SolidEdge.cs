@@ -523,7 +523,7 @@ namespace SolidEdgeFramework
       );
 
       /// <summary>
-      /// DispId 0xFFF9 is a negative reserved-range identifier in 16-bit form; keep it exactly as
+      /// DispId 0xFFF9 is the positive int 65529, not a negative id; keep it exactly as
       /// declared so the call reaches the same member.
       /// </summary>
       [DispId(0xFFF9)]

@@ -2,9 +2,9 @@ namespace SolidEdgePart {
 	
 	
 	/// <summary>
-	/// Dual interface (InterfaceType 2, IDispatch) bound to an existing COM class by its GUID;
-	/// members are called through vtable order and DispId, so adding, removing or reordering
-	/// members would misroute calls into the server.
+	/// Dispatch-only interface (InterfaceType 2, IDispatch) bound to an existing COM class by its
+	/// GUID; members are called by DispId, so their order does not matter, but changing a DispId
+	/// would misroute calls into the server.
 	/// </summary>
 	[System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
 	[System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
@@ -110,8 +110,8 @@ namespace SolidEdgePart {
 		
 		/// <summary>
 		/// Returns the faces hit by a ray from (xOrigin, yOrigin, Zorigin) along (Xdir, Ydir,
-		/// Zdir); the six doubles must stay in this order because the interface is bound by vtable
-		/// slot.
+		/// Zdir); the six doubles must stay in this order because IDispatch passes the arguments
+		/// by position.
 		/// </summary>
 		[System.Runtime.InteropServices.DispIdAttribute(5013)]
 		[System.Runtime.CompilerServices.SpecialNameAttribute()]

@@ -1,8 +1,9 @@
 namespace SolidEdgePart
 {
     /// <summary>
-    /// Dual COM interface for a single extruded surface feature. Its Guid and member DispIds
-    /// identify it to the application, so neither may change, or binding to the COM object fails.
+    /// IUnknown-based (vtable-only) COM interface for a single extruded surface feature. Its Guid
+    /// and member DispIds identify it to the application, so neither may change, or binding to the
+    /// COM object fails.
     /// </summary>
     [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(1)))]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
@@ -100,7 +101,7 @@ namespace SolidEdgePart
         void DropParents();
         
         /// <summary>
-        /// DispId 65529 is a negative DISPID seen as unsigned, so keep the value exactly as is.
+        /// DispId 65529 is the positive id 0xFFF9; keep the value exactly as is.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(65529)]
         object AttributeSets { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] get; }

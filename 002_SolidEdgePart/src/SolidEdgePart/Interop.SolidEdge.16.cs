@@ -148,8 +148,8 @@ namespace SolidEdgePart
         }
         
         /// <summary>
-        /// DispId 65529 is negative as a 16-bit value, which is outside the positive range the
-        /// other members use; keep it exactly as declared so late binding still resolves.
+        /// DispId 65529 (0xFFF9) is a positive int, outside the range the other members use;
+        /// keep it exactly as declared so late binding still resolves.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(65529)]
         object AttributeSets

@@ -180,7 +180,7 @@ namespace SolidEdgePart
         }
         
         /// <summary>
-        /// 65529 and 65532 sit near the top of the 16-bit DispId range, apart from the slot's own
+        /// 65529 and 65532 (0xFFF9, 0xFFFC) are positive ids set apart from the slot's own
         /// members in the 5000 and 6000 ranges; keep them unchanged.
         /// </summary>
         [DispId(65529)]

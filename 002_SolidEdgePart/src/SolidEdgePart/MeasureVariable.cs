@@ -106,7 +106,7 @@ namespace SolidEdgePart
         string SystemName { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [DispId(120)] [return: MarshalAs(UnmanagedType.BStr)] get; }
 
         /// <summary>
-        /// The negative DispIds (65529, 65532 as unsigned) come from the type library and must stay
+        /// The high DispIds (65529, 65532, positive ints) come from the type library and must stay
         /// as written.
         /// </summary>
         [DispId(65529)]

@@ -4,9 +4,9 @@ namespace SolidEdgePart
     #pragma warning disable 108, 114, 1591
 
     /// <summary>
-    /// TypeLibType 16 and InterfaceType 1 declare this as a dual interface driven through vtable
-    /// calls, so member order in this declaration must match the type library's order exactly;
-    /// inserting, removing or moving a member calls the wrong native slot.
+    /// TypeLibType 16 (FHidden) only hides it; InterfaceType 1 (InterfaceIsIUnknown) makes calls go
+    /// through the vtable, so member order in this declaration must match the type library's order
+    /// exactly; inserting, removing or moving a member calls the wrong native slot.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]

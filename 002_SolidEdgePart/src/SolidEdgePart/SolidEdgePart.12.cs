@@ -230,8 +230,8 @@ namespace SolidEdgePart
         [DispId(65529)]
         object AttributeSets
         {
-            // DispId 65529 is negative when read as a signed short, which is common for standard
-            // ids. Keep it unchanged or late binding will not find the collection.
+            // DispId 65529 is the positive 32-bit id 0xFFF9, not a signed short. Keep it unchanged
+            // or late binding will not find the collection.
             [DispId(65529)]
             [return: MarshalAs(UnmanagedType.IDispatch)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

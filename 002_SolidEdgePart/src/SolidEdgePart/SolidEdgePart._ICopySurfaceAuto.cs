@@ -7,9 +7,9 @@ namespace SolidEdgePart
     using SolidEdgeGeometry;
 
     /// <summary>
-    /// COM interop declaration for a copied-surface feature; InterfaceType 1 makes it a dual
-    /// interface, so the member order here must match the vtable slots of the COM interface and
-    /// must not be rearranged.
+    /// COM interop declaration for a copied-surface feature; InterfaceType 1 makes it
+    /// IUnknown-based (vtable only), so the member order here must match the vtable slots of the
+    /// COM interface and must not be rearranged.
     /// </summary>
     [ComImport, InterfaceType((short) 1), Guid("5CD03AB0-B8AD-4BE4-B8B4-D19995036097"), TypeLibType((short) 0x10)]
     public interface _ICopySurfaceAuto

@@ -7,8 +7,9 @@ namespace SolidEdgePart
     using SolidEdgeConstants;
 
     /// <summary>
-    /// COM interop declaration for a sheet-metal cross-brake feature; this is a dual interface, so
-    /// the member order must stay as declared to keep the vtable layout correct.
+    /// COM interop declaration for a sheet-metal cross-brake feature; this is an IUnknown-based
+    /// (vtable-only) interface, so the member order must stay as declared to keep the vtable layout
+    /// correct.
     /// </summary>
     [ComImport, TypeLibType((short) 0x10), InterfaceType((short) 1), Guid("BF4E3F50-7F32-491C-8420-1CB20EA0A941")]
     public interface _ICrossBrakeAuto

@@ -6,9 +6,10 @@ namespace SolidEdgePart
     
     
     /// <summary>
-    /// COM interface for a revolved protrusion. InterfaceType 1 makes it a dual interface bound
-    /// through the vtable, so member order here must match the type library exactly; inserting,
-    /// removing or reordering members shifts every later slot and calls the wrong native method.
+    /// COM interface for a revolved protrusion. InterfaceType 1 makes it an IUnknown-based
+    /// interface bound through the vtable, so member order here must match the type library
+    /// exactly; inserting, removing or reordering members shifts every later slot and calls the
+    /// wrong native method.
     /// </summary>
     [GuidAttribute("4985302C-A403-11CE-818E-0800363A1E02")]
     [ComImportAttribute()]

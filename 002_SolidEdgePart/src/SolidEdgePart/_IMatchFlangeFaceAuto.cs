@@ -7,9 +7,9 @@ namespace SolidEdgePart
     
     
     /// <summary>
-    /// COM interop view of a match-flange-face feature. InterfaceType 1 makes it a dual interface,
-    /// so the order of members here must match the vtable order exactly; reordering or inserting a
-    /// member shifts every later call to the wrong slot.
+    /// COM interop view of a match-flange-face feature. InterfaceType 1 makes it IUnknown-based
+    /// (vtable only), so the order of members here must match the vtable order exactly; reordering
+    /// or inserting a member shifts every later call to the wrong slot.
     /// </summary>
     [Guid("CEFC09D1-9368-43B7-817E-AC094C15D670")]
     [ComImport()]

@@ -6,8 +6,8 @@ namespace SolidEdgePart
     
     
     /// <summary>
-    /// COM interop view of a measurement variable. It is a dual interface, so member order here
-    /// must stay as declared to match the vtable.
+    /// COM interop view of a measurement variable. It is an IUnknown-based (vtable-only) interface,
+    /// so member order here must stay as declared to match the vtable.
     /// </summary>
     [Guid("23DDBA65-3576-4957-8D7E-24FA4ED544E2")]
     [ComImport()]

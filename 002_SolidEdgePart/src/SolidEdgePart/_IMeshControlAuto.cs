@@ -6,8 +6,8 @@ namespace SolidEdgePart
     
     
     /// <summary>
-    /// COM interop view of a simulation mesh control. It is a dual interface, so member order must
-    /// match the vtable.
+    /// COM interop view of a simulation mesh control. It is an IUnknown-based (vtable-only)
+    /// interface, so member order must match the vtable.
     /// </summary>
     [Guid("F1AB3498-DB3A-41CD-A92A-6CADC045786E")]
     [ComImport()]

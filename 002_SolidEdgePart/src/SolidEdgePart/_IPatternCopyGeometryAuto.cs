@@ -192,8 +192,8 @@ namespace SolidEdgePart
         void DropParents();
         
         /// <summary>
-        /// DispId 65529 is the negative value -7 stored as an unsigned 16-bit number; keep it as
-        /// written so the identity does not change.
+        /// DispId 65529 is the positive 32-bit value 0xFFF9, not -7; keep it as written so the
+        /// identity does not change.
         /// </summary>
         [DispId(65529)]
         object AttributeSets

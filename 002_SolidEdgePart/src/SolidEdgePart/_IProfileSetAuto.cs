@@ -6,7 +6,7 @@ namespace SolidEdgePart
     
     /// <summary>
     /// Binding for a COM interface. Members must stay in this order, because InterfaceType 1 makes
-    /// it a dual IUnknown vtable interface and the runtime maps calls by slot position, not by name
+    /// it an IUnknown vtable interface and the runtime maps calls by slot position, not by name
     /// or DispId.
     /// </summary>
     [Guid("A54FFB90-F42E-11CE-8BB6-080036ACF801")]

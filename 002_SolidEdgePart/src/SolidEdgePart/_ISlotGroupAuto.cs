@@ -10,8 +10,8 @@ namespace SolidEdgePart
     
     /// <summary>
     /// COM interface for a group of synchronised slots; DefaultMember makes Item the indexer for
-    /// late-bound callers, and members are dispatched by DispId, so the order and ids must match
-    /// the type library.
+    /// late-bound callers, and members are called by vtable slot (InterfaceIsIUnknown), so the
+    /// order must match the type library.
     /// </summary>
     [DefaultMemberAttribute("Item")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIUnknown)]

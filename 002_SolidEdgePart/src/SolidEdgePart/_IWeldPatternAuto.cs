@@ -5,9 +5,9 @@ namespace SolidEdgePart
     
     
     /// <summary>
-    /// COM interop definition of a single weld pattern. InterfaceType 1 makes it a dual interface
-    /// bound through its vtable, so members must stay in the declared order; moving, adding or
-    /// removing one shifts every later slot and calls the wrong native method.
+    /// COM interop definition of a single weld pattern. InterfaceType 1 makes it an IUnknown-based
+    /// interface bound through its vtable, so members must stay in the declared order; moving,
+    /// adding or removing one shifts every later slot and calls the wrong native method.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]

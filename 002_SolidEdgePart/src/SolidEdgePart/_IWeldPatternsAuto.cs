@@ -6,8 +6,8 @@ namespace SolidEdgePart
 
     /// <summary>
     /// COM interop definition of the weld pattern collection. DefaultMember "Item" lets late-bound
-    /// callers index the collection directly, and this is also a dual interface with a fixed member
-    /// order.
+    /// callers index the collection directly, and this is also an IUnknown-based (vtable-only)
+    /// interface with a fixed member order.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
