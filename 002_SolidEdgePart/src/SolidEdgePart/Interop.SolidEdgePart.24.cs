@@ -59,7 +59,7 @@ namespace SolidEdgePart
 		/// and KeyPointTypeConstants must hold 32-bit integers. An array of any other element type
 		/// will not marshal to the declared subtype.
 		/// </summary>
-		[DispId(9999999), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)]
+		[DispId(103), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)]
 		RefPlane AddBy3Points([In] int NumEdges, [In, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] ref Array EdgeSet, [In, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_I4)] ref Array KeyPointTypeConstants, [In, MarshalAs(UnmanagedType.Struct), Optional] object Local);
 		/// <summary>
 		/// ArcLengthRatio and Distance in the next method both locate the plane along Curve. Which
